@@ -1,6 +1,5 @@
 using System;
 using LuaInterface;
-using calrivio.Base;
 using calrivio.Common;
 
 /// <summary>

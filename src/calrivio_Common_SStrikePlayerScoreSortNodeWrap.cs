@@ -1,12 +1,7 @@
 using System;
-using Base;
 using calrivio;
 using calrivio.Common;
-using UI;
-using Debugger;
 using UnityEngine;
-using Render;
-using UnityEngine.SceneManagement;
 using LuaInterface;
 
 public class calrivio_Common_SStrikePlayerScoreSortNodeWrap

@@ -1,0 +1,6 @@
+namespace calrivio.Client
+{
+    public class CBridgeCountry : calrivio.Common.IBridgeCountry
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace calrivio.Common
+{
+    public struct SAuctionInfo
+    {
+        public long iAuctionID;
+        public long iDealMoney;
+        public int iShareHolderCount;
+        public bool bCanTakeBonus;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SAuctionItemInfo
+    {
+        public bool bValid;
+        public int iAuctItemID;
+    }
+}

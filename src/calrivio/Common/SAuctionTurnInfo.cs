@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SAuctionTurnInfo
+    {
+        public bool bTurnStart;
+        public int iTurn;
+    }
+}

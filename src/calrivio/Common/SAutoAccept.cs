@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    public struct SAutoAccept
+    {
+        public byte bAutoAccept;
+        public ushort nAcceptLevel;
+        public uint dwAcceptFlag;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public class SClientBridgeCountryPropertyInfo : SClientBridgeCountryProperty
+    {
+        public string szCountryName;
+    }
+}

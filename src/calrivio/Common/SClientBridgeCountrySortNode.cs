@@ -1,0 +1,17 @@
+using System;
+
+namespace calrivio.Common
+{
+    public class SClientBridgeCountrySortNode : SClientBridgeCountryProperty, IComparable<SClientBridgeCountrySortNode>
+    {
+        public uint dwSortValue;
+
+        /// <summary>
+        /// Orders nodes by dwSortValue, smallest first.
+        /// </summary>
+        public int CompareTo(SClientBridgeCountrySortNode other)
+        {
+            return dwSortValue.CompareTo(other.dwSortValue);
+        }
+    }
+}

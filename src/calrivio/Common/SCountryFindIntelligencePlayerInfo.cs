@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    public struct SCountryFindIntelligencePlayerInfo
+    {
+        public uint dwPlayerID;
+        public string strPlayerName;
+        public string strPlayerTalk;
+    }
+}

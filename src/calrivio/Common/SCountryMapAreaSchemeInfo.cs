@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SCountryMapAreaSchemeInfo
+    {
+        public byte nAreaID;
+        public string szAreaName;
+    }
+}

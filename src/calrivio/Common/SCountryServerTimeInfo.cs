@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SCountryServerTimeInfo
+    {
+        public uint dwServerTime;
+        public uint dwGetTimeTick;
+    }
+}

@@ -1,0 +1,10 @@
+namespace calrivio.Common
+{
+    public struct SCountryTaskTimeInfo
+    {
+        public byte nStartHour;
+        public byte nStartMin;
+        public byte nEndHour;
+        public byte nEndMin;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public class SCultivationPro
+    {
+        public int nProID;
+        public int nProValue;
+    }
+}

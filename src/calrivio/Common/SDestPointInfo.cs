@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace calrivio.Common
+{
+    public struct SDestPointInfo
+    {
+        public int nNation;
+        public uint dwMapID;
+        public Vector3 vPos;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEeventFunctionDynamic
+    {
+        public SMainFunctionInfo[] nInfo;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventActorIDValidResult
+    {
+        public uint dwActorID;
+        public byte bFlag;
+    }
+}

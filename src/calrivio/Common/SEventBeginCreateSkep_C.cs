@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventBeginCreateSkep_C
+    {
+        public uint dwSkepID;
+    }
+}

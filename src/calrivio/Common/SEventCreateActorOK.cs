@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventCreateActorOK
+    {
+        public string actorName;
+    }
+}

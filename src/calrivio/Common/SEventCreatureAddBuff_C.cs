@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventCreatureAddBuff_C
+    {
+        public uint dwIndex;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventCreatureDie_C
+    {
+        public long uidMurderer;
+    }
+}

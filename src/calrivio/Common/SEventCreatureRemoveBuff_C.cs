@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventCreatureRemoveBuff_C
+    {
+        public uint dwIndex;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventEndCreateSkep_C
+    {
+        public uint dwSkepID;
+    }
+}

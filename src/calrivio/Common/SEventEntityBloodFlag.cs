@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventEntityBloodFlag
+    {
+        public long uidEntity;
+        public uint flag;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventEntityCreateEntity_C
+    {
+        public long uidEntity;
+    }
+}

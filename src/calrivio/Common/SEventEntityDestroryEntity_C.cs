@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventEntityDestroryEntity_C
+    {
+        public long uidEntity;
+    }
+}

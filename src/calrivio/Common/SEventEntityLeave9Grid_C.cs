@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventEntityLeave9Grid_C
+    {
+        public long uidEntity;
+    }
+}

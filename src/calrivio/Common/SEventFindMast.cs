@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventFindMast
+    {
+        public long UID;
+    }
+}

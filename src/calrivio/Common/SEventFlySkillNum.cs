@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventFlySkillNum
+    {
+        public byte nNum;
+    }
+}

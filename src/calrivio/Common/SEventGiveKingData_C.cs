@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventGiveKingData_C
+    {
+        public uint dwCountryID;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventKin_MemberLogout
+    {
+        public uint dwPDBID;
+        public uint dwKinID;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventKin_OnSoldierPayUpdate
+    {
+        public int nSysTime;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventKin_Quit_C
+    {
+        public uint dwPDBID;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventKin_ToFormal
+    {
+        public uint dwKinID;
+    }
+}

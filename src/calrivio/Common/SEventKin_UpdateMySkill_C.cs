@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventKin_UpdateMySkill_C
+    {
+        public byte[] mySkillData;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventKqeStateChangeData_C
+    {
+        public int nState;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventLoginForceLoginInfo
+    {
+        public uint dwRemainTime;
+        public string strMsg;
+    }
+}

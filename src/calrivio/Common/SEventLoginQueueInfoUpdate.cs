@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventLoginQueueInfoUpdate
+    {
+        public uint dwRemainTime;
+        public uint dwOrder;
+    }
+}

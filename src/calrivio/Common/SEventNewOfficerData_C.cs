@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventNewOfficerData_C
+    {
+        public uint dwCountryID;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventOrderSetInfo_C
+    {
+        public int type;
+    }
+}

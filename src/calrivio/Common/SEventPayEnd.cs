@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPayEnd
+    {
+        public int nResult;
+    }
+}

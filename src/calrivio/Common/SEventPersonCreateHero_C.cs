@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonCreateHero_C
+    {
+        public long uidHero;
+    }
+}

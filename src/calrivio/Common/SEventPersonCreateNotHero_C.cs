@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonCreateNotHero_C
+    {
+        public long uidNotHero;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonCreate_C
+    {
+        public long uid;
+    }
+}

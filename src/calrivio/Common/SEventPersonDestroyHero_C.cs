@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonDestroyHero_C
+    {
+        public long uidHero;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonNoteRelive_C
+    {
+        public long uidPerson;
+    }
+}

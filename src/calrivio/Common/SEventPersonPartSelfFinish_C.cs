@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonPartSelfFinish_C
+    {
+        public long uidEntity;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonProgressBarStart_C
+    {
+        public int nTime;
+        public string szName;
+    }
+}

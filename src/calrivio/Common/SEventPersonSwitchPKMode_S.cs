@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventPersonSwitchPKMode_S
+    {
+        public int nPKMode;
+    }
+}

@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    public struct SEventSceneGearSignData
+    {
+        public float nTargetGearID;
+        public float nSrcGearID;
+        public int nSign;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventSceneLoadFinish
+    {
+        public uint nMapId;
+        public string strSceneName;
+    }
+}

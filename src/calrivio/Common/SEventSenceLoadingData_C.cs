@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventSenceLoadingData_C
+    {
+        public uint nMapID;
+    }
+}

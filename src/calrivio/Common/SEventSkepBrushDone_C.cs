@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventSkepBrushDone_C
+    {
+        public uint dwSkepID;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventSkepCleanSashSkep_S
+    {
+        public long uidOperater;
+    }
+}

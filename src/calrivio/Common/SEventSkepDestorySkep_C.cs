@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventSkepDestorySkep_C
+    {
+        public uint dwSkepID;
+    }
+}

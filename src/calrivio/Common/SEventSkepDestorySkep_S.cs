@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventSkepDestorySkep_S
+    {
+        public uint dwSkepID;
+    }
+}

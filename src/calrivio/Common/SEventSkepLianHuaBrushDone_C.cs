@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventSkepLianHuaBrushDone_C
+    {
+        public uint dwSkepID;
+    }
+}

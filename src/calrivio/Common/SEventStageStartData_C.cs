@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventStageStartData_C
+    {
+        public bool bShowProgress;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventSystemSwitchArea_C
+    {
+        public int nGameWorldID;
+        public byte bPublicGameWorld;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEventTargetSelect
+    {
+        public long UID;
+        public bool bIsSelect;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventTeamCaptain_C
+    {
+        public uint dwOldCaptain;
+    }
+}

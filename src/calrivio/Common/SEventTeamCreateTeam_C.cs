@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventTeamCreateTeam_C
+    {
+        public int nOldTeamID;
+    }
+}

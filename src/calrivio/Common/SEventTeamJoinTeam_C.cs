@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventTeamJoinTeam_C
+    {
+        public uint dwJoinPDBID;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventTeamLeaveTeam_C
+    {
+        public uint dwLeavePDBID;
+    }
+}

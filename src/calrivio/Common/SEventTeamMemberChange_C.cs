@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventTeamMemberChange_C
+    {
+        public uint dwPDBID;
+    }
+}

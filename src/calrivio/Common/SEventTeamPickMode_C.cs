@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SEventTeamPickMode_C
+    {
+        public int nOldPickMode;
+    }
+}

@@ -1,0 +1,10 @@
+namespace calrivio.Common
+{
+    public class SGrowRateProp
+    {
+        public int nLevel;
+        public int nRate;
+        public int nGoodsID;
+        public int nNum;
+    }
+}

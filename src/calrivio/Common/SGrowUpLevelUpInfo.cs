@@ -1,0 +1,20 @@
+namespace calrivio.Common
+{
+    public class SGrowUpLevelUpInfo
+    {
+        public int nLevel;
+        public int nRank;
+        public int nChangeID;
+        public SGrowProperty[] listProp;
+        public int nInjePropLv;
+        public int nRatePropLv;
+        public int nNeedActorLevel;
+        public int nGoodsID;
+        public int nGoodsNum;
+        public int nGainExp;
+        public int nDoubleRate;
+        public int nMaxExp;
+        public int nGradeCount;
+        public SGrowLevelUpGrade[] listGrade;
+    }
+}

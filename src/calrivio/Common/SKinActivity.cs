@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SKinActivity
+    {
+        public short nActivityID;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SKinEvent
+    {
+        public int nTime;
+        public byte[] szCoutext;
+    }
+}

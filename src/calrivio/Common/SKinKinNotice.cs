@@ -1,0 +1,11 @@
+using System;
+
+namespace calrivio.Common
+{
+    public class SKinKinNotice
+    {
+        public uint nKinID;
+        public string szNotice;
+        public DateTime dtTime;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SKinMemberData
+    {
+        public int nReserveData;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SKinObserve
+    {
+        public uint dwPDBID;
+        public int nCount;
+    }
+}

@@ -1,0 +1,10 @@
+namespace calrivio.Common
+{
+    public struct SKinSoldierPayEvent
+    {
+        public int nTime;
+        public uint dwPDBID;
+        public uint dwAllotCount;
+        public int nCiviGrade;
+    }
+}

@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SLeechdomExtend_Crock
+    {
+        public int nWastage;
+    }
+}

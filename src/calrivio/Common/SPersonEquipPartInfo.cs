@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public struct SPersonEquipPartInfo
+    {
+        public int[] partPropInfo;
+    }
+}

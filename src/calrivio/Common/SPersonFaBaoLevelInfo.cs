@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SPersonFaBaoLevelInfo
+    {
+        public ushort nFaBaoLevel;
+        public byte nFaBaoFailNum;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SPrizeDescContext
+    {
+        public int nFirstDescId;
+        public int nSecondDescId;
+    }
+}

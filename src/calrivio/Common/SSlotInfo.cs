@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SSlotInfo
+    {
+        public short wLevel;
+        public short wType;
+    }
+}

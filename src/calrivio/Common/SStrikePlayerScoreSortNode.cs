@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public class SStrikePlayerScoreSortNode
+    {
+        public uint dwPlayerID;
+        public uint dwScore;
+    }
+}

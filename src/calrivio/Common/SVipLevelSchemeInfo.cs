@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public class SVipLevelSchemeInfo
+    {
+        public int nVipLevel;
+        public uint dwNeedMoney;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public class SXueInfo
+    {
+        public int nID;
+        public string strXue;
+    }
+}

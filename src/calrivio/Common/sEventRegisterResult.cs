@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct sEventRegisterResult
+    {
+        public string strUserName;
+        public string strPassword;
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct sEventSearchActorNameResult
+    {
+        public byte nSex;
+        public string strActorName;
+    }
+}

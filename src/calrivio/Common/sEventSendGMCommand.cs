@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct sEventSendGMCommand
+    {
+        public string szText;
+        public uint right;
+    }
+}

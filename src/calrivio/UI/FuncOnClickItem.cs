@@ -1,0 +1,4 @@
+namespace calrivio.UI
+{
+    public delegate void FuncOnClickItem(int nID);
+}

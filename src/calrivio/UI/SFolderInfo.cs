@@ -1,0 +1,9 @@
+namespace calrivio.UI
+{
+    public class SFolderInfo
+    {
+        public int nID;
+        public string strName;
+        public FuncOnClickItem funcClick;
+    }
+}

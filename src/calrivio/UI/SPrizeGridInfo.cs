@@ -1,0 +1,7 @@
+namespace calrivio.UI
+{
+    public class SPrizeGridInfo : SGoodsGridInfo
+    {
+        public int nPrizeID;
+    }
+}

@@ -1,0 +1,9 @@
+namespace calrivio.UI
+{
+    public class SSlotEffectID
+    {
+        public int nBeginLevel;
+        public int nEndLevel;
+        public int nEffectID;
+    }
+}
