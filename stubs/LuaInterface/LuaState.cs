@@ -75,8 +75,8 @@ end
 
 function tolua.array(name)
     local cls = tolua.class(name)
-    cls.__index = arrayindex
-    cls.__len = arraylen
+    rawset(cls, '__index', arrayindex)
+    rawset(cls, '__len', arraylen)
     return cls
 end
 
