@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using LuaInterface;
-using calrivio.Common.DCountryEvent;
+using static calrivio.Common.DCountryEvent;
 
 /// <summary>
 /// Binds the EMEventCountry enum into Lua as a read-only table: each member is a getter with no

@@ -1,7 +1,5 @@
 using System;
 
-using Common;
-
 /// <summary>
 /// Lua binding for EMGameLoaderState: each stage is a read-only field on the Lua enum table, plus
 /// IntToEnum for turning a number back into a stage.

@@ -1,7 +1,5 @@
 using System;
 
-using Common;
-
 /// <summary>
 /// Lua binding for EMModuleCreateState, laid out the same way as the loader-state wrapper but with
 /// the per-module creation stages.

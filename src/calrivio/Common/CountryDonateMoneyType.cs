@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    public enum CountryDonateMoneyType
+    {
+        emCountryDonateMoneyType_Cash,
+        emCountryDonateMoneyType_Gold,
+        emCountryDonateMoneyType_Diamond,
+    }
+}

@@ -1,0 +1,10 @@
+namespace calrivio.Common
+{
+    public enum CountryDonateType
+    {
+        emCountryDonateType_Primary,
+        emCountryDonateType_Middle,
+        emCountryDonateType_Senior,
+        emCountryDonateType_MAXID,
+    }
+}

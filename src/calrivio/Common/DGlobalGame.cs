@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public class DGlobalGame
+    {
+        public static string[] sNameColor;
+    }
+}

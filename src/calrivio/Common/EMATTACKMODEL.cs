@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum EMATTACKMODEL
+    {
+        EMATTACKMODEL_PA,
+        EMATTACKMODEL_MA,
+    }
+}

@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    public enum EMActorControlFlag
+    {
+        ActorControlFlag_None,
+        ActorControlFlag_FreeRename,
+        ActorControlFlag_Fly,
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum EMClientLoginType
+    {
+        LoginType_None,
+        LoginType_AutoLogin,
+    }
+}

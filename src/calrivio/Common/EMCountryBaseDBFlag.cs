@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum EMCountryBaseDBFlag
+    {
+        CountryBaseDBFlag_None,
+        CountryBaseDBFlag_Disabled,
+    }
+}

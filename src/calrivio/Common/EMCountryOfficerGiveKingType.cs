@@ -1,0 +1,12 @@
+namespace calrivio.Common
+{
+    public enum EMCountryOfficerGiveKingType
+    {
+        COUNTRY_OFFICER_GIVEKING_SELF,
+        COUNTRY_OFFICER_GIVEKING_DELATE,
+        COUNTRY_OFFICER_GIVEKING_TIMEOVER,
+        COUNTRY_OFFICER_GIVEKING_LOOT,
+        COUNTRY_OFFICER_GIVEKING_GM,
+        COUNTRY_OFFICER_GIVEKING_MAXID,
+    }
+}

@@ -1,0 +1,11 @@
+namespace calrivio.Common
+{
+    public enum EMCountryOfficerGiveVassalType
+    {
+        COUNTRY_OFFICER_GIVEVASSAL_SELF,
+        COUNTRY_OFFICER_GIVEVASSAL_TIMEOVER,
+        COUNTRY_OFFICER_GIVEVASSAL_LOOT,
+        COUNTRY_OFFICER_GIVEVASSAL_GM,
+        COUNTRY_OFFICER_GIVEVASSAL_MAXID,
+    }
+}

@@ -1,0 +1,12 @@
+namespace calrivio.Common
+{
+    public enum EMCountryOrderType
+    {
+        ENUM_COUNTRYORDER_INVALID,
+        ENUM_COUNTRYORDER_BUYGOODS,
+        ENUM_COUNTRYORDER_BUYEXP,
+        ENUM_COUNTRYORDER_BUYPLACEMAN,
+        ENUM_COUNTRYORDER_BUYCREDIT,
+        ENUM_COUNTRYORDER_MAXID,
+    }
+}

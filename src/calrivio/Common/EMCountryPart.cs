@@ -1,0 +1,19 @@
+namespace calrivio.Common
+{
+    public enum EMCountryPart
+    {
+        COUNTRYPART_INVALID,
+        COUNTRYPART_BASE,
+        COUNTRYPART_OFFICER,
+        COUNTRYPART_ARMY,
+        COUNTRYPART_TASK,
+        COUNTRYPART_WAR,
+        COUNTRYPART_HISTORY,
+        COUNTRYPART_EXPLOIT,
+        COUNTRYPART_SCIENCE,
+        COUNTRYPART_RELATION,
+        COUNTRYPART_ORDER,
+        COUNTRYPART_CONTRIBUTE,
+        COUNTRYPART_MAXID,
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum EMCountryResultFlag
+    {
+        COUNTRYRESULT_FAIL,
+        COUNTRYRESULT_SUCCEED,
+    }
+}

@@ -1,0 +1,19 @@
+namespace calrivio.Common
+{
+    public enum EMCountrySave
+    {
+        COUNTRYSAVE_INVALID,
+        COUNTRYSAVE_BASE,
+        COUNTRYSAVE_OFFICER,
+        COUNTRYSAVE_ARMY,
+        COUNTRYSAVE_TASK,
+        COUNTRYSAVE_WAR,
+        COUNTRYSAVE_HISTORY,
+        COUNTRYSAVE_EXPLOIT,
+        COUNTRYSAVE_SCIENCE,
+        COUNTRYSAVE_RELATION,
+        COUNTRYSAVE_ORDER,
+        COUNTRYSAVE_MAPRECOVER,
+        COUNTRYSAVE_MAXID,
+    }
+}

@@ -1,0 +1,18 @@
+namespace calrivio.Common
+{
+    public enum EMCountryTaskPiontRateType
+    {
+        COUNTRY_TASK_RATE_KILL,
+        COUNTRY_TASK_RATE_WAR,
+        COUNTRY_TASK_RATE_DEFEND,
+        COUNTRY_TASK_RATE_SPY,
+        COUNTRY_TASK_RATE_POSY,
+        COUNTRY_TASK_RATE_HUNT,
+        COUNTRY_TASK_RATE_COLLECT,
+        COUNTRY_TASK_RATE_CARRY,
+        COUNTRY_TASK_RATE_TANK,
+        COUNTRY_TASK_RATE_FMCARRY,
+        COUNTRY_TASK_RATE_FMTANK,
+        COUNTRY_TASK_RATE_MAXID,
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum EMEQUIPMENT_FUNCTIONTYPE
+    {
+        EQUIPMENT_FUNCTIONTYPE_WEAPON,
+        EQUIPMENT_FUNCTIONTYPE_ARMOUR,
+    }
+}

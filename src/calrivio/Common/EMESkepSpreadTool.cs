@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum EMESkepSpreadTool
+    {
+        ESkepSpreadTool_Packet,
+        ESkepSpreadTool_Ware,
+    }
+}

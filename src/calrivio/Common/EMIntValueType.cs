@@ -1,0 +1,12 @@
+namespace calrivio.Common
+{
+    public enum EMIntValueType
+    {
+        AutoBuy,
+        AuByGold,
+        AuByDiamond,
+        MessageBox,
+        AutoPushBillboard,
+        Max,
+    }
+}

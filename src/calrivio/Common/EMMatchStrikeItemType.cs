@@ -1,0 +1,29 @@
+namespace calrivio.Common
+{
+    public enum EMMatchStrikeItemType
+    {
+        MatchStrike_None,
+        MatchStrike_CS6,
+        MatchStrike_Dead6,
+        MatchStrike_Dead10,
+        MatchStrike_Dead60,
+        MatchStrike_Tank,
+        MatchStrike_War,
+        MatchStrike_Party,
+        MatchStrike_SkyWar,
+        MatchStrike_SeriousWar,
+        MatchStrike_SmallWar,
+        MatchStrike_DisturbeWar,
+        MatchStrike_ReserverID1,
+        MatchStrike_ReserverID2,
+        MatchStrike_ReserverID3,
+        MatchStrike_ReserverID4,
+        MatchStrike_ReserverID5,
+        MatchStrike_ReserverID6,
+        MatchStrike_ReserverID7,
+        MatchStrike_ReserverID8,
+        MatchStrike_ReserverID9,
+        MatchStrike_ReserverID10,
+        MatchStrike_Max,
+    }
+}

@@ -1,0 +1,14 @@
+namespace calrivio.Common
+{
+    public enum EMPERSON_VOCATION
+    {
+        PERSON_VOCATION_NONE,
+        PERSON_VOCATION_ZHANSHI,
+        PERSON_VOCATION_TIANSHI,
+        PERSON_VOCATION_FEIYU,
+        PERSON_VOCATION_GUIGU,
+        PERSON_VOCATION_JIANXIAN,
+        PERSON_VOCATION_YUELUN,
+        PERSON_VOCATION_MAX,
+    }
+}

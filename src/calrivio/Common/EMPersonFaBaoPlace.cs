@@ -1,0 +1,18 @@
+namespace calrivio.Common
+{
+    public enum EMPersonFaBaoPlace
+    {
+        PERSON_FABAOPLACE_NONE,
+        PERSON_FABAOPLACE_0,
+        PERSON_FABAOPLACE_1,
+        PERSON_FABAOPLACE_2,
+        PERSON_FABAOPLACE_3,
+        PERSON_FABAOPLACE_4,
+        PERSON_FABAOPLACE_5,
+        PERSON_FABAOPLACE_6,
+        PERSON_FABAOPLACE_7,
+        PERSON_FABAOPLACE_8,
+        PERSON_FABAOPLACE_9,
+        PERSON_FABAOPLACE_MAX,
+    }
+}

@@ -1,0 +1,13 @@
+namespace calrivio.Common
+{
+    public enum EMPersonFormEquipType
+    {
+        PERSON_FORMEQUIPTYPE_NONE,
+        PERSON_FORMEQUIPTYPE_WING,
+        PERSON_FORMEQUIPTYPE_ATURE,
+        PERSON_FORMEQUIPTYPE_WEAPON,
+        PERSON_FORMEQUIPTYPE_FADSUIT,
+        PERSON_FORMEQUIPTYPE_FABAO,
+        PERSON_FORMEQUIPTYPE_MAX,
+    }
+}

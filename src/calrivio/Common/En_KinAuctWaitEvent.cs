@@ -1,0 +1,10 @@
+namespace calrivio.Common
+{
+    public enum En_KinAuctWaitEvent
+    {
+        enNone,
+        enWaitForGoodsStart,
+        enWaitForTurnStart,
+        enWaitForTurnEnd,
+    }
+}

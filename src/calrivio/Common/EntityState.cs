@@ -1,0 +1,34 @@
+namespace calrivio.Common
+{
+    public enum EntityState
+    {
+        None,
+        Stand,
+        Run,
+        FightReady,
+        Fight,
+        FightMove,
+        Dead,
+        Rider,
+        Drive,
+        UnRider,
+        Hurt,
+        Jump,
+        Swim,
+        Fall,
+        AttackFly,
+        Fly,
+        FlySkill,
+        FlyStand,
+        FlyStart,
+        FlyLoop,
+        FlyEnd,
+        FlyDownStart,
+        FlyDownEnd,
+        JumpLoop,
+        Put,
+        Appear,
+        Static,
+        MaxCount,
+    }
+}

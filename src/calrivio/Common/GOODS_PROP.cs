@@ -1,0 +1,20 @@
+namespace calrivio.Common
+{
+    public enum GOODS_PROP
+    {
+        GOODS_PROP_GOODSID,
+        GOODS_PROP_QTY,
+        GOODS_PROP_BIND,
+        GOODS_PROP_SMELTLEVEL,
+        GOODS_PROP_EXP,
+        GOODS_PROP_POWER,
+        GOODS_PROP_MATURETIME,
+        GOODS_PROP_RECASTLEVEL,
+        GOODS_PROP_RECASTFAILNUM,
+        GOODS_PROP_BROADCAST,
+        GOODS_PROP_MAXID,
+        GOODS_PROP_EFFECTID,
+        GOODS_PROP_HIDEEFFECTID,
+        GOODS_PROP_EXTENDBUFF,
+    }
+}

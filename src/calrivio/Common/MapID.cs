@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum MapID
+    {
+        Map_None,
+        Map_Country,
+    }
+}

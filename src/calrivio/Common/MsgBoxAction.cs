@@ -1,0 +1,18 @@
+namespace calrivio.Common
+{
+    public enum MsgBoxAction
+    {
+        MSGBOX_FUSIONREPLACE,
+        MSGBOX_FUSIONKEEP,
+        MSGBOX_FUSIONCLOSEDLG,
+        MSGBOX_APPLYWAR,
+        MSGBOX_RECASTREPLACE,
+        MSGBOX_RECASTCLOSEDLG,
+        MSGBOX_RECASTAFFIRM,
+        MSGBOX_ICECRYSTALKILL,
+        MSGBOX_FABAOLEVEL,
+        MSGBOX_FABAORESON,
+        MSGBOX_RECASTBIND,
+        MSGBOX_COMMON_MAX,
+    }
+}

@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum PartAnimType
+    {
+        Default,
+        UIShow,
+    }
+}

@@ -1,0 +1,32 @@
+namespace calrivio.Common
+{
+    public enum RightFlag
+    {
+        RightFlag_ChangePos_Myself,
+        RightFlag_ChangePos_Actor,
+        RightFlag_Mute,
+        RightFlag_Mute_Broadcast,
+        RightFlag_Kickout,
+        RightFlag_Kickout_Broadcast,
+        RightFlag_Forbid_Login,
+        RightFlag_Forbid_Login_Broadcast,
+        RightFlag_Notice,
+        RightFlag_Free_WorldChat,
+        RightFlag_Free_Transport,
+        RightFlag_Login_Priority,
+        RightFlag_Hide,
+        RightFlag_Stat_Online,
+        RightFlag_Forbid_Transfer,
+        RightFlag_King,
+        RightFlag_Forbid_KillPerson,
+        RightFlag_Specific,
+        RightFlag_TrackUserPC,
+        RightFlag_Statistic,
+        RightFlag_ListenAllNation,
+        RightFlag_ExecLuaString,
+        RightFlag_Forbid_KillMonster,
+        RightFlag_DebugCommand,
+        RightFlag_DosCommand,
+        RightFlag_CanNotSpeak,
+    }
+}

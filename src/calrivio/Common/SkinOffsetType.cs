@@ -1,0 +1,30 @@
+namespace calrivio.Common
+{
+    public enum SkinOffsetType
+    {
+        SceneSkinOffset,
+        PackSkinOffset,
+        TaskSkinOffset,
+        TeamSkinOffset,
+        TankSkinOffset,
+        OnDeathSkinOffset,
+        fEctypeSkinOffset,
+        fRankSkinOffset,
+        fHorseSkinOffset,
+        fHorseCellSkinOffset,
+        fSelectRoleSkinOffset,
+        fMakeFaceSkinOffset,
+        fTeamMemberSkinOffset,
+        fFabaoSkinOffset,
+        fWingTransformSkinOffset,
+        fWingUpgradeSkinOffset,
+        fSiegeWarPrizeSkinOffset,
+        fSevenDayPrizeSkinOffset,
+        fBossreflushPrizeSkinOffset,
+        fSystemConfigSkinOffset,
+        fShowSkinOffset,
+        fDragonWishSkinOffset,
+        fDummySkinOffset,
+        Max,
+    }
+}

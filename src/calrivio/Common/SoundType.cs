@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    public enum SoundType
+    {
+        SoundType_Attack,
+        SoundType_Death,
+        SoundType_Fallow,
+    }
+}

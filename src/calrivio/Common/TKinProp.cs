@@ -1,0 +1,33 @@
+namespace calrivio.Common
+{
+    public enum TKinProp
+    {
+        emKinProp_ID,
+        emKinProp_State,
+        emKinProp_CountryID,
+        emKinProp_Level,
+        emKinProp_EstablishTime,
+        emKinProp_DismissApplyTime,
+        emKinProp_ShaikhID,
+        emKinProp_MemberLastLogoutTime,
+        emKinProp_ReadFlag,
+        emKinProp_Credit,
+        emKinProp_TotalCredit,
+        emKinProp_FightCount,
+        emKinProp_Activity,
+        emKinProp_Place,
+        emKinProp_WorldID,
+        emKinProp_Money,
+        emKinProp_AutoSendBoon,
+        emKinProp_SoldierPayLib,
+        emKinProp_Strength,
+        emKinProp_CallUpTimes,
+        emKinProp_NumPropCount,
+        emKinProp_Name,
+        emKinManifesto,
+        emKinNotice,
+        emKinShaikhName,
+        emKinSlogan,
+        emKinProp_Gold,
+    }
+}

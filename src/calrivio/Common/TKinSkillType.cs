@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public enum TKinSkillType
+    {
+        emKinSkillType_passive,
+        emKinSkillType_Initiative,
+    }
+}

@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    public enum TKinWarRacerType
+    {
+        emKinWarUnkown,
+        emKinWarChallenger,
+        emKinWarDefier,
+    }
+}

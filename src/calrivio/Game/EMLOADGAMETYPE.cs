@@ -1,0 +1,8 @@
+namespace calrivio.Game
+{
+    public enum EMLOADGAMETYPE
+    {
+        EMLOADGAMETYPE_BOOT,
+        EMLOADGAMETYPE_LOGIN,
+    }
+}

@@ -1,0 +1,12 @@
+namespace calrivio.Lua
+{
+    public enum EMLuaOperRet
+    {
+        None,
+        Succ,
+        Msg,
+        Tips,
+        Diamond,
+        Luck,
+    }
+}

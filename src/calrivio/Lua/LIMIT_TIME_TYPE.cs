@@ -1,0 +1,14 @@
+namespace calrivio.Lua
+{
+    public enum LIMIT_TIME_TYPE
+    {
+        None,
+        Horse,
+        Wing,
+        Fadsuit,
+        NewFabao,
+        GrowUpStart,
+        GrowUpEnd,
+        Max,
+    }
+}

@@ -1,0 +1,11 @@
+namespace calrivio.UI
+{
+    public class FilpScrollRect
+    {
+        public enum DRAG_DIRECTION
+        {
+            horizontal,
+            vertical,
+        }
+    }
+}
