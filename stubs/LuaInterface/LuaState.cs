@@ -75,7 +75,7 @@ end
 
 function tolua.array(name)
     local cls = tolua.class(name)
-    cls.__index = arrayindex
+    rawset(cls, '__index', arrayindex)
     rawset(cls, '__len', arraylen)
     return cls
 end
