@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using LuaInterface;
-using calrivio.Common.DCountryEvent;
+using static calrivio.Common.DCountryEvent;
 
 /// <summary>
 /// Exposes SEventCountryBaseLoadComplete_S to Lua with a constructor, a string conversion and

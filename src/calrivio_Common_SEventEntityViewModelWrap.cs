@@ -1,6 +1,6 @@
 using System;
 using LuaInterface;
-using calrivio.Common.EntityDef;
+using static calrivio.Common.EntityDef;
 
 /// <summary>
 /// Lua binding for the view-model event record. Unlike the other wrappers, New checks its argument

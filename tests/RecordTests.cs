@@ -202,6 +202,55 @@ public class RecordTests
     }
 
     [Fact]
+    public void FlagsAndValuesReadBackWhatWasSet()
+    {
+        using LuaState la = NewState(calrivio_Common_EMByteFlagTypeWrap.Register, calrivio_Common_GameByteFlagWrap.Register,
+            calrivio_Common_EMIntValueTypeWrap.Register, calrivio_Common_GameIntValueWrap.Register);
+        la.DoString(@"
+            local F, T = calrivio.Common.GameByteFlag, calrivio.Common.EMByteFlagType
+            assert(not F.GetFlag(T.Horse_New, 21))
+            assert(F.SetFlag(T.Horse_New, 21, true) and F.GetFlag(T.Horse_New, 21))
+            assert(not F.SetFlag(T.Horse_New, 21, true))
+            assert(not F.GetFlag(T.Horse_New, 20) and not F.GetFlag(T.Horse_New, 22) and not F.GetFlag(T.Wing_New, 21))
+            assert(F.SetFlag(T.Horse_New, 21, false) and not F.GetFlag(T.Horse_New, 21))
+
+            local V, I = calrivio.Common.GameIntValue, calrivio.Common.EMIntValueType
+            assert(V.GetValue(I.MessageBox, 77) == 0)
+            assert(V.SetValue(I.MessageBox, 77, 5) and V.GetValue(I.MessageBox, 77) == 5)
+            assert(not V.SetValue(I.MessageBox, 77, 5))
+            assert(V.GetValue(I.MessageBox, 78) == 0 and V.GetValue(I.AutoBuy, 77) == 0)");
+    }
+
+    [Fact]
+    public void OperationResultsCompareAndReport()
+    {
+        using LuaState la = NewState(calrivio_Lua_EMLuaOperRetWrap.Register, calrivio_Lua_CLuaOperRetWrap.Register);
+        la.DoString(@"
+            local R, K = calrivio.Lua.CLuaOperRet, calrivio.Lua.EMLuaOperRet
+            local r = R.New(K.Succ)
+            assert(r:Equals(R.SUCC) and not r:Equals(R.NONE))
+            r:SetRet(K.Tips, 3)
+            local t = R.New()
+            t:SetRet(K.Tips, 3)
+            assert(r:Equals(t) and not r:Equals(R.SUCC))
+            R.LAST:SetRet(K.Msg, 0, 'no money')
+            assert(R.LAST:Equals(R.New(K.Msg, 'no money')))");
+
+        System.IO.TextWriter console = Console.Out;
+        System.IO.StringWriter shown = new System.IO.StringWriter();
+        Console.SetOut(shown);
+        try
+        {
+            la.DoString("calrivio.Lua.CLuaOperRet.SUCC:RunRet() calrivio.Lua.CLuaOperRet.LAST:RunRet()");
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        Assert.Equal("no money", shown.ToString().Trim());
+    }
+
+    [Fact]
     public void ReadingAFieldOfNilGivesTheBindingsError()
     {
         using LuaState la = NewState(calrivio_Common_SEventKin_AddMember_CWrap.Register, calrivio_Common_cmd_BaseWrap.Register);

@@ -69,5 +69,10 @@ namespace calrivio.Common
             ENUM_EVENT_COUNTRY_BASE_EMPEROR_CHANGE,
             ENUM_EVENT_COUNTRY_MAXID,
         }
+
+        public struct SEventCountryBaseLoadComplete_S
+        {
+            public uint dwTime;
+        }
     }
 }

@@ -1,0 +1,8 @@
+namespace calrivio.UI
+{
+    public class SPropertyInfoEx : SPropertyInfo
+    {
+        public int nNext;
+        public string strRemark;
+    }
+}
