@@ -7,8 +7,8 @@ namespace calrivio.Lua
     /// </summary>
     public class CLuaOperRet
     {
-        public static readonly CLuaOperRet SUCC = new CLuaOperRet(EMLuaOperRet.Succ, 0);
-        public static readonly CLuaOperRet NONE = new CLuaOperRet(EMLuaOperRet.None, 0);
+        public static readonly CLuaOperRet SUCC = new CLuaOperRet(EMLuaOperRet.Succ);
+        public static readonly CLuaOperRet NONE = new CLuaOperRet();
         /// <summary>
         /// The result of the latest operation, which scripts fill with SetRet.
         /// </summary>
@@ -16,13 +16,9 @@ namespace calrivio.Lua
 
         private EMLuaOperRet m_eRet;
         private int m_nValue;
-        private string m_strText = string.Empty;
+        private string m_strText;
 
-        public CLuaOperRet()
-        {
-        }
-
-        public CLuaOperRet(EMLuaOperRet eRet, int nValue)
+        public CLuaOperRet(EMLuaOperRet eRet = EMLuaOperRet.None, int nValue = 0)
         {
             SetRet(eRet, nValue, string.Empty);
         }
