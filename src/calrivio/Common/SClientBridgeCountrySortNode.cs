@@ -1,8 +1,6 @@
-using System;
-
 namespace calrivio.Common
 {
-    public class SClientBridgeCountrySortNode : SClientBridgeCountryProperty, IComparable<SClientBridgeCountrySortNode>
+    public class SClientBridgeCountrySortNode : SClientBridgeCountryProperty
     {
         public uint dwSortValue;
 
