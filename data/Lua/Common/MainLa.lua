@@ -1,0 +1,2 @@
+-- The main script: CToLa loads it once, when the UI manager exists.
+require("Common.LaUIManager")

@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+using UnityEngine;
+using calrivio.Game;
+
+/// <summary>
+/// Plays the game as a Unity player would: the scene (the game's start, the UI manager, the Lua
+/// start), a few frames, then quit. The first argument, if given, is the game's data folder.
+/// </summary>
+public static class Program
+{
+    const int Frames = 3;
+
+    public static int Main(string[] args)
+    {
+        Application.dataPath = args.Length > 0 ? Path.GetFullPath(args[0]) : Path.Combine(AppContext.BaseDirectory, "data");
+        Console.WriteLine("Data folder: " + Application.dataPath);
+
+        new GameObject("LoadGameManager").AddComponent<LoadGameManager>();
+        new GameObject("UIManager").AddComponent<UIManager>();
+        CToLa toLa = new GameObject("CToLa").AddComponent<CToLa>();
+
+        for(int i = 0; i < Frames; ++i)
+        {
+            PlayerLoop.RunFrame();
+        }
+
+        bool started = null != toLa.GlobalLa;
+        Console.WriteLine("Lua state started: " + YesNo(started));
+        if(started)
+        {
+            toLa.GlobalLa.DoString("print('Common.MainLa ran: ' .. (package.loaded['Common.MainLa'] and 'yes' or 'no'))");
+        }
+        Console.WriteLine("Event forwarding set up: " + YesNo(null != toLa.GetLaEventEngine));
+
+        Application.Quit();
+        Console.WriteLine("Quit, Lua state disposed: " + YesNo(null == toLa.GlobalLa));
+        return started ? 0 : 1;
+    }
+
+    static string YesNo(bool value)
+    {
+        return value ? "yes" : "no";
+    }
+}

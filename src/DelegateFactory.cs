@@ -1,0 +1,13 @@
+using LuaInterface;
+
+/// <summary>
+/// Turns a Lua function into each delegate type that a binding asks for: the delegate calls the
+/// function with its arguments in order. One line a type.
+/// </summary>
+public static class DelegateFactory
+{
+    public static void Init()
+    {
+        DelegateTraits<WindowLoadCall>.Init(func => (objParent, obj) => func.Call(objParent, obj));
+    }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// A reference to a resource by its path.
+/// </summary>
+public class ResourceRef
+{
+    public string path;
+}

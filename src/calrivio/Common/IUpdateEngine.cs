@@ -1,0 +1,7 @@
+namespace calrivio.Common
+{
+    public interface IUpdateEngine
+    {
+        bool GetInitFinish();
+    }
+}
