@@ -20,7 +20,7 @@ public static class LuaBinder
             if(null == register || register.ReturnType != typeof(void))
                 continue;
 
-            register.Invoke(null, new object[] { L });
+            register.CreateDelegate<Action<LuaState>>()(L);
             ++count;
         }
         Debug.Log(string.Format("LuaBinder: {0} types bound", count));
