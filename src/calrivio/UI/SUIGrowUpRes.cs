@@ -1,0 +1,8 @@
+namespace calrivio.UI
+{
+    public class SUIGrowUpRes
+    {
+        public int eMode;
+        public SUIGrowUpSlotRes[] SlotRes;
+    }
+}
