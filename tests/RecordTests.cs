@@ -35,7 +35,6 @@ public class RecordTests
             a:Clear()
             assert(a.actionId == 0 and a.loop == false and a.walkActionName == nil)
 
-
             function OnFormCur(e)
                 e.nUID = 9007199254740993
                 e.pFormData = calrivio.Common.SCreatureFormData.New()
