@@ -9,5 +9,6 @@ public static class DelegateFactory
     public static void Init()
     {
         DelegateTraits<WindowLoadCall>.Init(func => (objParent, obj) => func.Call(objParent, obj));
+        DelegateTraits<calrivio.UI.FuncOnClickItem>.Init(func => nID => func.Call(nID));
     }
 }

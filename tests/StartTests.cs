@@ -169,6 +169,19 @@ public class StartTests : IDisposable
     }
 
     [Fact]
+    public void ScriptFunctionBecomesTheDelegateABindingAsks()
+    {
+        LuaState la = Start();
+        calrivio.UI.SFolderInfo folder = new calrivio.UI.SFolderInfo();
+        la.DoString("function SetClick(folder) folder.funcClick = function(nID) clicked = nID end end");
+
+        CLaHelp.GetFunction("SetClick", folder);
+        folder.funcClick(7);
+
+        la.DoString("assert(clicked == 7)");
+    }
+
+    [Fact]
     public void GetFunctionPassesArgumentsInOrderAndSkipsUnknownNames()
     {
         LuaState la = Start();

@@ -1,0 +1,8 @@
+namespace calrivio.UI
+{
+    public class SUINumRes
+    {
+        public EMNumResType eType;
+        public ResourceRef[] resNum;
+    }
+}

@@ -1,0 +1,6 @@
+namespace calrivio.UI
+{
+    public class UIValueRes
+    {
+    }
+}
