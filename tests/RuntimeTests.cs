@@ -31,6 +31,8 @@ public class RuntimeTests
         LuaException error = Assert.Throws<LuaException>(() =>
             la.DoString("calrivio.Common.SEventFreezeStart_C.New().bTrigger = 1"));
         Assert.Contains("boolean expected, got number", error.Message);
+        error = Assert.Throws<LuaException>(() => la.DoString("return calrivio.Common.SEventFreezeStart_C.dwClassID"));
+        Assert.Equal("attempt to index dwClassID on a nil value", error.Message.Split('\n')[0]);
         Assert.Equal(0, la.LuaGetTop());
     }
 }

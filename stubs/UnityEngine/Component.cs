@@ -15,11 +15,6 @@ namespace UnityEngine
 
         public GameObject gameObject { get; internal set; }
 
-        public Transform transform
-        {
-            get { return gameObject.transform; }
-        }
-
         public override string name
         {
             get { return gameObject.name; }

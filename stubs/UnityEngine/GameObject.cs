@@ -11,15 +11,12 @@ namespace UnityEngine
         {
             this.name = name;
             activeSelf = true;
-            transform = AddComponent<Transform>();
             PlayerLoop.Add(this);
         }
 
         public bool activeSelf { get; private set; }
 
         public bool destroyed { get; private set; }
-
-        public Transform transform { get; private set; }
 
         /// <summary>Adds a component; Awake and then OnEnable run at once when the object is active.</summary>
         public T AddComponent<T>() where T : Component, new()
@@ -32,16 +29,6 @@ namespace UnityEngine
                 component.Awaken();
             }
             return component;
-        }
-
-        public T GetComponent<T>() where T : class
-        {
-            foreach(Component component in m_components)
-            {
-                if(component is T found)
-                    return found;
-            }
-            return null;
         }
 
         public void SetActive(bool value)

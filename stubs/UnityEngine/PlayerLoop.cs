@@ -10,8 +10,6 @@ namespace UnityEngine
         static readonly List<GameObject> s_objects = new List<GameObject>();
         static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
 
-        public static int frameCount { get; private set; }
-
         internal static void Add(GameObject go)
         {
             s_objects.Add(go);
@@ -25,7 +23,6 @@ namespace UnityEngine
         /// <summary>One frame: Start for components that have not started, Update, then the coroutines waiting for the frame.</summary>
         public static void RunFrame()
         {
-            ++frameCount;
             foreach(Component component in LiveComponents())
             {
                 if(!component.started && component.live)

@@ -3,7 +3,6 @@ namespace UnityEngine.UI
 {
     public class Text : MonoBehaviour
     {
-        public string text { get; set; }
     }
 
     public class Image : MonoBehaviour
@@ -16,7 +15,6 @@ namespace UnityEngine.UI
 
     public class Toggle : MonoBehaviour
     {
-        public bool isOn { get; set; }
     }
 
     public class ScrollRect : MonoBehaviour
