@@ -16,7 +16,7 @@ namespace calrivio.Common
         {
             byte[] arrByte;
             m_mapFlag.TryGetValue(eType, out arrByte);
-            if (null == arrByte || arrByte.Length <= nIndex / 8)
+            if(null == arrByte || arrByte.Length <= nIndex / 8)
             {
                 System.Array.Resize(ref arrByte, (int)(nIndex / 8) + 1);
                 m_mapFlag[eType] = arrByte;

@@ -15,7 +15,7 @@ namespace calrivio.Common
         public static bool SetValue(EMIntValueType eType, uint dwActorID, uint dwValue)
         {
             Dictionary<uint, uint> mapActor;
-            if (!m_mapValue.TryGetValue(eType, out mapActor))
+            if(!m_mapValue.TryGetValue(eType, out mapActor))
                 m_mapValue[eType] = mapActor = new Dictionary<uint, uint>();
             uint dwOld;
             bool bChanged = !mapActor.TryGetValue(dwActorID, out dwOld) || dwOld != dwValue;
@@ -30,7 +30,7 @@ namespace calrivio.Common
         {
             Dictionary<uint, uint> mapActor;
             uint dwValue = 0;
-            if (m_mapValue.TryGetValue(eType, out mapActor))
+            if(m_mapValue.TryGetValue(eType, out mapActor))
                 mapActor.TryGetValue(dwActorID, out dwValue);
             return dwValue;
         }

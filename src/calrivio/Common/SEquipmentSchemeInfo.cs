@@ -30,7 +30,7 @@ namespace calrivio.Common
         /// </summary>
         public SEquipmentSchemeInfo(SEquipmentSchemeInfo other)
         {
-            foreach (FieldInfo field in typeof(SEquipmentSchemeInfo).GetFields())
+            foreach(FieldInfo field in typeof(SEquipmentSchemeInfo).GetFields())
                 field.SetValue(this, field.GetValue(other));
         }
     }

@@ -44,12 +44,12 @@ namespace calrivio.Common
         /// </summary>
         public byte GetMaxHunVocation()
         {
-            if (null == nHunVocation || nHunVocation.Length == 0)
+            if(null == nHunVocation || nHunVocation.Length == 0)
                 return 0;
             int nBest = 0;
-            for (int i = 1; i < nHunVocation.Length && i < nHunLevel.Length; ++i)
+            for(int i = 1; i < nHunVocation.Length && i < nHunLevel.Length; ++i)
             {
-                if (nHunLevel[i] > nHunLevel[nBest])
+                if(nHunLevel[i] > nHunLevel[nBest])
                     nBest = i;
             }
             return nHunVocation[nBest];

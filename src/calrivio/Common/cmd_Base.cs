@@ -21,7 +21,7 @@ namespace calrivio.Common
 
         public int DecRef()
         {
-            if (m_nRefCount > 0 && --m_nRefCount == 0)
+            if(m_nRefCount > 0 && --m_nRefCount == 0)
                 ReSet();
             return m_nRefCount;
         }

@@ -46,7 +46,7 @@ namespace calrivio.Lua
         /// </summary>
         public void RunRet()
         {
-            if (m_eRet != EMLuaOperRet.None && m_eRet != EMLuaOperRet.Succ)
+            if(m_eRet != EMLuaOperRet.None && m_eRet != EMLuaOperRet.Succ)
                 Debug.Log(string.IsNullOrEmpty(m_strText) ? m_eRet + " " + m_nValue : m_strText);
         }
     }

@@ -24,14 +24,14 @@ namespace calrivio.UI
             int i = nIndex % mCount;
             int nCol = 0;
             int nRow = 0;
-            if (i < nColNum - 1)
+            if(i < nColNum - 1)
                 nCol = i;
-            else if (i < nColNum + nRowNum - 2)
+            else if(i < nColNum + nRowNum - 2)
             {
                 nCol = nColNum - 1;
                 nRow = i - (nColNum - 1);
             }
-            else if (i < 2 * nColNum + nRowNum - 3)
+            else if(i < 2 * nColNum + nRowNum - 3)
             {
                 nCol = (nColNum - 1) - (i - (nColNum + nRowNum - 2));
                 nRow = nRowNum - 1;
