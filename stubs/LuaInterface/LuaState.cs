@@ -147,11 +147,6 @@ return tolua
 
         public IntPtr L { get; private set; }
 
-        internal Lua Lua
-        {
-            get { return m_lua; }
-        }
-
         /// <summary>The state that a Lua thread belongs to.</summary>
         public static LuaState Get(IntPtr L)
         {
