@@ -15,7 +15,7 @@ public class calrivio_Common_StartTravelArgsWrap
 	{
 		// Registered with System.Object as base, so Lua sees it as a reference type and edits act
 		// on the shared instance.
-		L.BeginClass(typeof(StartTravelArgs), typeof(System.Object), null);
+		L.BeginClass(typeof(StartTravelArgs), typeof(System.Object), (LuaCSFunction)null);
 		L.RegFunction("New", _Createrkt_Common_StartTravelArgs);
 		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.RegVar("mapid", get_mapid, set_mapid);

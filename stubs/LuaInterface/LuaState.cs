@@ -302,7 +302,8 @@ return tolua
 
         //------------------------------------------------------------------ registration
 
-        public void BeginClass(Type t, Type baseType, string name = null)
+        /// <summary>The third argument comes as null from every binding, so nothing is done with it.</summary>
+        public void BeginClass(Type t, Type baseType, LuaCSFunction call = null)
         {
             m_current = MetaOf(t);
             m_registered.Add(t);
@@ -315,7 +316,7 @@ return tolua
                 m_lua.RawSet(-3);
                 m_lua.Pop(1);
             }
-            SetPath(name ?? LuaName(t));
+            SetPath(LuaName(t));
         }
 
         public void EndClass()
