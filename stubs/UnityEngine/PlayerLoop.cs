@@ -20,9 +20,10 @@ namespace UnityEngine
             s_objects.Remove(go);
         }
 
-        /// <summary>One frame: Start for components that have not started, Update, then the coroutines waiting for the frame.</summary>
+        /// <summary>One frame: Start for components that have not started, FixedUpdate, Update, the coroutines waiting for the frame, then LateUpdate.</summary>
         public static void RunFrame()
         {
+            ++Time.frameCount;
             foreach(Component component in LiveComponents())
             {
                 if(!component.started && component.live)
@@ -32,16 +33,24 @@ namespace UnityEngine
                 }
             }
 
-            foreach(Component component in LiveComponents())
-            {
-                if(component.live)
-                    component.SendMessage("Update");
-            }
+            Send("FixedUpdate");
+            Send("Update");
 
             foreach(Coroutine coroutine in s_coroutines.ToArray())
             {
                 if(coroutine.owner.live)
                     Step(coroutine);
+            }
+
+            Send("LateUpdate");
+        }
+
+        static void Send(string message)
+        {
+            foreach(Component component in LiveComponents())
+            {
+                if(component.live)
+                    component.SendMessage(message);
             }
         }
 

@@ -21,6 +21,36 @@ namespace calrivio.Common
         }
 
         /// <summary>
+        /// The client's connection to the game server; null until the global game exists.
+        /// </summary>
+        public static CNetManager GetNetManager()
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetNetManager();
+        }
+
+        /// <summary>
+        /// Sends the message to the game server; false before the global game exists.
+        /// </summary>
+        public static bool SendData(CPacketSend packet)
+        {
+            CNetManager net = GetNetManager();
+            return null != net && net.SendData(packet);
+        }
+
+        /// <summary>
+        /// The handler's OnTimer runs every nInterval milliseconds of game time until KillTimer.
+        /// </summary>
+        public static bool SetTimer(int nTimerID, int nInterval, ITimerHandler handler)
+        {
+            return null != GlobalGame.Instance && GlobalGame.Instance.GetTimerAxis().SetTimer(nTimerID, nInterval, handler);
+        }
+
+        public static bool KillTimer(int nTimerID, ITimerHandler handler)
+        {
+            return null != GlobalGame.Instance && GlobalGame.Instance.GetTimerAxis().KillTimer(nTimerID, handler);
+        }
+
+        /// <summary>
         /// Hands the data to the scripts as the Lua-interactive event; nothing happens before the
         /// event forwarding is set up.
         /// </summary>

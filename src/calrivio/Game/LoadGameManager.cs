@@ -1,7 +1,8 @@
 namespace calrivio.Game
 {
     /// <summary>
-    /// The game's start component: it tells how the game loads and creates the global game.
+    /// The game's start component: it tells how the game loads, creates the global game and runs
+    /// it each frame until the game quits.
     /// </summary>
     public class LoadGameManager : MonoBehaviourEX<LoadGameManager>
     {
@@ -10,6 +11,26 @@ namespace calrivio.Game
         void Start()
         {
             GlobalGame.Create();
+        }
+
+        void Update()
+        {
+            GlobalGame.Instance.Update();
+        }
+
+        void FixedUpdate()
+        {
+            GlobalGame.Instance.FixedUpdate();
+        }
+
+        void LateUpdate()
+        {
+            GlobalGame.Instance.LateUpdate();
+        }
+
+        void OnApplicationQuit()
+        {
+            GlobalGame.Instance.Release();
         }
     }
 }

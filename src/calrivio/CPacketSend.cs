@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using calrivio.Common;
+
+namespace calrivio
+{
+    /// <summary>
+    /// A message the client sends: its head, then the records of its body, as bytes.
+    /// </summary>
+    public class CPacketSend
+    {
+        List<byte> m_data = new List<byte>();
+
+        public CPacketSend(SGameMsgHead head)
+        {
+            Push(head);
+        }
+
+        /// <summary>
+        /// Appends the record as Api.StructToBytes writes it.
+        /// </summary>
+        public void Push(object record)
+        {
+            m_data.AddRange(Api.StructToBytes(record));
+        }
+
+        public byte[] GetData()
+        {
+            return m_data.ToArray();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace calrivio.Common
+{
+    public enum EMModuleLoadState
+    {
+        None,
+        Loading,
+        Success,
+        Fail,
+    }
+}
