@@ -16,24 +16,6 @@ using Xunit;
 /// </summary>
 public class StartTests : IDisposable
 {
-    static LuaState Start(string dataPath = null, LoadMode mode = LoadMode.RESOURCES)
-    {
-        Application.dataPath = dataPath ?? Path.Combine(AppContext.BaseDirectory, "data");
-        new GameObject("LoadGameManager").AddComponent<LoadGameManager>().m_LoadMode = mode;
-        new GameObject("UIManager").AddComponent<UIManager>();
-        new GameObject("CToLa").AddComponent<CToLa>();
-        Frames(2);
-        LuaState la = CToLa.Instance.GlobalLa;
-        la.AddSearchPath(Path.Combine(AppContext.BaseDirectory, "Lua", "?.lua"));
-        return la;
-    }
-
-    static void Frames(int count)
-    {
-        for(int i = 0; i < count; ++i)
-            PlayerLoop.RunFrame();
-    }
-
     static void AssertCalls(LuaState la, string expected)
     {
         la.DoString("local calls = table.concat(require('TestWindow').calls, ',') assert(calls == '" + expected + "', calls)");
@@ -47,7 +29,7 @@ public class StartTests : IDisposable
     [Fact]
     public void StartReachesLoadedMainLa()
     {
-        LuaState la = Start();
+        LuaState la = TestGame.Start();
 
         Assert.NotNull(la);
         la.DoString(@"
@@ -72,7 +54,7 @@ public class StartTests : IDisposable
             "local r = ResourceRef.New() r.path = 'from bytes' UserMainLa = r.path");
         try
         {
-            LuaState la = Start(dir, LoadMode.ASSETBUNDLE);
+            LuaState la = TestGame.Start(dir, LoadMode.ASSETBUNDLE);
 
             Assert.Equal(".bytes", CToLa.Instance.gLaSuffix);
             la.DoString("assert(UserMainLa == 'from bytes' and LaUIManager == nil)");
@@ -86,10 +68,10 @@ public class StartTests : IDisposable
     [Fact]
     public void WindowLifeCycleReachesItsScriptModule()
     {
-        LuaState la = Start();
+        LuaState la = TestGame.Start();
         GameObject go = new GameObject("TestWindow(Clone)");
         LaCommonWindow window = go.AddComponent<LaCommonWindow>();
-        Frames(1);
+        TestGame.Frames(1);
         window.Hide();
         Assert.False(go.activeSelf);
         window.Show();
@@ -97,10 +79,10 @@ public class StartTests : IDisposable
         AssertCalls(la, "OnAwake,OnEnable,OnStart,OnHide false,OnDisable,Show,OnEnable");
 
         window.bStartUpdate = true;
-        Frames(1);
+        TestGame.Frames(1);
         la.DoString("TestWindow = require('TestWindow') before = #TestWindow.calls");
         Thread.Sleep(510);
-        Frames(3);
+        TestGame.Frames(3);
         la.DoString("assert(#TestWindow.calls == before + 1 and TestWindow.calls[#TestWindow.calls] == 'OnUpdate')");
 
         la.DoString("TestWindow.calls = {}");
@@ -112,13 +94,13 @@ public class StartTests : IDisposable
     [Fact]
     public void FillControlToLaHandsTheControlsByName()
     {
-        LuaState la = Start();
+        LuaState la = TestGame.Start();
         LaWindow window = new GameObject("TestWindow").AddComponent<LaWindow>();
         Button first = new GameObject("Ok").AddComponent<Button>();
         Button later = new GameObject("Ok").AddComponent<Button>();
         window.Labels = new Text[] { new GameObject("Title").AddComponent<Text>(), new GameObject("").AddComponent<Text>() };
         window.Buttons = new Button[] { first, null, later };
-        Frames(1);
+        TestGame.Frames(1);
 
         la.DoString(@"
             function CheckControls(later)
@@ -135,7 +117,7 @@ public class StartTests : IDisposable
     [Fact]
     public void GameEventReachesTheScriptUntilUnregistered()
     {
-        LuaState la = Start();
+        LuaState la = TestGame.Start();
         la.DoString("events = {} function OnGameEvent(id, srcType, context) events[#events + 1] = id .. ' ' .. srcType .. ' ' .. tostring(context) end");
         IEventEngine engine = GameHelp.GetEventEngine();
         byte person = (byte)EMSOURCE_TYPE.SOURCE_TYPE_PERSON;
@@ -157,7 +139,7 @@ public class StartTests : IDisposable
     [Fact]
     public void FastEventReachesTheWindowsScript()
     {
-        LuaState la = Start();
+        LuaState la = TestGame.Start();
         LaSubCommonWindow window = new GameObject("TestWindow").AddComponent<LaSubCommonWindow>();
         GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_SubCommonWindow, window);
 
@@ -171,7 +153,7 @@ public class StartTests : IDisposable
     [Fact]
     public void ScriptFunctionBecomesTheDelegateABindingAsks()
     {
-        LuaState la = Start();
+        LuaState la = TestGame.Start();
         calrivio.UI.SFolderInfo folder = new calrivio.UI.SFolderInfo();
         la.DoString("function SetClick(folder) folder.funcClick = function(nID) clicked = nID end end");
 
@@ -184,7 +166,7 @@ public class StartTests : IDisposable
     [Fact]
     public void GetFunctionPassesArgumentsInOrderAndSkipsUnknownNames()
     {
-        LuaState la = Start();
+        LuaState la = TestGame.Start();
         la.DoString("function Collect(...) collected = table.pack(...) end");
 
         CLaHelp.GetFunction("Collect", 1, "two", true, null, 5);
