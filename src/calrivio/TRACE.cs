@@ -4,6 +4,11 @@ namespace calrivio
 {
     public class TRACE
     {
+        public static void TraceLn(string strMsg)
+        {
+            Debug.Log(strMsg);
+        }
+
         public static void ErrorLn(string strMsg, Object context = null)
         {
             Debug.LogError(strMsg);
