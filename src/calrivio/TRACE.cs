@@ -4,7 +4,7 @@ namespace calrivio
 {
     public class TRACE
     {
-        public static void TraceLn(string strMsg)
+        public static void TraceLn(string strMsg, Object context = null)
         {
             Debug.Log(strMsg);
         }
