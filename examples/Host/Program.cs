@@ -5,11 +5,15 @@ using calrivio.Game;
 
 /// <summary>
 /// Plays the game as a Unity player would: the scene (the game's start, the UI manager, the Lua
-/// start), a few frames, then quit. The first argument, if given, is the game's data folder.
+/// start), frames for a little more than a second of game time, then quit. The first argument, if
+/// given, is the game's data folder.
 /// </summary>
 public static class Program
 {
-    const int Frames = 3;
+    /// <summary>
+    /// 1.2 s of game time at Time.deltaTime a frame.
+    /// </summary>
+    const int Frames = 60;
 
     public static int Main(string[] args)
     {
