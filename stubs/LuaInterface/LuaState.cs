@@ -548,7 +548,7 @@ return tolua
                     break;
                 }
             }
-            if(found == typeof(object) && type.IsArray)
+            if(found == typeof(object) && typeof(System.Collections.IList).IsAssignableFrom(type))
                 found = typeof(Array);
             reference = MetaOf(found);
             m_metaOfType[type] = reference;

@@ -1,6 +1,7 @@
 // Stand-in for the Lua bridge runtime's ToLua: moving C# values onto and off the Lua stack.
 // A C# object goes as userdata of its class; an engine vector or colour as a table of its fields.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using KeraLua;
 using UnityEngine;
@@ -155,11 +156,14 @@ namespace LuaInterface
             return lua.ToString(stackPos, false);
         }
 
+        /// <summary>A Lua string's bytes, or the byte array a binding pushed.</summary>
         public static byte[] CheckByteBuffer(IntPtr L, int stackPos)
         {
             Lua lua = LuaDLL.Get(L);
             if(lua.IsNil(stackPos))
                 return null;
+            if(lua.Type(stackPos) == LuaType.UserData)
+                return CheckObject<byte[]>(L, stackPos);
             if(!lua.IsStringOrNumber(stackPos))
                 throw LuaDLL.ArgError(lua, stackPos, "string");
             return lua.ToBuffer(stackPos, false);
@@ -401,22 +405,22 @@ namespace LuaInterface
             return 0;
         }
 
-        /// <summary>An array is indexed from 0, as in C#, and has a Length.</summary>
+        /// <summary>An array or a list is indexed from 0, as in C#, and has a Length or a Count.</summary>
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
         internal static int ArrayIndex(IntPtr L)
         {
-            Array array = (Array)ToObject(L, 1);
+            IList array = (IList)ToObject(L, 1);
             Lua lua = LuaDLL.Get(L);
             if(lua.IsNumber(2))
             {
                 int i = (int)lua.ToInteger(2);
-                if(i < 0 || i >= array.Length)
-                    throw new LuaException(string.Format("array index {0} out of range 0..{1}", i, array.Length - 1));
-                Push(L, array.GetValue(i));
+                if(i < 0 || i >= array.Count)
+                    throw new LuaException(string.Format("array index {0} out of range 0..{1}", i, array.Count - 1));
+                Push(L, array[i]);
             }
-            else if(lua.ToString(2, false) == "Length")
+            else if(lua.ToString(2, false) == (array is Array ? "Length" : "Count"))
             {
-                lua.PushInteger(array.Length);
+                lua.PushInteger(array.Count);
             }
             else
             {
@@ -428,7 +432,7 @@ namespace LuaInterface
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
         internal static int ArrayLength(IntPtr L)
         {
-            LuaDLL.Get(L).PushInteger(((Array)ToObject(L, 1)).Length);
+            LuaDLL.Get(L).PushInteger(((IList)ToObject(L, 1)).Count);
             return 1;
         }
     }
