@@ -64,13 +64,15 @@ namespace calrivio.Game
         }
 
         /// <summary>
-        /// The timers that are due, the messages that arrived, then the modules' frame.
+        /// The timers that are due, the messages that arrived, the modules' frame, then the update
+        /// callback that is set.
         /// </summary>
         public void Update()
         {
             m_TimerAxis.Update();
             m_NetManager.Update(m_GameLoader.GetModuleDispatch());
             m_GameLoader.Update();
+            Api.Get_Update_CallBack()?.Invoke();
         }
 
         public void FixedUpdate()
