@@ -695,8 +695,7 @@ namespace calrivio
         public static bool StringToByte(string str, ref byte[] outBuf)
         {
             byte[] bytes = StringToByte(str, 0);
-            if(null == outBuf)
-                outBuf = bytes;
+            outBuf = outBuf ?? new byte[bytes.Length];
             Array.Clear(outBuf);
             Array.Copy(bytes, outBuf, Math.Min(bytes.Length, outBuf.Length));
             return bytes.Length <= outBuf.Length;
