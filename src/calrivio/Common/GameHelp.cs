@@ -1,3 +1,4 @@
+using calrivio.Client.Scheme;
 using calrivio.Game;
 
 namespace calrivio.Common
@@ -48,6 +49,14 @@ namespace calrivio.Common
         public static bool KillTimer(int nTimerID, ITimerHandler handler)
         {
             return null != GlobalGame.Instance && GlobalGame.Instance.GetTimerAxis().KillTimer(nTimerID, handler);
+        }
+
+        /// <summary>
+        /// The game loader's scheme center; null until the global game exists.
+        /// </summary>
+        public static CSchemeCenter GetSchemeCenter()
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("SchemeCenter") as CSchemeCenter;
         }
 
         /// <summary>

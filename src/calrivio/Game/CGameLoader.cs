@@ -32,6 +32,7 @@ namespace calrivio.Game
         {
             m_ModuleDispatch = new ModuleDispatch();
             m_ModuleDispatch.Create();
+            Reg("SchemeCenter", new calrivio.Client.Scheme.CSchemeCenter());
             StartLoadAllModule();
             return true;
         }
