@@ -8,14 +8,14 @@ namespace calrivio.Client.Scheme
     /// </summary>
     public class CSchemeKinDataCenter : ISchemeNode, ISchemeKinDataCenter
     {
-        CSchemeTable m_Level = new CSchemeTable("KinLevel.csv", "nLevel");
+        CSchemeTable m_Level = new CSchemeTable("KinLevel.csv");
         CSchemeTable m_Config = new CSchemeTable("KinConfig.csv");
-        CSchemeTable m_Skill = new CSchemeTable("KinSkill.csv", "nID", "nLevel");
-        CSchemeTable m_SkillBase = new CSchemeTable("KinSkillBase.csv", "nID");
-        CSchemeTable m_Tank = new CSchemeTable("KinTank.csv", "nTankType", "nTankLevel");
-        CSchemeTable m_CultivationSkill = new CSchemeTable("KinCultivationSkill.csv", "nID", "nLevel");
-        CSchemeTable m_CultivationSkillBase = new CSchemeTable("KinCultivationSkillBase.csv", "nID");
-        CSchemeTable m_BossFood = new CSchemeTable("KinBossFood.csv", "dwBossID");
+        CSchemeTable m_Skill = new CSchemeTable("KinSkill.csv");
+        CSchemeTable m_SkillBase = new CSchemeTable("KinSkillBase.csv");
+        CSchemeTable m_Tank = new CSchemeTable("KinTank.csv");
+        CSchemeTable m_CultivationSkill = new CSchemeTable("KinCultivationSkill.csv");
+        CSchemeTable m_CultivationSkillBase = new CSchemeTable("KinCultivationSkillBase.csv");
+        CSchemeTable m_BossFood = new CSchemeTable("KinBossFood.csv");
 
         public bool Load(string strSchemeDir)
         {
@@ -25,7 +25,7 @@ namespace calrivio.Client.Scheme
 
         public SKinLevel? GetLevelInfo(int nLevel)
         {
-            return m_Level.GetValue<SKinLevel>(nLevel);
+            return m_Level.GetValue<SKinLevel>("nLevel", nLevel);
         }
 
         /// <summary>
@@ -38,38 +38,38 @@ namespace calrivio.Client.Scheme
 
         public SKinSkillData GetSkillInfoByLevel(int nSkillID, int nLevel)
         {
-            return m_Skill.Get<SKinSkillData>(nSkillID, nLevel);
+            return m_Skill.Get<SKinSkillData>("nID", nSkillID, "nLevel", nLevel);
         }
 
         public SKinSkillBase GetSkillBase(ushort nSkillID)
         {
-            return m_SkillBase.Get<SKinSkillBase>(nSkillID);
+            return m_SkillBase.Get<SKinSkillBase>("nID", nSkillID);
         }
 
         public SKinTankData GetTankConfig(int nType, int nLevel)
         {
-            return m_Tank.Get<SKinTankData>(nType, nLevel);
+            return m_Tank.Get<SKinTankData>("nTankType", nType, "nTankLevel", nLevel);
         }
 
         public SCultivationSkillData GetCultivationSkillInfoByLevel(int nSkillID, int nLevel)
         {
-            return m_CultivationSkill.Get<SCultivationSkillData>(nSkillID, nLevel);
+            return m_CultivationSkill.Get<SCultivationSkillData>("nID", nSkillID, "nLevel", nLevel);
         }
 
         public SCultivationSkillBase GetCultivationSkillBase(ushort nSkillID)
         {
-            return m_CultivationSkillBase.Get<SCultivationSkillBase>(nSkillID);
+            return m_CultivationSkillBase.Get<SCultivationSkillBase>("nID", nSkillID);
         }
 
         public string GetBossFoodList(uint dwBossID)
         {
-            List<Dictionary<string, string>> rows = m_BossFood.FindAll(dwBossID);
+            List<Dictionary<string, string>> rows = m_BossFood.FindAll("dwBossID", dwBossID);
             return 0 == rows.Count ? null : string.Join(",", rows.ConvertAll(r => r["dwFoodID"]));
         }
 
         public SKinBossFood GetBossFoodInfo(uint dwBossID, uint nIndex)
         {
-            List<Dictionary<string, string>> rows = m_BossFood.FindAll(dwBossID);
+            List<Dictionary<string, string>> rows = m_BossFood.FindAll("dwBossID", dwBossID);
             return nIndex < rows.Count ? (SKinBossFood)CSchemeTable.Fill(new SKinBossFood(), rows[(int)nIndex]) : null;
         }
     }

@@ -9,19 +9,37 @@ namespace calrivio.Client.Scheme
 {
     /// <summary>
     /// One table of the scheme folder, a plain comma-separated file: its first row names the
-    /// columns, each other row is a record found by the values of its key columns. A column fills
-    /// the record's field of the same name; an array field's values are separated by ';'.
+    /// columns, each other row is a record. A lookup names the columns and the values a row must
+    /// hold; a column fills the record's field of the same name, and an array field's values are
+    /// separated by ';'. A table serves as any scheme whose readers look up its rows.
     /// </summary>
-    public class CSchemeTable : ISchemeNode
+    public class CSchemeTable : ISchemeNode, ISchemeAttackDefend, ISchemeBaseConfig, ISchemeCampEnmity,
+        ISchemeCreditExStuff, ISchemeEntity, ISchemeEquipLightEffect, ISchemeEquipmentFlash,
+        ISchemeEquipmentStar, ISchemeFabao, ISchemeFadSuit, ISchemeGameWorld, ISchemeGoods, ISchemeLingHunBuff,
+        ISchemeLingHunPlus, ISchemeMapInfo, ISchemeMapNavigator, ISchemeMapNavigationInfo, ISchemeMonster,
+        ISchemePowerCounter, ISchemeSkepProp, ISchemeSoulAbility, ISwitchFunction, ISchemeTicketPrivilege,
+        ISchemeUpgrade, ISchemeVip, ISchemeVipLevel, ISchemeWing, ISchemeZoneMatron, ISchemeSkinInfo,
+        ISchemeAction, ISchemeActivityPush, ISchemeAnimationSound, ISchemeBudo, ISchemeCameraRoute,
+        ISchemeCard, ISchemeChapterTrailer, ISchemeChipChange, ISchemeConsign, ISchemeCooperate, ISchemeCrock,
+        ISchemeDialog, ISchemeDruggist, ISchemeDummyPrize, ISchemeDummyScore, ISchemeEctype,
+        ISchemeEctypeTower, ISchemeEffectView, ISchemeEmojiMap, ISchemeEquiSuit, ISchemeFadsuitInfo,
+        ISchemeFreeze, ISchemeFurnace, ISchemeGroupCommand, ISchemeHarmText, ISchemeHeadSkinMap, ISchemeHorse,
+        ISchemeIconDisplay, ISchemeImageTextTip, ISchemeInteractionMap, ISchemeKinCastle,
+        ISchemeKinCastlePrize, ISchemeLordLevelUp, ISchemeMainFunction, ISchemeMainTaskProgress,
+        ISchemeMapArea, ISchemeMapTransfer, ISchemeMeridians, ISchemeMonsterNPC, ISchemeNoticeData, ISchemeNpc,
+        ISchemePayPrize, ISchemePlazaDataCenter, ISchemeQiLing, ISchemeRecruit, ISchemeResAdjustCenter,
+        ISchemeResourcesCheck, ISchemeSceneDialog, ISchemeScrollMap, ISchemeSeekTile, ISchemeShenQi,
+        ISchemeSiegeWarCommand, ISchemeSkill, ISchemeSkillView, ISchemeSkinSlotInfo, ISchemeStrenthen,
+        ISchemeStringConfigMap, ISchemeStuffForMakeEquipments, ISchemeSystemMessage, ISchemeTWEvent,
+        ISchemeTaskAssist, ISchemeTaskClassSort, ISchemeTaskPrize, ISchemeTeachStudConfigCenter,
+        ISchemeTipsFormat, ISchemeUIDescribeInfo, ISchemeUpgradeAction, ISchemeWestTrade
     {
         string m_strFile;
-        string[] m_Keys;
         List<Dictionary<string, string>> m_Rows = new List<Dictionary<string, string>>();
 
-        public CSchemeTable(string strFile, params string[] keys)
+        public CSchemeTable(string strFile)
         {
             m_strFile = strFile;
-            m_Keys = keys;
         }
 
         public bool Load(string strSchemeDir)
@@ -47,16 +65,16 @@ namespace calrivio.Client.Scheme
         }
 
         /// <summary>
-        /// The rows whose first key columns hold the values, in the file's order.
+        /// The rows that hold the values in the columns, given as column, value, column, value...
         /// </summary>
-        public List<Dictionary<string, string>> FindAll(params object[] values)
+        public List<Dictionary<string, string>> FindAll(params object[] columnsAndValues)
         {
             return m_Rows.FindAll(row =>
             {
-                for(int i = 0; i < values.Length; ++i)
+                for(int i = 0; i + 1 < columnsAndValues.Length; i += 2)
                 {
                     string cell;
-                    if(!row.TryGetValue(m_Keys[i], out cell) || cell != Convert.ToString(values[i], CultureInfo.InvariantCulture))
+                    if(!row.TryGetValue((string)columnsAndValues[i], out cell) || cell != Convert.ToString(columnsAndValues[i + 1], CultureInfo.InvariantCulture))
                         return false;
                 }
                 return true;
@@ -64,29 +82,29 @@ namespace calrivio.Client.Scheme
         }
 
         /// <summary>
-        /// The first row with the key values, or null.
+        /// The first row that holds the values, or null.
         /// </summary>
-        public Dictionary<string, string> Find(params object[] values)
+        public Dictionary<string, string> Find(params object[] columnsAndValues)
         {
-            List<Dictionary<string, string>> rows = FindAll(values);
+            List<Dictionary<string, string>> rows = FindAll(columnsAndValues);
             return 0 == rows.Count ? null : rows[0];
         }
 
         /// <summary>
-        /// The record of the row with the key values, or null.
+        /// The record of the first row that holds the values, or null.
         /// </summary>
-        public T Get<T>(params object[] values) where T : class, new()
+        public T Get<T>(params object[] columnsAndValues) where T : class, new()
         {
-            Dictionary<string, string> row = Find(values);
+            Dictionary<string, string> row = Find(columnsAndValues);
             return null == row ? null : (T)Fill(new T(), row);
         }
 
         /// <summary>
-        /// The record of the row with the key values, or null.
+        /// The record of the first row that holds the values, or null.
         /// </summary>
-        public T? GetValue<T>(params object[] values) where T : struct
+        public T? GetValue<T>(params object[] columnsAndValues) where T : struct
         {
-            Dictionary<string, string> row = Find(values);
+            Dictionary<string, string> row = Find(columnsAndValues);
             return null == row ? (T?)null : (T)Fill(new T(), row);
         }
 

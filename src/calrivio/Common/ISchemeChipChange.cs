@@ -1,0 +1,6 @@
+namespace calrivio.Common
+{
+    public interface ISchemeChipChange
+    {
+    }
+}
