@@ -2,5 +2,8 @@ namespace calrivio.Common
 {
     public class DGlobalEvent
     {
+        public const int EVENT_ENTITY_UPDATEPROP = 10;
+        public const int EVENT_ENTITY_CREATEENTITY = 11;
+        public const int EVENT_ENTITY_DESTROYENTITY = 12;
     }
 }

@@ -1,3 +1,4 @@
+using calrivio.Client.Entity;
 using calrivio.Game;
 
 namespace calrivio.Common
@@ -48,6 +49,23 @@ namespace calrivio.Common
         public static bool KillTimer(int nTimerID, ITimerHandler handler)
         {
             return null != GlobalGame.Instance && GlobalGame.Instance.GetTimerAxis().KillTimer(nTimerID, handler);
+        }
+
+        /// <summary>
+        /// The entity client the game loader holds; null until the global game exists.
+        /// </summary>
+        public static CEntityClient GetEntityClient()
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("EntityClient") as CEntityClient;
+        }
+
+        /// <summary>
+        /// The local player; null while the server has not created it.
+        /// </summary>
+        public static CPerson GetHero()
+        {
+            CEntityClient client = GetEntityClient();
+            return null == client ? null : client.GetHero();
         }
 
         /// <summary>

@@ -32,6 +32,7 @@ namespace calrivio.Game
         {
             m_ModuleDispatch = new ModuleDispatch();
             m_ModuleDispatch.Create();
+            Reg("EntityClient", new calrivio.Client.Entity.CEntityClient());
             StartLoadAllModule();
             return true;
         }

@@ -1,0 +1,87 @@
+using calrivio.Common;
+
+namespace calrivio.Client.Entity
+{
+    public class CMonster : CCreature, ITimerHandler
+    {
+        /// <summary>
+        /// The corpse's show time after death.
+        /// </summary>
+        const int TIMER_CADAVER = 1;
+
+        C3DMoveManager m_3DMoveManager;
+        long m_lLeader;
+
+        public CMonster()
+            : base(EMtEntity_Class.tEntity_Class_Monster, EMSOURCE_TYPE.SOURCE_TYPE_MONSTER)
+        {
+            m_3DMoveManager = new C3DMoveManager(this);
+        }
+
+        /// <summary>
+        /// The monster the server's create message describes; uidCampCreature is its leader.
+        /// </summary>
+        public CMonster(SBuildMonsterContext context)
+            : this()
+        {
+            SetProp(EMCREATURE_PROP.CREATURE_MONSTER_ID, (int)context.lMonsterID);
+            SetProp(EMCREATURE_PROP.CREATURE_MONSTER_ANGLE, (int)context.lAngle);
+            SetProp(EMCREATURE_PROP.CREATURE_PROP_LEVEL, (int)context.lLevel);
+            SetProp(EMCREATURE_PROP.CREATURE_PROP_NATION, context.lNation);
+            SetProp(EMCREATURE_PROP.CREATURE_PROP_CUR_HP, context.nLife);
+            SetPosition(context.vMapPos);
+            m_lLeader = context.uidCampCreature;
+        }
+
+        public override void Init()
+        {
+            GameHelp.KillTimer(TIMER_CADAVER, this);
+            base.Init();
+            m_3DMoveManager = new C3DMoveManager(this);
+            m_lLeader = 0;
+        }
+
+        public override void Release()
+        {
+            GameHelp.KillTimer(TIMER_CADAVER, this);
+            base.Release();
+        }
+
+        public I3DMoveManager Get3DMoveManager()
+        {
+            return m_3DMoveManager;
+        }
+
+        public bool IsFlying()
+        {
+            return m_3DMoveManager.IsFlying();
+        }
+
+        public bool IsMoving()
+        {
+            return m_3DMoveManager.IsMoving();
+        }
+
+        public void ChangeMoveStyle()
+        {
+            m_3DMoveManager.ChangeMoveStyle();
+        }
+
+        /// <summary>
+        /// The corpse's show time is over: its view goes.
+        /// </summary>
+        public void OnTimer(TimerInfo timerInfo)
+        {
+            GameHelp.KillTimer(timerInfo.nTimerID, this);
+            DestroyView();
+        }
+
+        /// <summary>
+        /// The UID of the creature the monster follows; 0 for none.
+        /// </summary>
+        public long GetLeader()
+        {
+            return m_lLeader;
+        }
+    }
+}

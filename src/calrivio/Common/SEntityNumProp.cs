@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SEntityNumProp
+    {
+        public uint nPropID;
+        public int nValue;
+    }
+}
