@@ -21,7 +21,12 @@ namespace UnityEngine
         /// <summary>Adds a component; Awake and then OnEnable run at once when the object is active.</summary>
         public T AddComponent<T>() where T : Component, new()
         {
-            T component = new T();
+            return (T)AddComponent(typeof(T));
+        }
+
+        public Component AddComponent(System.Type componentType)
+        {
+            Component component = (Component)System.Activator.CreateInstance(componentType);
             component.gameObject = this;
             m_components.Add(component);
             if(activeSelf)
@@ -29,6 +34,17 @@ namespace UnityEngine
                 component.Awaken();
             }
             return component;
+        }
+
+        /// <summary>The first component of the type, or null.</summary>
+        public T GetComponent<T>() where T : class
+        {
+            foreach(Component component in m_components)
+            {
+                if(component is T found)
+                    return found;
+            }
+            return null;
         }
 
         public void SetActive(bool value)
