@@ -898,4 +898,2352 @@ public partial class calrivio_Common_GameHelpWrap
 			return LuaInterface.LuaDLL.toluaL_exception(L, e);
 		}
 	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Attrib2BriefProp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			calrivio.Common.SGrowProperty o = calrivio.Common.GameHelp.Attrib2BriefProp(arg0, arg1);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Attrib2BriefPropEx(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int[] arg0 = LuaInterface.ToLua.CheckNumberArray<int>(L, 1);
+			int[] arg1 = LuaInterface.ToLua.CheckNumberArray<int>(L, 2);
+			System.Collections.Generic.List<calrivio.Common.SGrowProperty> o = calrivio.Common.GameHelp.Attrib2BriefPropEx(arg0, arg1);
+			LuaInterface.ToLua.PushSealed(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Attrib2CurProp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.Attrib2CurProp(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Attrib2String(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			string o = calrivio.Common.GameHelp.Attrib2String(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Attrib2StringEx(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			string arg2 = LuaInterface.ToLua.CheckString(L, 3);
+			string o = calrivio.Common.GameHelp.Attrib2StringEx(arg0, arg1, arg2);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int BriefProp2String(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.Common.SGrowProperty arg0 = (calrivio.Common.SGrowProperty)LuaInterface.ToLua.CheckObject(L, 1, typeof(calrivio.Common.SGrowProperty));
+			string o = calrivio.Common.GameHelp.BriefProp2String(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int BriefProp2StringEx(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.Common.SGrowProperty arg0 = (calrivio.Common.SGrowProperty)LuaInterface.ToLua.CheckObject(L, 1, typeof(calrivio.Common.SGrowProperty));
+			string arg1 = LuaInterface.ToLua.CheckString(L, 2);
+			string o = calrivio.Common.GameHelp.BriefProp2StringEx(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int CalcHorsePower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = calrivio.Common.GameHelp.CalcHorsePower(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int CanInvideDriveDoubleHorse(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			bool o = calrivio.Common.GameHelp.CanInvideDriveDoubleHorse(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int CaptainIsControling(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.CaptainIsControling();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int CheckIsNPCByID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.CheckIsNPCByID(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int closeAttachEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = calrivio.Common.GameHelp.closeAttachEffect(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int closeBuffEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = calrivio.Common.GameHelp.closeBuffEffect(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int closeEntityBuffEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = calrivio.Common.GameHelp.closeEntityBuffEffect(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int createAttachEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = calrivio.Common.GameHelp.createAttachEffect(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int createBuffEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = calrivio.Common.GameHelp.createBuffEffect(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int createEntityBuffEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = calrivio.Common.GameHelp.createEntityBuffEffect(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Dress(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			bool o = calrivio.Common.GameHelp.Dress(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int EffectGroup2Prop(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			calrivio.Common.SGrowProperty o = calrivio.Common.GameHelp.EffectGroup2Prop(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Equip(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			bool o = calrivio.Common.GameHelp.Equip(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int FindPath(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Vector3 arg0 = LuaInterface.ToLua.ToVector3(L, 1);
+			UnityEngine.Vector3 arg1 = LuaInterface.ToLua.ToVector3(L, 2);
+			UnityEngine.Vector3[] o = calrivio.Common.GameHelp.FindPath(arg0, arg1);
+			LuaInterface.ToLua.Push(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int FormatAttribString(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int[] arg0 = LuaInterface.ToLua.CheckNumberArray<int>(L, 1);
+			int[] arg1 = LuaInterface.ToLua.CheckNumberArray<int>(L, 2);
+			string o = calrivio.Common.GameHelp.FormatAttribString(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetAttribIcon(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetAttribIcon(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetBronFlash(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetBronFlash(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCardSystemPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			int o = calrivio.Common.GameHelp.GetCardSystemPower();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetConsignGoodsInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			calrivio.Common.SConsignGoodsInfo o = calrivio.Common.GameHelp.GetConsignGoodsInfo(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCreature(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Common.ICreature o = calrivio.Common.GameHelp.GetCreature(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCreatureFormDataByUID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Common.SCreatureFormData o = calrivio.Common.GameHelp.GetCreatureFormDataByUID(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCreditPart(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.IEntityPart o = calrivio.Common.GameHelp.GetCreditPart();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCreditValue(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetCreditValue(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetDeceitEntityName(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			string o = calrivio.Common.GameHelp.GetDeceitEntityName(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetDriveDoubleHorse(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			long o = calrivio.Common.GameHelp.GetDriveDoubleHorse();
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEffectPropName(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetEffectPropName(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEntity(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Common.IEntity o = calrivio.Common.GameHelp.GetEntity(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEntityByUID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Client.Entity.CEntity o = calrivio.Common.GameHelp.GetEntityByUID(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEntityFactory(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.IModule o = calrivio.Common.GameHelp.GetEntityFactory();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEntityName(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			string o = calrivio.Common.GameHelp.GetEntityName(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEntityNumProp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			uint arg1 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = calrivio.Common.GameHelp.GetEntityNumProp(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEntityViewIDByUID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			uint o = calrivio.Common.GameHelp.GetEntityViewIDByUID(arg0);
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEquipMaxPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetEquipMaxPower(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetEquipSkepGoodsByPlace(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			long o = calrivio.Common.GameHelp.GetEquipSkepGoodsByPlace(arg0);
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetFabaoElemIcon(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetFabaoElemIcon(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetFaBaoMaxPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetFaBaoMaxPower(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetFabaoPlaceName(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetFabaoPlaceName(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetGoodLevelIcon(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetGoodLevelIcon(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetGoods(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Client.Entity.CGoods o = calrivio.Common.GameHelp.GetGoods(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetGoodsEffectID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetGoodsEffectID(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetGoodsIDByPrizeID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetGoodsIDByPrizeID(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetGoodsSchemeInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			calrivio.Common.SGoodsSchemeInfo o = calrivio.Common.GameHelp.GetGoodsSchemeInfo(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeadTitleMaxPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			int o = calrivio.Common.GameHelp.GetHeadTitleMaxPower();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHero(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Client.Entity.CPerson o = calrivio.Common.GameHelp.GetHero();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroCountryID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			uint o = calrivio.Common.GameHelp.GetHeroCountryID();
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroEquipSkep(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			object o = calrivio.Common.GameHelp.GetHeroEquipSkep();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroExperPercent(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			float o = calrivio.Common.GameHelp.GetHeroExperPercent();
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroIsInKin(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.GetHeroIsInKin();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroIsInTeam(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.GetHeroIsInTeam();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroKinID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			uint o = calrivio.Common.GameHelp.GetHeroKinID();
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroLevel(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			int o = calrivio.Common.GameHelp.GetHeroLevel();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroPathInfoList(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			System.Collections.Generic.List<calrivio.Common.SDestPointInfo> o = calrivio.Common.GameHelp.GetHeroPathInfoList();
+			LuaInterface.ToLua.PushSealed(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroPDBID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			uint o = calrivio.Common.GameHelp.GetHeroPDBID();
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHorseMaxPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetHorseMaxPower(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetIcon(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetIcon(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetItemBaseLevel(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetItemBaseLevel(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetItemName(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetItemName(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetLeechdom(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Client.Entity.CLeechdom o = calrivio.Common.GameHelp.GetLeechdom(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetLeechdomFlash(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetLeechdomFlash(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMapGroupID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetMapGroupID(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMapID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			int o = calrivio.Common.GameHelp.GetMapID();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMapImage(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetMapImage(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMapMultiLineID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetMapMultiLineID(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMapName(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetMapName(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMapSchemeInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			calrivio.Common.SMapSchemeInfo o = calrivio.Common.GameHelp.GetMapSchemeInfo(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMaxLevelTitleHead(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			string o = calrivio.Common.GameHelp.GetMaxLevelTitleHead();
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMaxLevelTitleVocation(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			string o = calrivio.Common.GameHelp.GetMaxLevelTitleVocation();
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMiniMapImage(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetMiniMapImage(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetMonsterSchemeInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			calrivio.Common.SMonsterSchemeInfo o = calrivio.Common.GameHelp.GetMonsterSchemeInfo(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetNationByMapID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetNationByMapID(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetPacketSkepGoodsByPlace(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			long o = calrivio.Common.GameHelp.GetPacketSkepGoodsByPlace(arg0);
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetPerson(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Client.Entity.CPerson o = calrivio.Common.GameHelp.GetPerson(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetPersonDefaultResourceID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int o = calrivio.Common.GameHelp.GetPersonDefaultResourceID(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetPersonEquipSkep(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			object o = calrivio.Common.GameHelp.GetPersonEquipSkep(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetPersonVocationDescribe(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetPersonVocationDescribe(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetPlusAttriPowerCoefficient(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			float o = calrivio.Common.GameHelp.GetPlusAttriPowerCoefficient(arg0);
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetQiLingEffectDesc(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetQiLingEffectDesc(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetQiLingIcon(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetQiLingIcon(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetQiLingMaxPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetQiLingMaxPower(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSchemeEntity(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.ISchemeEntity o = calrivio.Common.GameHelp.GetSchemeEntity();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetShenYuMaxPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			int o = calrivio.Common.GameHelp.GetShenYuMaxPower();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSkepBySkepID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			object o = calrivio.Common.GameHelp.GetSkepBySkepID(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSkepEntity(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			calrivio.Common.IEntity o = calrivio.Common.GameHelp.GetSkepEntity(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSkepGood(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			calrivio.Common.IEntity o = calrivio.Common.GameHelp.GetSkepGood(arg0, arg1);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSkepGoodCount(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetSkepGoodCount(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSkepGoodsByPlace(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			long o = calrivio.Common.GameHelp.GetSkepGoodsByPlace(arg0, arg1);
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSkinView(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.IModule o = calrivio.Common.GameHelp.GetSkinView();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetSpiritMaxPower(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			int o = calrivio.Common.GameHelp.GetSpiritMaxPower(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetUIDBySNO(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			long o = calrivio.Common.GameHelp.GetUIDBySNO(arg0);
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetVocationNameByType(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetVocationNameByType(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetZoneID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			int o = calrivio.Common.GameHelp.GetZoneID();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsBeingTeamControled(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsBeingTeamControled();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsCaptain(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsCaptain();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsConsignItem(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsConsignItem(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsEctypeMap(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsEctypeMap(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsExistEffectID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsExistEffectID(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsFabao(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsFabao(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsFlyDowning(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsFlyDowning();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsFlyUping(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsFlyUping();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsFollowing(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsFollowing();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsFurnace(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsFurnace(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsHasEnoughMoneyUpgradeSkill(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsHasEnoughMoneyUpgradeSkill(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsHasSkillCanUpgrade(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsHasSkillCanUpgrade();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsHellion(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			bool o = calrivio.Common.GameHelp.IsHellion(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsHeroGM(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsHeroGM();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsInAreaForbidHeroCallUp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			UnityEngine.Vector3 arg1 = LuaInterface.ToLua.ToVector3(L, 2);
+			bool o = calrivio.Common.GameHelp.IsInAreaForbidHeroCallUp(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsInStrikeMap(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsInStrikeMap();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsKinMap(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsKinMap(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsLocationMapRestrictPK(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsLocationMapRestrictPK();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsMapForbidHeroCallUp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsMapForbidHeroCallUp(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsMonster_Pawn(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			bool o = calrivio.Common.GameHelp.IsMonster_Pawn(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsNormalFollowing(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsNormalFollowing();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsQiLing(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsQiLing(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsSpirit(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsSpirit(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsTeamControlEndState(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsTeamControlEndState();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsThisGameWordRestrictPK(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsThisGameWordRestrictPK();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsValidCountryID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsValidCountryID(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsWelldoer(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			bool o = calrivio.Common.GameHelp.IsWelldoer(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsWing(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsWing(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsXpSkill(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			bool o = calrivio.Common.GameHelp.IsXpSkill(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsXpSkillShow(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			bool o = calrivio.Common.GameHelp.IsXpSkillShow();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int MapAttribToColumnString(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.MapAttribToColumnString(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int MapBack(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			string arg0 = LuaInterface.ToLua.CheckString(L, 1);
+			int o = calrivio.Common.GameHelp.MapBack(arg0);
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int MeridiansProp2String(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.MeridiansProp2String(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int MingHun_GetHighestLingHunLevel(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			int o = calrivio.Common.GameHelp.MingHun_GetHighestLingHunLevel();
+			LuaInterface.LuaDLL.lua_pushinteger(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int PopCreatureFormData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.SCreatureFormData o = calrivio.Common.GameHelp.PopCreatureFormData();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int PopSkillContext(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			skillsystem.SkillContext o = calrivio.Common.GameHelp.PopSkillContext();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int PushSkillContext(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			skillsystem.SkillContext arg0 = (skillsystem.SkillContext)LuaInterface.ToLua.CheckObject(L, 1, typeof(skillsystem.SkillContext));
+			calrivio.Common.GameHelp.PushSkillContext(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int sendControllerCommand(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string arg1 = LuaInterface.ToLua.CheckString(L, 2);
+			bool o = calrivio.Common.GameHelp.sendControllerCommand(arg0, arg1);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int sendEntityCommand(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 5);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			uint arg1 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg2 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			string arg3 = LuaInterface.ToLua.CheckString(L, 4);
+			object arg4 = LuaInterface.ToLua.ToVarObject(L, 5);
+			bool o = calrivio.Common.GameHelp.sendEntityCommand(arg0, arg1, arg2, arg3, arg4);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int SetPlayer(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			long arg0 = LuaInterface.LuaDLL.tolua_checkint64(L, 1);
+			bool o = calrivio.Common.GameHelp.SetPlayer(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Shortcut_AllMinumGoodsItem(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			long o = calrivio.Common.GameHelp.Shortcut_AllMinumGoodsItem(arg0);
+			LuaInterface.LuaDLL.tolua_pushint64(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
 }
