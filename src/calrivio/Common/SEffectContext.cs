@@ -2,5 +2,7 @@ namespace calrivio.Common
 {
     public struct SEffectContext
     {
+        public int nEffectID;
+        public int nPower;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -16,6 +17,7 @@ namespace calrivio.Client.Entity
         };
 
         ICreature m_Owner;
+        int m_nColor;
         SEffectContext[] m_effectContexts;
         IEffect[] m_effects = new IEffect[0];
 
@@ -39,6 +41,7 @@ namespace calrivio.Client.Entity
         {
             base.Init();
             m_Owner = null;
+            m_nColor = 0;
         }
 
         SEffectContext[] EffectContexts()
@@ -118,6 +121,91 @@ namespace calrivio.Client.Entity
                 effect.Stop();
             m_Owner = null;
             return true;
+        }
+
+        public SEquipmentSchemeInfo GetEquipmentSchemeInfo()
+        {
+            CSchemeCenter center = GameHelp.GetSchemeCenter();
+            return null == center ? null : center.GetEquipmentSchemeInfo(GetProp(GOODS_PROP.GOODS_PROP_GOODSID));
+        }
+
+        /// <summary>
+        /// Whether the hero may wear it at the place (EMPERSON_EQUIPPLACE): the hero meets its
+        /// definition's terms and the place is its place. vMsg tells why not.
+        /// </summary>
+        public bool CanEquip(int index, ref string vMsg)
+        {
+            SEquipmentSchemeInfo scheme = GetEquipmentSchemeInfo();
+            if(!HeroMeets(scheme, ref vMsg))
+                return false;
+            if(scheme.lEquipLoc1 == index)
+                return true;
+            vMsg = "Wrong place";
+            return false;
+        }
+
+        /// <summary>
+        /// The color (EMEQUIPMENT_COLOR) white, one step up for each step, at most the last color.
+        /// </summary>
+        static int Color(int nSteps)
+        {
+            return Math.Min((int)EMEQUIPMENT_COLOR.EQUIPMENT_COLOR_WHITE + nSteps, (int)EMEQUIPMENT_COLOR.EQUIPMENT_COLOR_MAX - 1);
+        }
+
+        /// <summary>
+        /// Counts the equipment's color: a step for each effect and each hidden effect.
+        /// </summary>
+        public void CountEquipmentColor()
+        {
+            m_nColor = Color(EffectContexts().Length + HideEffectContexts().Length);
+        }
+
+        /// <summary>
+        /// The color CountEquipmentColor counted last.
+        /// </summary>
+        public int GetEquipmentColor()
+        {
+            return m_nColor;
+        }
+
+        /// <summary>
+        /// The color the effects alone give.
+        /// </summary>
+        public int GetEquipmentEffectColor()
+        {
+            return Color(EffectContexts().Length);
+        }
+
+        /// <summary>
+        /// The power of all its effects.
+        /// </summary>
+        public int GetEquipmentEffectPower()
+        {
+            int nPower = 0;
+            foreach(SEffectContext context in EffectContexts())
+                nPower += context.nPower;
+            return nPower;
+        }
+
+        public int GetHideEffectMaxPower(int vIndex)
+        {
+            return GetHideEffectInfo(vIndex).nPower;
+        }
+
+        /// <summary>
+        /// The recast level: the rank its stars were recast to.
+        /// </summary>
+        public int GetStarRank()
+        {
+            return GetProp(GOODS_PROP.GOODS_PROP_RECASTLEVEL);
+        }
+
+        /// <summary>
+        /// The max power with vPower more.
+        /// </summary>
+        public int GetEquipmentMaxPowerEx(int vPower)
+        {
+            return GetEquipmentMaxPower() + vPower;
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -41,6 +42,28 @@ namespace calrivio.Client.Entity
         public bool IsHasBindFlag(uint vFlag)
         {
             return 0 != ((uint)GetProp(GOODS_PROP.GOODS_PROP_BIND) & vFlag);
+        }
+
+        public SGoodsSchemeInfo GetGoodsSchemeInfo()
+        {
+            CSchemeCenter center = GameHelp.GetSchemeCenter();
+            return null == center ? null : center.GetGoodsSchemeInfo(GetProp(GOODS_PROP.GOODS_PROP_GOODSID));
+        }
+
+        /// <summary>
+        /// Whether the hero meets the definition's terms: it is known and the hero has its allowed
+        /// level. vMsg tells why not.
+        /// </summary>
+        protected static bool HeroMeets(SGoodsSchemeInfo scheme, ref string vMsg)
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null == scheme)
+                vMsg = "Unknown goods";
+            else if(null == hero || hero.GetLevel() < scheme.lAllowLevel)
+                vMsg = "Level too low";
+            else
+                return true;
+            return false;
         }
 
         /// <summary>

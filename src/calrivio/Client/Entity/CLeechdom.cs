@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -26,6 +27,27 @@ namespace calrivio.Client.Entity
             : this()
         {
             Build(context.lGoodsID, context.lQty, context.nBindFlag, context.nMatureTime);
+        }
+
+        public SLeechdomSchemeInfo GetLeechdomSchemeInfo()
+        {
+            CSchemeCenter center = GameHelp.GetSchemeCenter();
+            return null == center ? null : center.GetLeechdomSchemeInfo(GetProp(GOODS_PROP.GOODS_PROP_GOODSID));
+        }
+
+        /// <summary>
+        /// Whether the hero may use it: the hero meets its definition's terms and it has uses.
+        /// vMsg tells why not.
+        /// </summary>
+        public bool CanUse(ref string vMsg)
+        {
+            SLeechdomSchemeInfo scheme = GetLeechdomSchemeInfo();
+            if(!HeroMeets(scheme, ref vMsg))
+                return false;
+            if(scheme.lUseCount > 0)
+                return true;
+            vMsg = "Cannot be used";
+            return false;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -65,6 +66,55 @@ namespace calrivio.Client.Entity
         public void ChangeMoveStyle()
         {
             m_3DMoveManager.ChangeMoveStyle();
+        }
+
+        public SMonsterSchemeInfo GetMonsterSchemeInfo()
+        {
+            CSchemeCenter center = GameHelp.GetSchemeCenter();
+            return null == center ? null : center.GetMonsterSchemeInfo(GetProp(EMCREATURE_PROP.CREATURE_MONSTER_ID));
+        }
+
+        public SMonsterSchemeInfo getMonsterScheme()
+        {
+            return GetMonsterSchemeInfo();
+        }
+
+        /// <summary>
+        /// The name its scheme gives it; null for a monster the schemes do not know.
+        /// </summary>
+        public string GetName()
+        {
+            SMonsterSchemeInfo scheme = GetMonsterSchemeInfo();
+            return null == scheme ? null : scheme.szName;
+        }
+
+        /// <summary>
+        /// Shows the monster's name over it.
+        /// </summary>
+        public void ShowEntityName()
+        {
+            ViewCommand(EntityLogicDef.ENTITY_TOVIEW_TITLEPART_VISIABLE, GetName());
+        }
+
+        /// <summary>
+        /// The monster died: its life is 0 and its view shows it dead. Its corpse goes after its
+        /// scheme's cadaver show time (milliseconds), at once without one.
+        /// </summary>
+        public void SetDieFlag()
+        {
+            SetProp(EMCREATURE_PROP.CREATURE_PROP_CUR_HP, 0);
+            ViewCommand(EntityLogicDef.ENTITY_TOVIEW_ENTITY_DEAD);
+            SMonsterSchemeInfo scheme = GetMonsterSchemeInfo();
+            if(!GameHelp.SetTimer(TIMER_CADAVER, null == scheme ? 0 : scheme.nCadaverShowTime, this))
+                DestroyView();
+        }
+
+        /// <summary>
+        /// Frees (bDispose) or takes again the map's blocks the monster stands on.
+        /// </summary>
+        public void DisposeMultiBlock(bool bDispose)
+        {
+            ViewCommand(nameof(DisposeMultiBlock), bDispose);
         }
 
         /// <summary>
