@@ -13,6 +13,7 @@ public class EntityTests : IDisposable
 {
     const uint LEVEL = (uint)EMCREATURE_PROP.CREATURE_PROP_LEVEL;
     const uint MAX_HP = (uint)EMCREATURE_PROP.CREATURE_PROP_MAX_HP;
+    const uint MONSTER_ID = (uint)EMCREATURE_PROP.CREATURE_MONSTER_ID;
 
     /// <summary>
     /// A sink that writes down the messages it gets, and votes against all while Veto is set.
@@ -188,5 +189,91 @@ public class EntityTests : IDisposable
 
         Assert.Equal("Release ", part.Calls);
         Assert.Null(hero.GetEntityPart(id));
+    }
+
+    [Fact]
+    public void ScriptMadeEntitiesReadTheirSchemesAndJoinTheClient()
+    {
+        LuaState la = TestGame.Start();
+        DeliverPerson(5101, true, Prop(LEVEL, 3));
+        TestGame.Frames(1);
+
+        la.DoString(@"
+            local E = calrivio.Client.Entity
+            local m = E.CMonster.New()
+            assert(m:SetNumProp(" + MONSTER_ID + @", 101) and m:Deceit(9001) and not E.CMonster.New():Deceit(9001))
+            assert(m:GetName() == 'Forest Wolf' and m:getMonsterScheme().lLevel == 3 and m:GetUID() == 9001)
+            local e = E.CEquipment.New()
+            e:SetNumProp(0, 1002)
+            local ok, msg = e:CanEquip(3, '')
+            assert(not ok and msg == 'Level too low', msg)
+            e:SetNumProp(0, 1001)
+            ok, msg = e:CanEquip(2, '')
+            assert(not ok and msg == 'Wrong place' and e:CanEquip(7, ''), msg)
+            local l = E.CLeechdom.New()
+            l:SetNumProp(0, 2001)
+            assert(l:CanUse(''))
+            l:SetNumProp(0, 1001)
+            ok, msg = l:CanUse('')
+            assert(not ok and msg == 'Unknown goods', msg)");
+
+        Assert.IsType<CMonster>(GameHelp.GetEntityClient().GetEntity(9001));
+    }
+
+    [Fact]
+    public void EquipmentEffectsCountAndStartOnItsWearerOnly()
+    {
+        TestGame.Start();
+        DeliverPerson(5201, true);
+        SBuildEquipmentContext build = new SBuildEquipmentContext { lGoodsID = 1001, lSmeltLevel = 4 };
+        build.Effect = new[] { new SEffectContext { nEffectID = 1, nPower = 10 }, new SEffectContext { nEffectID = 2, nPower = 5 } };
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
+            new SMsgEntityCreate { uidEntity = 5202, nEntityClass = EMtEntity_Class.tEntity_Class_Equipment }, build,
+            new SMsgEntityUpdateProp { uidEntity = 5202, nStrPropCount = 1 },
+            (uint)GOODS_PROP.GOODS_PROP_HIDEEFFECTID, new[] { new SEffectContext { nEffectID = 3, nPower = 7 } });
+        TestGame.Frames(1);
+        CPerson hero = GameHelp.GetHero();
+        CEquipment equipment = (CEquipment)GameHelp.GetEntityClient().GetEntity(5202);
+
+        equipment.CountEquipmentColor();
+        Assert.Equal((int)EMEQUIPMENT_COLOR.EQUIPMENT_COLOR_PURPLE, equipment.GetEquipmentColor());
+        Assert.Equal((int)EMEQUIPMENT_COLOR.EQUIPMENT_COLOR_BLUE, equipment.GetEquipmentEffectColor());
+        Assert.Equal(15, equipment.GetEquipmentEffectPower());
+        Assert.Equal(7, equipment.GetHideEffectMaxPower(0));
+        Assert.False(equipment.IsHideEffectVaild(1));
+        Assert.Equal(4, equipment.GetStar());
+
+        Assert.True(equipment.OnEquip(hero));
+        Assert.False(equipment.OnEquip(new CPuppet()));
+        Assert.False(equipment.GetEffect(1).Start(new CPuppet()));
+        Assert.False(equipment.UnEquip(new CPuppet()));
+        Assert.True(equipment.UnEquip(hero));
+        Assert.True(equipment.GetEffect(1).Start(hero));
+    }
+
+    [Fact]
+    public void MonsterCorpseGoesAfterItsShowTime()
+    {
+        TestGame.Start();
+        SBuildMonsterContext build = new SBuildMonsterContext { uid = 5301, lMonsterID = 101, lLevel = 3, nLife = 250, uidCampCreature = 5300 };
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
+            new SMsgEntityCreate { uidEntity = 5301, nEntityClass = EMtEntity_Class.tEntity_Class_Monster }, build,
+            new SMsgEntityUpdateProp { uidEntity = 5301 });
+        TestGame.Frames(1);
+        CMonster monster = (CMonster)GameHelp.GetEntityClient().GetEntity(5301);
+        Assert.Equal(5300, monster.GetLeader());
+        Assert.Equal(250, monster.GetNumProp((uint)EMCREATURE_PROP.CREATURE_PROP_CUR_HP));
+
+        Assert.True(monster.CreateView());
+        uint view = monster.GetEntityViewID();
+        monster.SetDieFlag();
+        TestGame.Frames(140);
+        Assert.Equal(0, monster.GetNumProp((uint)EMCREATURE_PROP.CREATURE_PROP_CUR_HP));
+        Assert.Equal<object>(EntityLogicDef.ENTITY_TOVIEW_ENTITY_DEAD, EntityRenderer.Instance().Commands[EntityRenderer.Instance().Commands.Count - 1][1]);
+        Assert.NotNull(EntityRenderer.Instance().GetView(view));
+        TestGame.Frames(20);
+
+        Assert.Null(EntityRenderer.Instance().GetView(view));
+        Assert.Equal(0u, monster.GetEntityViewID());
     }
 }
