@@ -40,6 +40,10 @@ namespace calrivio.Client.Entity
             m_Hero = null;
         }
 
+        /// <summary>
+        /// The entities change by the server's messages and their callers alone; there is nothing to
+        /// do each frame.
+        /// </summary>
         public void Update()
         {
         }
