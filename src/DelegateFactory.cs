@@ -11,5 +11,7 @@ public static class DelegateFactory
         DelegateTraits<WindowLoadCall>.Init(func => (objParent, obj) => func.Call(objParent, obj));
         DelegateTraits<calrivio.UI.FuncOnClickItem>.Init(func => nID => func.Call(nID));
         DelegateTraits<LaWindowTemplateCall>.Init(func => obj => func.Call(obj));
+        DelegateTraits<calrivio.UI.UIAutoClick.OnFuncClick>.Init(func => () => func.Call());
+        DelegateTraits<calrivio.UI.UIAutoClick.OnStateCallBack>.Init(func => (wm, bSucc) => func.Call(wm, bSucc));
     }
 }

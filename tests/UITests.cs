@@ -31,4 +31,43 @@ public class UITests : IDisposable
         Assert.Same(window, UIManager.Instance.GetWindowItem(WindowModel.MapWindow).window);
         Assert.False(window.activeSelf);
     }
+
+    [Fact]
+    public void AutoClickRetriesThenReportsFailure()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            Clicker = { clicks = 0 }
+            function Clicker:Click() self.clicks = self.clicks + 1 end
+            auto = calrivio.UI.UIAutoClick.New()
+            auto:Init(calrivio.Common.WindowModel.MapWindow, calrivio.UI.UIAutoClick.OnFuncClick(Clicker.Click, Clicker),
+                function(wm, succ) state = tostring(wm) .. ' ' .. tostring(succ) end, 2)
+            assert(auto:Start() and not auto:Start())");
+        TestGame.Frames(150);
+        la.DoString("assert(Clicker.clicks == 3 and state == nil and auto.mRuning)");
+        TestGame.Frames(50);
+        la.DoString("assert(Clicker.clicks == 3 and state == 'MapWindow false' and not auto.mRuning)");
+
+        la.DoString("state = nil auto:Retry(5)");
+        TestGame.Frames(50);
+        la.DoString("auto:OnSucc() assert(Clicker.clicks == 4 and state == 'MapWindow true' and not auto.mRuning)");
+    }
+
+    [Fact]
+    public void AutoClickPausesResumesAndStops()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            clicks = 0
+            auto = calrivio.UI.UIAutoClick.New()
+            auto:Init(calrivio.Common.WindowModel.MapWindow, function() clicks = clicks + 1 end, function() state = 'reported' end)
+            auto:Start()
+            auto:Pause()");
+        TestGame.Frames(100);
+        la.DoString("assert(clicks == 0) auto:Resume(true) assert(clicks == 1)");
+        TestGame.Frames(50);
+        la.DoString("assert(clicks == 2) auto:Stop()");
+        TestGame.Frames(300);
+        la.DoString("assert(clicks == 2 and state == nil and not auto.mRuning)");
+    }
 }

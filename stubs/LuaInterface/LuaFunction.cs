@@ -42,11 +42,16 @@ namespace LuaInterface
         {
         }
 
-        /// <summary>Starts a call: the function goes on the stack and the arguments follow with Push.</summary>
+        /// <summary>A table that every call passes first, as to a method of it.</summary>
+        internal LuaTable self;
+
+        /// <summary>Starts a call: the function goes on the stack, then self if set, and the arguments follow with Push.</summary>
         public void BeginPCall()
         {
             m_oldTop = luaState.LuaGetTop();
             Push();
+            if(null != self)
+                self.Push();
         }
 
         public void Push(object arg)

@@ -293,9 +293,10 @@ namespace LuaInterface
             Lua lua = LuaDLL.Get(L);
             if(lua.Type(stackPos) != LuaType.Function)
                 return CheckObject<T>(L, stackPos);
-            if(null == DelegateTraits<T>.Create)
+            T created = DelegateTraits<T>.Create(new LuaFunction(LuaState.Get(L).Ref(stackPos), LuaState.Get(L)));
+            if(null == created)
                 throw new LuaException("no delegate factory for " + typeof(T).FullName);
-            return DelegateTraits<T>.Create(new LuaFunction(LuaState.Get(L).Ref(stackPos), LuaState.Get(L)));
+            return created;
         }
 
         /// <summary>

@@ -53,11 +53,24 @@ namespace LuaInterface
 
     public static class DelegateTraits<T> where T : Delegate
     {
-        public static Func<LuaFunction, T> Create;
+        static Func<LuaFunction, T> s_create;
 
         public static void Init(Func<LuaFunction, T> create)
         {
-            Create = create;
+            s_create = create;
+        }
+
+        /// <summary>The delegate that calls the function; null before DelegateFactory set one.</summary>
+        public static T Create(LuaFunction func)
+        {
+            return null == s_create ? null : s_create(func);
+        }
+
+        /// <summary>The delegate that calls the function with the table first, as its method.</summary>
+        public static T Create(LuaFunction func, LuaTable self)
+        {
+            func.self = self;
+            return Create(func);
         }
     }
 }
