@@ -33,6 +33,57 @@ public class UITests : IDisposable
     }
 
     [Fact]
+    public void WindowLoadsOnTheNextFrameAndRunsItsCommandsThen()
+    {
+        LuaState la = TestGame.Start();
+        UIManager ui = UIManager.Instance;
+        ui.LaDataInit((int)WindowModel.Pack, "TestWindow");
+        Assert.Null(ui.CreateWindow(WindowModel.Pack, false));
+        ui.AddCommand(WindowModel.Pack, new WindowViewCommand(ui.ShowWindow));
+        Assert.False(ui.IsWindowLoadReady(WindowModel.Pack));
+        TestGame.Frames(1);
+        Assert.True(ui.GetWindow("TestWindow").activeSelf);
+
+        ui.DestoryWindow("TestWindow");
+        ui.CreateWindow(WindowModel.Pack, false);
+        ui.DestoryWindowModelByLoad(WindowModel.Pack);
+        TestGame.Frames(1);
+        Assert.Null(ui.GetWindowItem(WindowModel.Pack));
+        la.DoString("local calls = require('TestWindow').calls assert(calls[#calls] == 'OnDestroy')");
+        Assert.Null(ui.CreateWindow(WindowModel.Horse, true));
+    }
+
+    [Fact]
+    public void RollbackAndHidingKeepTheTopWindows()
+    {
+        TestGame.Start();
+        UIManager ui = UIManager.Instance;
+        ui.LaDataInit((int)WindowModel.Pack, "Pack");
+        ui.LaDataInit((int)WindowModel.Horse, "Horse");
+        ui.LaDataInit((int)WindowModel.Skill, "Skill");
+        foreach(WindowModel wm in new[] { WindowModel.Pack, WindowModel.Horse, WindowModel.Skill })
+            ui.OpenWinodwByModel((int)wm, 0);
+        GameObject pack = ui.GetWindow("Pack"), horse = ui.GetWindow("Horse"), skill = ui.GetWindow("Skill");
+
+        ui.StartRoolback();
+        Assert.False(skill.activeSelf);
+        Assert.Same(horse, ui.GetOnShowWindow().gameObject);
+        ui.SetRollbackWindow(WindowModel.Horse, WindowModel.Skill, EnFunctionBtn.En_Back);
+        ui.StartRoolback();
+        Assert.True(skill.activeSelf && !horse.activeSelf);
+
+        ui.regTopWindow(pack);
+        Assert.Equal(WindowModel.Skill, ui.HideVisableWindowsEx(WindowModel.None, true));
+        Assert.True(pack.activeSelf && !skill.activeSelf);
+        Assert.Null(ui.GetOnShowWindow());
+
+        ui.SetWindowContainerVisible(UIManager.En_WndContainer.En_WindowsContainer, false);
+        Assert.False(pack.activeSelf || ui.IsWindowContainerVisible(UIManager.En_WndContainer.En_WindowsContainer));
+        ui.SetWindowContainerVisible(UIManager.En_WndContainer.En_WindowsContainer, true);
+        Assert.True(pack.activeSelf && !skill.activeSelf);
+    }
+
+    [Fact]
     public void AutoClickRetriesThenReportsFailure()
     {
         LuaState la = TestGame.Start();
