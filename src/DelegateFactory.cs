@@ -14,5 +14,6 @@ public static class DelegateFactory
         DelegateTraits<LaWindowTemplateCall>.Init(func => obj => func.Call(obj));
         DelegateTraits<calrivio.UI.UIAutoClick.OnFuncClick>.Init(func => () => func.Call());
         DelegateTraits<calrivio.UI.UIAutoClick.OnStateCallBack>.Init(func => (wm, bSucc) => func.Call(wm, bSucc));
+        DelegateTraits<System.Action>.Init(func => () => func.Call());
     }
 }

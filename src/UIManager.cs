@@ -42,6 +42,9 @@ public class UIManager : MonoBehaviourEX<UIManager>
     /// When not 0, each window's load time goes to the log.
     /// </summary>
     public int gPrintLoadTime;
+    /// <summary>
+    /// The seconds each model's window took to load, and each object that LaGetNodeByModel loaded.
+    /// </summary>
     public Dictionary<WindowModel, float> gLoadTime = new Dictionary<WindowModel, float>();
     public Dictionary<WindowModel, float> gAeetLoadTime = new Dictionary<WindowModel, float>();
 

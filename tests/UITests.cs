@@ -2,6 +2,7 @@ using System;
 using LuaInterface;
 using UnityEngine;
 using calrivio.Common;
+using calrivio.UI;
 using Xunit;
 
 /// <summary>
@@ -81,6 +82,30 @@ public class UITests : IDisposable
         Assert.False(pack.activeSelf || ui.IsWindowContainerVisible(UIManager.En_WndContainer.En_WindowsContainer));
         ui.SetWindowContainerVisible(UIManager.En_WndContainer.En_WindowsContainer, true);
         Assert.True(pack.activeSelf && !skill.activeSelf);
+    }
+
+    [Fact]
+    public void TooltipOfAGoodsIdShowsItsSchemeUntilHidden()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString("TipsManager.SetTipsDataFromGoodsID(1001, nil, function() hidden = true end, 3)");
+        GameObject window = UIManager.Instance.GetWindow("ToolTips");
+        Assert.True(window.activeSelf);
+        Assert.Equal("Iron Sword", TipsManager.CurTipsData.strTitle);
+        Assert.Equal(3u, TipsManager.CurTipsData.dwNum);
+
+        la.DoString("TipsManager.HideToolTips() assert(hidden) TipsManager.SetTipsDataFromGoodsID(999999, nil)");
+        Assert.False(window.activeSelf);
+        Assert.Null(TipsManager.CurTipsData);
+
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
+            new SMsgEntityCreate { uidEntity = 77, nEntityClass = EMtEntity_Class.tEntity_Class_Leechdom },
+            new SBuildLeechdomContext { lGoodsID = 2001, lQty = 5 }, new SMsgEntityUpdateProp { uidEntity = 77 });
+        TestGame.Frames(1);
+        la.DoString("TipsManager.SetTipsDataFromUID(nil, 0, false, 77, false, 0)");
+        Assert.True(window.activeSelf);
+        Assert.Equal("Small Healing Potion", TipsManager.CurTipsData.strTitle);
+        Assert.Equal(5u, TipsManager.CurTipsData.dwNum);
     }
 
     [Fact]
