@@ -2206,6 +2206,22 @@ public partial class calrivio_Common_GameHelpWrap
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetNearPlayerList(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			System.Collections.Generic.List<long> o = calrivio.Common.GameHelp.GetNearPlayerList();
+			LuaInterface.ToLua.PushSealed(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetPacketSkepGoodsByPlace(System.IntPtr L)
 	{
 		try

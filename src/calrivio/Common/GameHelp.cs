@@ -321,8 +321,8 @@ namespace calrivio.Common
             if(entity is CMast)
                 return ((CMast)entity).GetName();
             if(entity is CMonster)
-                return GetMonsterSchemeInfo(entity.GetNumProp((uint)EMCREATURE_PROP.CREATURE_MONSTER_ID)).szName;
-            SGoodsSchemeInfo goods = entity is CGoods ? GoodsScheme(entity.GetNumProp((uint)GOODS_PROP.GOODS_PROP_GOODSID)) : null;
+                return ((CMonster)entity).GetName();
+            SGoodsSchemeInfo goods = entity is CGoods ? ((CGoods)entity).GetGoodsSchemeInfo() : null;
             return null == goods ? null : goods.szName;
         }
 
@@ -353,6 +353,16 @@ namespace calrivio.Common
         {
             EntityViewItem item = EntityRenderer.Instance().GetView(nSNO) as EntityViewItem;
             return null == item ? 0 : item.uid;
+        }
+
+        /// <summary>
+        /// The UIDs of the other persons the client holds: those the server shows around the hero.
+        /// </summary>
+        public static List<long> GetNearPlayerList()
+        {
+            CEntityClient client = GetEntityClient();
+            List<CEntity> entities = null == client ? new List<CEntity>() : client.GetEntities();
+            return entities.FindAll(entity => entity is CPerson && entity != GetHero()).ConvertAll(entity => entity.GetUID());
         }
 
         public static SCreatureFormData GetCreatureFormDataByUID(long uid)

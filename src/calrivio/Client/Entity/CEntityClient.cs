@@ -66,6 +66,14 @@ namespace calrivio.Client.Entity
         }
 
         /// <summary>
+        /// Every entity the client holds.
+        /// </summary>
+        public List<CEntity> GetEntities()
+        {
+            return new List<CEntity>(m_entities.Values);
+        }
+
+        /// <summary>
         /// The local player; null while the server has not created it.
         /// </summary>
         public CPerson GetHero()
