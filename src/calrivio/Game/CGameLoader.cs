@@ -32,6 +32,7 @@ namespace calrivio.Game
         {
             m_ModuleDispatch = new ModuleDispatch();
             m_ModuleDispatch.Create();
+            Reg(calrivio.Client.CCountryClient.MODULE_NAME, new calrivio.Client.CCountryClient());
             StartLoadAllModule();
             return true;
         }
