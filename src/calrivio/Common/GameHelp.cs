@@ -1,3 +1,5 @@
+using calrivio.Client.Entity;
+using calrivio.Client.Scheme;
 using calrivio.Game;
 
 namespace calrivio.Common
@@ -48,6 +50,31 @@ namespace calrivio.Common
         public static bool KillTimer(int nTimerID, ITimerHandler handler)
         {
             return null != GlobalGame.Instance && GlobalGame.Instance.GetTimerAxis().KillTimer(nTimerID, handler);
+        }
+
+        /// <summary>
+        /// The game loader's scheme center; null until the global game exists.
+        /// </summary>
+        public static CSchemeCenter GetSchemeCenter()
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("SchemeCenter") as CSchemeCenter;
+        }
+
+        /// <summary>
+        /// The entity client the game loader holds; null until the global game exists.
+        /// </summary>
+        public static CEntityClient GetEntityClient()
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("EntityClient") as CEntityClient;
+        }
+
+        /// <summary>
+        /// The local player; null while the server has not created it.
+        /// </summary>
+        public static CPerson GetHero()
+        {
+            CEntityClient client = GetEntityClient();
+            return null == client ? null : client.GetHero();
         }
 
         /// <summary>
