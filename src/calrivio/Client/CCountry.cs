@@ -202,8 +202,16 @@ namespace calrivio.Client
 
         public bool SendData(EMMsgCountry eAction, params object[] body)
         {
+            return SendData(m_dwCountryID, eAction, body);
+        }
+
+        /// <summary>
+        /// A country message for the country of the id: the id, then the body's records.
+        /// </summary>
+        public static bool SendData(uint dwCountryID, EMMsgCountry eAction, object[] body)
+        {
             CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_COUNTRY, (byte)eAction));
-            packet.Push(m_dwCountryID);
+            packet.Push(dwCountryID);
             foreach(object record in body)
             {
                 packet.Push(record);

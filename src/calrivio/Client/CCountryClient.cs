@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using calrivio.Client.Entity;
 using calrivio.Common;
 using calrivio.Game;
 
@@ -6,9 +7,10 @@ namespace calrivio.Client
 {
     /// <summary>
     /// The client's countries by id. Every country message (MSG_MODULEID_COUNTRY) carries the
-    /// country's id before its body; the module hands it to that country.
+    /// country's id before its body; the module hands it to that country. The hero gets its country
+    /// part when it is created.
     /// </summary>
-    public class CCountryClient : IModule, IMessageExecuteSink
+    public class CCountryClient : IModule, IMessageExecuteSink, IEventExecuteSink
     {
         /// <summary>
         /// The name the game loader holds the module under.
@@ -34,6 +36,7 @@ namespace calrivio.Client
         public bool Create()
         {
             GlobalGame.Instance.GetGameLoader().GetModuleDispatch().Subscibe((uint)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, this);
+            GameHelp.GetEventEngine().Subscibe(this, (ushort)DGlobalEvent.EVENT_ENTITY_CREATEENTITY, (byte)EMSOURCE_TYPE.SOURCE_TYPE_PERSON);
             ModuleLoadState = EMModuleLoadState.Success;
             Progress = 1f;
             return true;
@@ -42,6 +45,7 @@ namespace calrivio.Client
         public void Release()
         {
             GlobalGame.Instance.GetGameLoader().GetModuleDispatch().UnSubscibe((uint)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, this);
+            GameHelp.GetEventEngine().UnSubscibe(this, (ushort)DGlobalEvent.EVENT_ENTITY_CREATEENTITY, (byte)EMSOURCE_TYPE.SOURCE_TYPE_PERSON);
             foreach(CCountry country in m_Countries.Values)
             {
                 country.RemoveAllCountryPart();
@@ -91,6 +95,20 @@ namespace calrivio.Client
             CCountry country = GetCountry(packet.Pop<uint>());
             if(null != country)
                 country.OnMessage(head, packet);
+        }
+
+        /// <summary>
+        /// The hero, once created, gets its country part.
+        /// </summary>
+        public void OnExecute(ushort wEventID, byte bSrcType, object pContext)
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(!(pContext is SEventEntityCreateEntity_C) || null == hero || hero.GetUID() != ((SEventEntityCreateEntity_C)pContext).uidEntity)
+                return;
+
+            CCountryEntityPart part = new CCountryEntityPart();
+            if(part.Create(hero, null) && !hero.AddEntityPart(part))
+                part.Release();
         }
     }
 }

@@ -1,3 +1,4 @@
+using calrivio.Client;
 using calrivio.Client.Entity;
 using calrivio.Client.Scheme;
 using calrivio.Game;
@@ -37,6 +38,14 @@ namespace calrivio.Common
         {
             CNetManager net = GetNetManager();
             return null != net && net.SendData(packet);
+        }
+
+        /// <summary>
+        /// The kin module; null until the global game exists.
+        /// </summary>
+        public static CKinClient GetKinClient()
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(CKinClient.MODULE_NAME) as CKinClient;
         }
 
         /// <summary>

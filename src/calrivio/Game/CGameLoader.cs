@@ -34,6 +34,7 @@ namespace calrivio.Game
             m_ModuleDispatch.Create();
             Reg("SchemeCenter", new calrivio.Client.Scheme.CSchemeCenter());
             Reg("EntityClient", new calrivio.Client.Entity.CEntityClient());
+            Reg(calrivio.Client.CKinClient.MODULE_NAME, new calrivio.Client.CKinClient());
             Reg(calrivio.Client.CCountryClient.MODULE_NAME, new calrivio.Client.CCountryClient());
             StartLoadAllModule();
             return true;
