@@ -101,6 +101,35 @@ public class KinCountryTests : IDisposable
     }
 
     [Fact]
+    public void ObservationAndInvitationAnswersFollowTheKinsState()
+    {
+        TestGame.Start();
+        CKinClient kin = GameHelp.GetKinClient();
+        int nSent = GameServer.Instance().Sent.Count;
+        SGameMsgHead head;
+
+        kin.AddObserve(1);
+        kin.AddObserve(2);
+        kin.RemoveObserve(1);
+        Assert.Equal(nSent + 1, GameServer.Instance().Sent.Count);
+        kin.RemoveObserve(2);
+        TestGame.LastSent(out head);
+        Assert.Equal(DKinMessage.MSG_KIN_EXITOBSERVE, head.bKeyAction);
+
+        kin.AnswerRequest(7, true);
+        Assert.Equal(nSent + 2, GameServer.Instance().Sent.Count);
+        SEventKinListNode_C inviting = new SEventKinListNode_C();
+        inviting.dwID = 7;
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_KIN, DKinMessage.MSG_KIN_INVITE, inviting);
+        TestGame.Frames(1);
+        kin.AnswerRequest(7, true);
+        kin.AnswerRequest(7, true);
+        Assert.Equal(nSent + 3, GameServer.Instance().Sent.Count);
+        Assert.Equal(7u, TestGame.LastSent(out head).Pop<uint>());
+        Assert.Equal(DKinMessage.MSG_KIN_ANSWER_INVITE, head.bKeyAction);
+    }
+
+    [Fact]
     public void CultivationSkillsBelowTheirConfigsTopLevelCanLevelUp()
     {
         LuaState la = TestGame.Start();

@@ -51,10 +51,5 @@ namespace calrivio.Client
         {
             return m_Members.Remove(dwPDBID);
         }
-
-        public int GetMemberCount()
-        {
-            return m_Members.Count;
-        }
     }
 }

@@ -120,7 +120,7 @@ namespace calrivio.Client
         /// </summary>
         public void AddCreateKinSlogan()
         {
-            Send(DKinMessage.MSG_KIN_EDITSLOGAN, m_strCreateKinSlogan);
+            EditSloganRequest(m_strCreateKinSlogan, 0, 0);
         }
 
         /// <summary>
@@ -247,10 +247,10 @@ namespace calrivio.Client
         /// <summary>
         /// The notice the server sent for the kin; empty when none.
         /// </summary>
-        public string GetKinNotice(uint index)
+        public string GetKinNotice(uint kinID)
         {
             SKinKinNotice notice;
-            return m_Notices.TryGetValue(index, out notice) ? notice.szNotice : string.Empty;
+            return m_Notices.TryGetValue(kinID, out notice) ? notice.szNotice : string.Empty;
         }
 
         /// <summary>
@@ -323,12 +323,12 @@ namespace calrivio.Client
         }
 
         /// <summary>
-        /// Answers the kin's invitation, which is then no longer pending.
+        /// Answers the kin's invitation once; an invitation the hero did not get is not answered.
         /// </summary>
         public void AnswerRequest(uint id, bool agree)
         {
-            m_Invites.Remove(id);
-            Send(DKinMessage.MSG_KIN_ANSWER_INVITE, id, agree);
+            if(m_Invites.Remove(id))
+                Send(DKinMessage.MSG_KIN_ANSWER_INVITE, id, agree);
         }
 
         public void QuickAnswerRequest(uint id, bool agree)

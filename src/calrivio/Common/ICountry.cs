@@ -8,8 +8,6 @@ namespace calrivio.Common
     {
         uint GetCountryID();
 
-        ICountryPart GetCountryPart(uint nPartID);
-
         IBasePart GetBasePart();
 
         IOfficerPart GetOfficerPart();

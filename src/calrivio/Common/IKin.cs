@@ -13,7 +13,5 @@ namespace calrivio.Common
 
         /// <summary>Null when the kin has no such member.</summary>
         SClientKinMember? GetMember(uint dwPDBID);
-
-        int GetMemberCount();
     }
 }
