@@ -12,5 +12,8 @@ public static class DelegateFactory
         DelegateTraits<calrivio.UI.FuncOnClickItem>.Init(func => nID => func.Call(nID));
         DelegateTraits<calrivio.Update_CallBack>.Init(func => () => func.Call());
         DelegateTraits<LaWindowTemplateCall>.Init(func => obj => func.Call(obj));
+        DelegateTraits<calrivio.UI.UIAutoClick.OnFuncClick>.Init(func => () => func.Call());
+        DelegateTraits<calrivio.UI.UIAutoClick.OnStateCallBack>.Init(func => (wm, bSucc) => func.Call(wm, bSucc));
+        DelegateTraits<System.Action>.Init(func => () => func.Call());
     }
 }
