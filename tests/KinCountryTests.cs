@@ -233,7 +233,8 @@ public class KinCountryTests : IDisposable
         SGameMsgHead head;
         TestGame.LastSent(out head);
         Assert.Equal(DKinMessage.MSG_KIN_KINBASEDATA, head.bKeyAction);
-        CCountryEntityPart part = (CCountryEntityPart)GameHelp.GetHero().GetEntityPart((uint)EMENTITYPART.ENTITYPART_PERSON_COUNTRY);
+        CCountryEntityPart part = new CCountryEntityPart();
+        Assert.True(part.Create(GameHelp.GetHero(), null) && GameHelp.GetHero().AddEntityPart(part));
         Assert.False(part.IsLoaded());
 
         SMSGCountryExploitInfo exploit = new SMSGCountryExploitInfo();

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using calrivio.Client.Entity;
 using calrivio.Common;
 using calrivio.Game;
 
@@ -7,10 +6,9 @@ namespace calrivio.Client
 {
     /// <summary>
     /// The client's countries by id. Every country message (MSG_MODULEID_COUNTRY) carries the
-    /// country's id before its body; the module hands it to that country. The hero gets its country
-    /// part when it is created.
+    /// country's id before its body; the module hands it to that country.
     /// </summary>
-    public class CCountryClient : IModule, IMessageExecuteSink, IEventExecuteSink
+    public class CCountryClient : IModule, IMessageExecuteSink
     {
         /// <summary>
         /// The name the game loader holds the module under.
@@ -36,7 +34,6 @@ namespace calrivio.Client
         public bool Create()
         {
             GlobalGame.Instance.GetGameLoader().GetModuleDispatch().Subscibe((uint)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, this);
-            GameHelp.GetEventEngine().Subscibe(this, (ushort)DGlobalEvent.EVENT_ENTITY_CREATEENTITY, (byte)EMSOURCE_TYPE.SOURCE_TYPE_PERSON);
             ModuleLoadState = EMModuleLoadState.Success;
             Progress = 1f;
             return true;
@@ -45,7 +42,6 @@ namespace calrivio.Client
         public void Release()
         {
             GlobalGame.Instance.GetGameLoader().GetModuleDispatch().UnSubscibe((uint)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, this);
-            GameHelp.GetEventEngine().UnSubscibe(this, (ushort)DGlobalEvent.EVENT_ENTITY_CREATEENTITY, (byte)EMSOURCE_TYPE.SOURCE_TYPE_PERSON);
             foreach(CCountry country in m_Countries.Values)
             {
                 country.RemoveAllCountryPart();
@@ -95,20 +91,6 @@ namespace calrivio.Client
             CCountry country = GetCountry(packet.Pop<uint>());
             if(null != country)
                 country.OnMessage(head, packet);
-        }
-
-        /// <summary>
-        /// The hero, once created, gets its country part.
-        /// </summary>
-        public void OnExecute(ushort wEventID, byte bSrcType, object pContext)
-        {
-            CPerson hero = GameHelp.GetHero();
-            if(!(pContext is SEventEntityCreateEntity_C) || null == hero || hero.GetUID() != ((SEventEntityCreateEntity_C)pContext).uidEntity)
-                return;
-
-            CCountryEntityPart part = new CCountryEntityPart();
-            if(part.Create(hero, null) && !hero.AddEntityPart(part))
-                part.Release();
         }
     }
 }
