@@ -60,6 +60,9 @@ namespace calrivio.Client
             }
         }
 
+        /// <summary>
+        /// The countries ask for their data in Update alone.
+        /// </summary>
         public void FixedUpdate()
         {
         }

@@ -49,6 +49,10 @@ namespace calrivio.Client
 
         public float Progress { get; set; }
 
+        /// <summary>
+        /// The kin changes by the server's messages, the timer and the callers alone; there is
+        /// nothing to do each frame.
+        /// </summary>
         public void Update()
         {
         }
