@@ -41,7 +41,7 @@ public class EntityTests : IDisposable
 
         public uint GetPartID()
         {
-            return (uint)EMENTITYPART.ENTITYPART_PERSON_COUNTRY;
+            return (uint)EMENTITYPART.ENTITYPART_PERSON_TEST;
         }
 
         public bool Create(IEntity master, object param)

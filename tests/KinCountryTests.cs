@@ -233,8 +233,7 @@ public class KinCountryTests : IDisposable
         SGameMsgHead head;
         TestGame.LastSent(out head);
         Assert.Equal(DKinMessage.MSG_KIN_KINBASEDATA, head.bKeyAction);
-        CCountryEntityPart part = new CCountryEntityPart();
-        Assert.True(part.Create(GameHelp.GetHero(), null) && GameHelp.GetHero().AddEntityPart(part));
+        CCountryEntityPart part = (CCountryEntityPart)GameHelp.GetHero().GetEntityPart((uint)EMENTITYPART.ENTITYPART_PERSON_COUNTRY);
         Assert.False(part.IsLoaded());
 
         SMSGCountryExploitInfo exploit = new SMSGCountryExploitInfo();

@@ -162,7 +162,12 @@ namespace calrivio.Client.Entity
             entity.UpdateProp(packet);
             entity.ClsNumPropChanged();
             if(msg.bIsHero)
+            {
                 m_Hero = entity as CPerson;
+                CCountryEntityPart part = new CCountryEntityPart();
+                if(null != m_Hero && part.Create(m_Hero, null))
+                    m_Hero.AddEntityPart(part);
+            }
             AddEntity(entity);
         }
     }
