@@ -1355,6 +1355,108 @@ public partial class calrivio_Common_GameHelpWrap
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCountryExploitInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.SICountryExploitInfo o = calrivio.Common.GameHelp.GetCountryExploitInfo();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCountryKingID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			uint o = calrivio.Common.GameHelp.GetCountryKingID(arg0);
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCountryKingName(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetCountryKingName(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCountryNameByID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			string o = calrivio.Common.GameHelp.GetCountryNameByID(arg0);
+			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCountryOfficerInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			uint arg1 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			calrivio.Common.SCountryOfficerInfo? o = calrivio.Common.GameHelp.GetCountryOfficerInfo(arg0, arg1);
+			LuaInterface.ToLua.PusNullable(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetCountryOfficerPart(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			calrivio.Common.IOfficerPart o = calrivio.Common.GameHelp.GetCountryOfficerPart(arg0);
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetCreature(System.IntPtr L)
 	{
 		try
@@ -1792,6 +1894,22 @@ public partial class calrivio_Common_GameHelpWrap
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetHeroCountryUnion(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			uint o = calrivio.Common.GameHelp.GetHeroCountryUnion();
+			LuaInterface.LuaDLL.lua_pushnumber(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetHeroEquipSkep(System.IntPtr L)
 	{
 		try
@@ -1954,6 +2072,22 @@ public partial class calrivio_Common_GameHelpWrap
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetIKin(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.IKin o = calrivio.Common.GameHelp.GetIKin();
+			LuaInterface.ToLua.PushObject(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	private static int GetItemBaseLevel(System.IntPtr L)
 	{
 		try
@@ -1979,6 +2113,22 @@ public partial class calrivio_Common_GameHelpWrap
 			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 			string o = calrivio.Common.GameHelp.GetItemName(arg0);
 			LuaInterface.LuaDLL.lua_pushstring(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetKinSkillPart(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 0);
+			calrivio.Common.IKinSkillPart o = calrivio.Common.GameHelp.GetKinSkillPart();
+			LuaInterface.ToLua.PushObject(L, o);
 			return 1;
 		}
 		catch (System.Exception e)
@@ -2617,6 +2767,24 @@ public partial class calrivio_Common_GameHelpWrap
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 			bool o = calrivio.Common.GameHelp.IsConsignItem(arg0);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsCountryUnion(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+			uint arg1 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			bool o = calrivio.Common.GameHelp.IsCountryUnion(arg0, arg1);
 			LuaInterface.LuaDLL.lua_pushboolean(L, o);
 			return 1;
 		}

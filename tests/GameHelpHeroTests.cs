@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using LuaInterface;
 using UnityEngine;
+using calrivio;
 using calrivio.Client.Entity;
 using calrivio.Common;
 using Xunit;
@@ -61,6 +62,30 @@ public class GameHelpHeroTests : IDisposable
             assert(near.Count == 1 and near[0] == 5002)
             assert(GameHelp.GetPerson(5003) == nil and GameHelp.GetCreature(5003) ~= nil and GameHelp.GetEntity(404) == nil)
             assert(GameHelp.GetEntityName(5003) == 'Forest Wolf' and GameHelp.GetEntityNumProp(5001, 4) == 30)");
+    }
+
+    static void DeliverCountry(uint dwCountryID, EMMsgCountry action, object body)
+    {
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_COUNTRY, (byte)action, dwCountryID, body);
+    }
+
+    [Fact]
+    public void ScriptReadsTheHerosCountryItsKingAndItsUnion()
+    {
+        LuaState la = TestGame.Start();
+        DeliverPerson(5201, true);
+        TestGame.Frames(1);
+        DeliverCountry(3, EMMsgCountry.ENUM_MSG_COUNTRY_EXPLOIT_SEND_EXPLOITINFO, new SMSGCountryExploitInfo { dwPDBID = 11, dwCountryID = 3 });
+        DeliverCountry(3, EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART, new SCountryBaseInfo { dwID = 3, szName = "Eastland", dwKingPlayerID = 11, dwGroupID = 2 });
+        DeliverCountry(4, EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART, new SCountryBaseInfo { dwID = 4, dwGroupID = 2 });
+        DeliverCountry(3, EMMsgCountry.ENUM_MSG_COUNTRY_OFFICER_BUILD_CLIENT_PART, new[] { new SCountryOfficerInfo { dwPlayerID = 11, szPlayerName = Api.StringToByte("Ann", 32) } });
+        TestGame.Frames(1);
+
+        la.DoString(@"
+            assert(GameHelp.GetHeroCountryID() == 3 and GameHelp.GetCountryExploitInfo() ~= nil)
+            assert(GameHelp.GetCountryNameByID(3) == 'Eastland' and GameHelp.GetCountryNameByID(5) == nil)
+            assert(GameHelp.GetCountryKingID(3) == 11 and GameHelp.GetCountryKingName(3) == 'Ann' and GameHelp.GetCountryKingName(4) == nil)
+            assert(GameHelp.GetHeroCountryUnion() == 2 and GameHelp.IsCountryUnion(3, 4) and not GameHelp.IsCountryUnion(4, 5))");
     }
 
     [Fact]

@@ -99,6 +99,14 @@ namespace calrivio.Client
             return m_SkillPart;
         }
 
+        /// <summary>
+        /// The skill part the server's skill messages fill.
+        /// </summary>
+        public IKinSkillPart GetSkillPart()
+        {
+            return m_SkillPart;
+        }
+
         public void SubscibeMessage()
         {
             GlobalGame.Instance.GetGameLoader().GetModuleDispatch().Subscibe((uint)EMMSG_MODULEID.MSG_MODULEID_KIN, this);

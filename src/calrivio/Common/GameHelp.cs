@@ -141,9 +141,128 @@ namespace calrivio.Common
             return (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
         }
 
+        /// <summary>
+        /// The hero's country part; null while there is no hero or it has none.
+        /// </summary>
+        static CCountryEntityPart HeroCountryPart()
+        {
+            CPerson hero = GetHero();
+            return null == hero ? null : hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_PERSON_COUNTRY) as CCountryEntityPart;
+        }
+
+        /// <summary>
+        /// The hero's country as its country part knows it; 0 until the server told it.
+        /// </summary>
         public static uint GetHeroCountryID()
         {
-            return (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_NATION);
+            CCountryEntityPart part = HeroCountryPart();
+            return null == part ? 0 : part.GetCountryID();
+        }
+
+        public static SICountryExploitInfo GetCountryExploitInfo()
+        {
+            CCountryEntityPart part = HeroCountryPart();
+            return null == part ? null : part.GetCountryExploitInfo();
+        }
+
+        /// <summary>
+        /// The country of the id; null for no country.
+        /// </summary>
+        static ICountry CountryOf(uint dwCountryID)
+        {
+            CCountryClient client = CCountryClient.Get();
+            return null == client ? null : client.GetCountry(dwCountryID);
+        }
+
+        /// <summary>
+        /// The country's base info; null until the server sent it.
+        /// </summary>
+        static SCountryBaseInfo CountryBaseInfo(uint dwCountryID)
+        {
+            ICountry country = CountryOf(dwCountryID);
+            return null == country || null == country.GetBasePart() ? null : country.GetBasePart().GetBaseInfo();
+        }
+
+        /// <summary>
+        /// The name the country was given, else the one its base info holds; null without either.
+        /// </summary>
+        public static string GetCountryNameByID(uint dwCountryID)
+        {
+            CCountry country = CountryOf(dwCountryID) as CCountry;
+            SCountryBaseInfo info = CountryBaseInfo(dwCountryID);
+            string strName = null == country ? null : country.GetCountryName();
+            return string.IsNullOrEmpty(strName) ? (null == info ? null : info.szName) : strName;
+        }
+
+        public static IOfficerPart GetCountryOfficerPart(uint dwCountryID)
+        {
+            ICountry country = CountryOf(dwCountryID);
+            return null == country ? null : country.GetOfficerPart();
+        }
+
+        /// <summary>
+        /// The officer post the player holds in the country; none when the player holds none.
+        /// </summary>
+        public static SCountryOfficerInfo? GetCountryOfficerInfo(uint dwCountryID, uint dwPlayerID)
+        {
+            IOfficerPart part = GetCountryOfficerPart(dwCountryID);
+            return null == part ? null : part.GetOfficerInfo(dwPlayerID);
+        }
+
+        /// <summary>
+        /// The player id of the country's king; 0 until the country's base info came.
+        /// </summary>
+        public static uint GetCountryKingID(uint dwCountryID)
+        {
+            SCountryBaseInfo info = CountryBaseInfo(dwCountryID);
+            return null == info ? 0 : info.dwKingPlayerID;
+        }
+
+        /// <summary>
+        /// The name on the king's officer post; null until the country's officers came.
+        /// </summary>
+        public static string GetCountryKingName(uint dwCountryID)
+        {
+            SCountryOfficerInfo? king = GetCountryOfficerInfo(dwCountryID, GetCountryKingID(dwCountryID));
+            return king.HasValue ? Api.ByteToString(king.Value.szPlayerName) : null;
+        }
+
+        /// <summary>
+        /// The group of countries the country is united in; 0 until its base info came.
+        /// </summary>
+        static uint CountryUnion(uint dwCountryID)
+        {
+            SCountryBaseInfo info = CountryBaseInfo(dwCountryID);
+            return null == info ? 0 : info.dwGroupID;
+        }
+
+        public static uint GetHeroCountryUnion()
+        {
+            return CountryUnion(GetHeroCountryID());
+        }
+
+        /// <summary>
+        /// Whether the two countries are united in one group.
+        /// </summary>
+        public static bool IsCountryUnion(uint dwCountryID1, uint dwCountryID2)
+        {
+            uint dwUnion = CountryUnion(dwCountryID1);
+            return 0 != dwUnion && dwUnion == CountryUnion(dwCountryID2);
+        }
+
+        /// <summary>
+        /// The hero's kin; null while the hero is in none.
+        /// </summary>
+        public static IKin GetIKin()
+        {
+            CKinClient client = GetKinClient();
+            return null == client ? null : client.GetKin();
+        }
+
+        public static IKinSkillPart GetKinSkillPart()
+        {
+            CKinClient client = GetKinClient();
+            return null == client ? null : client.GetSkillPart();
         }
 
         public static uint GetHeroKinID()
