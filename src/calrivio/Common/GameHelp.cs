@@ -141,6 +141,42 @@ namespace calrivio.Common
             return (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
         }
 
+        public static uint GetHeroKinID()
+        {
+            return (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_KINID);
+        }
+
+        public static bool GetHeroIsInKin()
+        {
+            return 0 != GetHeroKinID();
+        }
+
+        public static bool GetHeroIsInTeam()
+        {
+            return 0 != HeroProp(EMCREATURE_PROP.CREATURE_PROP_TEAMID);
+        }
+
+        /// <summary>
+        /// The hero's experience in percent of what its level needs for the next; 0 when the
+        /// upgrade scheme holds nothing for the level.
+        /// </summary>
+        public static float GetHeroExperPercent()
+        {
+            CSchemeCenter center = GetSchemeCenter();
+            int nNextExp = null == center ? 0 : center.GetNextLevelExp(GetHeroLevel());
+            return 0 == nNextExp ? 0f : 100f * HeroProp(EMCREATURE_PROP.CREATURE_PROP_EXP) / nNextExp;
+        }
+
+        public static bool IsCaptain()
+        {
+            return HeroDegree(EMtDegreeMask.tDegreeMask_Captain);
+        }
+
+        public static bool IsInStrikeMap()
+        {
+            return HeroDegree(EMtDegreeMask.tDegreeMask_OnStrike);
+        }
+
         /// <summary>
         /// The hero's country part; null while there is no hero or it has none.
         /// </summary>
@@ -163,6 +199,14 @@ namespace calrivio.Common
         {
             CCountryEntityPart part = HeroCountryPart();
             return null == part ? null : part.GetCountryExploitInfo();
+        }
+
+        /// <summary>
+        /// Whether the id is one of the countries' (EMCountryID).
+        /// </summary>
+        public static bool IsValidCountryID(uint dwCountryID)
+        {
+            return dwCountryID >= (uint)EMCountryID.COUNTRY_ID1 && dwCountryID <= (uint)EMCountryID.COUNTRY_ID7;
         }
 
         /// <summary>
@@ -263,50 +307,6 @@ namespace calrivio.Common
         {
             CKinClient client = GetKinClient();
             return null == client ? null : client.GetSkillPart();
-        }
-
-        public static uint GetHeroKinID()
-        {
-            return (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_KINID);
-        }
-
-        /// <summary>
-        /// Whether the id is one of the countries' (EMCountryID).
-        /// </summary>
-        public static bool IsValidCountryID(uint dwCountryID)
-        {
-            return dwCountryID >= (uint)EMCountryID.COUNTRY_ID1 && dwCountryID <= (uint)EMCountryID.COUNTRY_ID7;
-        }
-
-        public static bool GetHeroIsInKin()
-        {
-            return 0 != GetHeroKinID();
-        }
-
-        public static bool GetHeroIsInTeam()
-        {
-            return 0 != HeroProp(EMCREATURE_PROP.CREATURE_PROP_TEAMID);
-        }
-
-        /// <summary>
-        /// The hero's experience in percent of what its level needs for the next; 0 when the
-        /// upgrade scheme holds nothing for the level.
-        /// </summary>
-        public static float GetHeroExperPercent()
-        {
-            CSchemeCenter center = GetSchemeCenter();
-            int nNextExp = null == center ? 0 : center.GetNextLevelExp(GetHeroLevel());
-            return 0 == nNextExp ? 0f : 100f * HeroProp(EMCREATURE_PROP.CREATURE_PROP_EXP) / nNextExp;
-        }
-
-        public static bool IsCaptain()
-        {
-            return HeroDegree(EMtDegreeMask.tDegreeMask_Captain);
-        }
-
-        public static bool IsInStrikeMap()
-        {
-            return HeroDegree(EMtDegreeMask.tDegreeMask_OnStrike);
         }
 
         /// <summary>
