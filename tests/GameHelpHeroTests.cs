@@ -62,6 +62,12 @@ public class GameHelpHeroTests : IDisposable
             assert(near.Count == 1 and near[0] == 5002)
             assert(GameHelp.GetPerson(5003) == nil and GameHelp.GetCreature(5003) ~= nil and GameHelp.GetEntity(404) == nil)
             assert(GameHelp.GetEntityName(5003) == 'Forest Wolf' and GameHelp.GetEntityNumProp(5001, 4) == 30)");
+
+        la.DoString("assert(GameHelp.RequestUseXPSkill())");
+        SGameMsgHead head;
+        CPacketRecv sent = TestGame.LastSent(out head);
+        Assert.Equal((byte)EMMSG_MODULEID.MSG_MODULEID_ACTION, head.bKeyModule);
+        Assert.Equal(5001L, sent.Pop<long>());
     }
 
     static void DeliverCountry(uint dwCountryID, EMMsgCountry action, object body)

@@ -1020,7 +1020,7 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The goods the skep holds. None: the client holds no skep client to hold skeps.
+        /// The goods the skep holds: none, for the client holds no skep client.
         /// </summary>
         static List<SSkepGoodsSlotInfo> SkepGoods(uint dwSkepID)
         {
@@ -1107,10 +1107,8 @@ namespace calrivio.Common
             return null != GetConsignGoodsInfo(nGoodsID);
         }
 
-        //------------------------------------------------------------------ held by no part of the client
-        // What the members below read is held by a part that the client does not have yet (skeps,
-        // skills, team, mounts, PK values, the scene's map, consignment, titles, ...): each gives its
-        // "none".
+        // What the members below read is held by parts the client does not hold (skeps, skills,
+        // the team, mounts, PK values, the scene's map, consignment, titles): each gives its "none".
 
         public static object GetSkepBySkepID(uint dwSkepID)
         {
