@@ -10,5 +10,6 @@ public static class DelegateFactory
     {
         DelegateTraits<WindowLoadCall>.Init(func => (objParent, obj) => func.Call(objParent, obj));
         DelegateTraits<calrivio.UI.FuncOnClickItem>.Init(func => nID => func.Call(nID));
+        DelegateTraits<calrivio.UI.MainHUDWindow.UpDateMoney>.Init(func => () => func.Call());
     }
 }

@@ -5,6 +5,537 @@ using LuaInterface;
 
 public partial class calrivio_UI_MainHUDWindowWrap
 {
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_mainWinTween(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TweenBase ret = obj.mainWinTween;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index mainWinTween on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_playerHead(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			PlayerHeadWight ret = obj.playerHead;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index playerHead on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_miniMap(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			MiniMapWidget ret = obj.miniMap;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index miniMap on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_taskWight(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TaskTrackerWin ret = obj.taskWight;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index taskWight on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_joystick(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			UIJoystick ret = obj.joystick;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index joystick on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_joyflystick(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			UIFlyJoyStick ret = obj.joyflystick;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index joyflystick on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_experience(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			Experience ret = obj.experience;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index experience on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_chatWight(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			ChatWight ret = obj.chatWight;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index chatWight on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_talkWight(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TalkWight ret = obj.talkWight;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index talkWight on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_chatMessageNotice(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			ChatMessageNotice ret = obj.chatMessageNotice;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index chatMessageNotice on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_m_mainFShowWin(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			MainFunctionShowWindow ret = obj.m_mainFShowWin;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index m_mainFShowWin on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_m_MainRTFunction(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			UnityEngine.GameObject ret = obj.m_MainRTFunction;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index m_MainRTFunction on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_functionWidgetList(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			FunctionWightList ret = obj.functionWidgetList;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index functionWidgetList on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_skillbuttonWight(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			SkillButtonWight ret = obj.skillbuttonWight;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index skillbuttonWight on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_targetBloodWight(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TargetBloodWight ret = obj.targetBloodWight;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index targetBloodWight on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_speechNoticeWidget(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			SpeechNoticeWidget ret = obj.speechNoticeWidget;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index speechNoticeWidget on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_genGoodsWidget(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			MainHUDGenGoodsWidget ret = obj.genGoodsWidget;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index genGoodsWidget on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_kinEscortBar(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			KinEscortBar ret = obj.kinEscortBar;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index kinEscortBar on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_switchButton(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TweenBase ret = obj.switchButton;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index switchButton on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_switchBtnRedTip(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			UnityEngine.GameObject ret = obj.switchBtnRedTip;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index switchBtnRedTip on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_skillButtons(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TweenBase ret = obj.skillButtons;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index skillButtons on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_skillButtons_alpha(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TweenCanvasGroupAlpha ret = obj.skillButtons_alpha;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index skillButtons_alpha on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_functionButtons(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TweenBase ret = obj.functionButtons;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index functionButtons on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_functionButtons_alpha(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TweenCanvasGroupAlpha ret = obj.functionButtons_alpha;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index functionButtons_alpha on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_m_RealTimeVoiceWight(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			RealTimeVoiceWight ret = obj.m_RealTimeVoiceWight;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index m_RealTimeVoiceWight on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_m_InteractionPanel(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			InteractionWidget ret = obj.m_InteractionPanel;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index m_InteractionPanel on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_m_CenterIconManage(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			UnityEngine.RectTransform ret = obj.m_CenterIconManage;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index m_CenterIconManage on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_m_UpDownTank(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)o;
+			TankUpDown ret = obj.m_UpDownTank;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index m_UpDownTank on a nil value");
+		}
+	}
 	/// <summary>
 	/// Lua calls this getter from native code, so the attribute marks it as a callback that
 	/// ahead-of-time builds must keep callable from outside managed code.

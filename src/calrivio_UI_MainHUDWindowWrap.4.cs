@@ -820,4 +820,80 @@ public partial class calrivio_UI_MainHUDWindowWrap
             return LuaDLL.toluaL_exception(L, e, obj, "attempt to index m_Anchors on a nil value");
         }
     }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int set_videoConfigBtn(IntPtr L)
+    {
+        object obj = null;
+        try
+        {
+            obj = ToLua.ToObject(L, 1);
+            calrivio.UI.MainHUDWindow self = (calrivio.UI.MainHUDWindow)obj;
+            UnityEngine.UI.Button arg0 = (UnityEngine.UI.Button)ToLua.CheckObject<UnityEngine.UI.Button>(L, 2);
+            self.videoConfigBtn = arg0;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, obj, "attempt to index videoConfigBtn on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int set_m_joystick(IntPtr L)
+    {
+        object obj = null;
+        try
+        {
+            obj = ToLua.ToObject(L, 1);
+            calrivio.UI.MainHUDWindow self = (calrivio.UI.MainHUDWindow)obj;
+            UnityEngine.RectTransform arg0 = (UnityEngine.RectTransform)ToLua.CheckObject(L, 2, typeof(UnityEngine.RectTransform));
+            self.m_joystick = arg0;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, obj, "attempt to index m_joystick on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int set_m_flySpeedBtn(IntPtr L)
+    {
+        object obj = null;
+        try
+        {
+            obj = ToLua.ToObject(L, 1);
+            calrivio.UI.MainHUDWindow self = (calrivio.UI.MainHUDWindow)obj;
+            UnityEngine.RectTransform arg0 = (UnityEngine.RectTransform)ToLua.CheckObject(L, 2, typeof(UnityEngine.RectTransform));
+            self.m_flySpeedBtn = arg0;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, obj, "attempt to index m_flySpeedBtn on a nil value");
+        }
+    }
+
+    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+    static int set_OnUpdateMoney(IntPtr L)
+    {
+        object obj = null;
+        try
+        {
+            obj = ToLua.ToObject(L, 1);
+            calrivio.UI.MainHUDWindow self = (calrivio.UI.MainHUDWindow)obj;
+            EventObject arg0 = (EventObject)ToLua.CheckObject<EventObject>(L, 2);
+            if (arg0.op != EventOp.Add)
+            {
+                return LuaDLL.luaL_throw(L, "The event 'calrivio.UI.MainHUDWindow.OnUpdateMoney' can only appear on the left hand side of += when used outside of the type 'calrivio.UI.MainHUDWindow'");
+            }
+            self.OnUpdateMoney += (calrivio.UI.MainHUDWindow.UpDateMoney)arg0.func;
+            return 0;
+        }
+        catch (Exception e)
+        {
+            return LuaDLL.toluaL_exception(L, e, obj, "attempt to index OnUpdateMoney on a nil value");
+        }
+    }
 }

@@ -327,4 +327,1791 @@ public partial class calrivio_UI_MainHUDWindowWrap
 		}
 	}
 
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int Hide(System.IntPtr L)
+	{
+		try
+		{
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			if (count == 1)
+			{
+				obj.Hide();
+			}
+			else
+			{
+				LuaInterface.ToLua.CheckArgsCount(L, 2);
+				System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+				obj.Hide(arg0);
+			}
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnFinishHide(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnFinishHide();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int UpdateInfoByCreate(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.UpdateInfoByCreate();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int UpdateMoneyWidget(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.UpdateMoneyWidget();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_BattleInterfaceSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_BattleInterfaceSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int SetBattleInterfaceOn(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.SetBattleInterfaceOn(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeShowState(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ChangeShowState(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_PersonPackSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_PersonPackSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_PersonPropertySwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_PersonPropertySwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_ConfigWindowSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_ConfigWindowSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_KinButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_KinButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_CountryButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_CountryButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_RecruitButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_RecruitButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_ConsignButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_ConsignButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_PrizeButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_PrizeButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_FirstPayButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_FirstPayButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_PayBack(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_PayBack();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_DailyBuy(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_DailyBuy();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_RoyalRoadButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_RoyalRoadButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_NotifyButton(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_NotifyButton();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_TaskSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_TaskSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_ChatSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_ChatSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnCheck_CloseChatWindowAndOpenChatWidget(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnCheck_CloseChatWindowAndOpenChatWidget();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_MapSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_MapSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_Title(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_Title();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_RankSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_RankSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_FriendSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_FriendSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_InteractionSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_InteractionSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ShowInteraction(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.ShowInteraction();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int HideInteraction(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.HideInteraction();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_PlazaSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_PlazaSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_CritDay(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_CritDay();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_PaySwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_PaySwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_SkillFormSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_SkillFormSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_RotaryDrawSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_RotaryDrawSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_OldPlayerBackSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_OldPlayerBackSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_Test(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_Test();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int RefreshTeamCutUI(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.RefreshTeamCutUI(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetAutoSystem(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			bool o = obj.GetAutoSystem();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_AchieveSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_AchieveSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_AutoSystemSwith(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_AutoSystemSwith();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int GetTeamSidePanelIsShow(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			bool o = obj.GetTeamSidePanelIsShow();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int SetAutoSystem(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.SetAutoSystem(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnTimer(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			calrivio.TimerInfo arg0 = (calrivio.TimerInfo)LuaInterface.ToLua.CheckObject<calrivio.TimerInfo>(L, 2);
+			obj.OnTimer(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int UpdateOpenGuide(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.UpdateOpenGuide();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_TaskAssistSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_TaskAssistSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_DailySwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_DailySwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_EctypeSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_EctypeSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_CardEctypeSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_CardEctypeSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_CallHorseSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_CallHorseSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_EctypeDaily(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_EctypeDaily();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_SmeltSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_SmeltSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_ShenyuSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_ShenyuSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_FabaoSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_FabaoSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_NewFabaoSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_NewFabaoSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_StenthenSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_StenthenSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_NewEmperorSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_NewEmperorSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_HorseSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_HorseSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_ZhanlingSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_ZhanlingSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_MeridiansSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_MeridiansSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_VIPSwitch(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_VIPSwitch();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int SetWinMaskShow(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.SetWinMaskShow(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ShowTalkWight(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.ShowTalkWight();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int LoadIconSprite(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			UnityEngine.UI.Image arg0 = (UnityEngine.UI.Image)LuaInterface.ToLua.CheckObject<UnityEngine.UI.Image>(L, 2);
+			string arg1 = LuaInterface.ToLua.CheckString(L, 3);
+			obj.LoadIconSprite(arg0, arg1);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int CloseTalkWight(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.CloseTalkWight();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_ByEvent(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			ushort arg0 = (ushort)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.OnClick_ByEvent(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeUpFunctionState(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ChangeUpFunctionState(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnExecute(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 4);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			ushort arg0 = (ushort)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			byte arg1 = (byte)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			object arg2 = LuaInterface.ToLua.ToVarObject(L, 4);
+			obj.OnExecute(arg0, arg1, arg2);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int EnterTank(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.EnterTank();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ExitTank(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.ExitTank();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int StartSiegeWar(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.StartSiegeWar();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int EndSiegeWar(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.EndSiegeWar();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_CSiegeWar(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_CSiegeWar();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int SetSiegeWarInterfaceOn(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.SetSiegeWarInterfaceOn(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeLifeByID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.ChangeLifeByID(arg0, arg1);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeSiegeWarIconByID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.ChangeSiegeWarIconByID(arg0, arg1);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeSiegeWarOccupyByID(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			int arg1 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			obj.ChangeSiegeWarOccupyByID(arg0, arg1);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeSiegeWarKillInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			obj.ChangeSiegeWarKillInfo(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeSiegeCountryInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			string arg1 = LuaInterface.ToLua.CheckString(L, 3);
+			obj.ChangeSiegeCountryInfo(arg0, arg1);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeSiegeCountryKillInfo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			obj.ChangeSiegeCountryKillInfo(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int SiegeWarIsClose(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			bool o = obj.SiegeWarIsClose();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeMainModule(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ChangeMainModule(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int InitVideo(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.InitVideo();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsActiveMoveJoystick(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			bool o = obj.IsActiveMoveJoystick();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsActiveSkill(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			bool o = obj.IsActiveSkill();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int IsActiveFlyBtn(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			bool o = obj.IsActiveFlyBtn();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int RecieveScrollSysData(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			obj.RecieveScrollSysData(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int HideScroll(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.HideScroll();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ScrollExCreate(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.ScrollExCreate();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ScrollExClose(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.ScrollExClose();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ClearNoTouchObjects(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.ClearNoTouchObjects();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int RegNoTouchObjects(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)LuaInterface.ToLua.CheckObject<UnityEngine.GameObject>(L, 2);
+			obj.RegNoTouchObjects(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ReceiveRealTimeVoice(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ReceiveRealTimeVoice(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int InitRealTimeVoice(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.InitRealTimeVoice();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int FreshenRealTimeVoice(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.FreshenRealTimeVoice();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeVoiceRoom(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			string arg0 = LuaInterface.ToLua.CheckString(L, 2);
+			obj.ChangeVoiceRoom(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int SetVoiceType(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			int arg0 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			obj.SetVoiceType(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int LoginVoiceRoomCallBack(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.LoginVoiceRoomCallBack(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int DoKinQuit(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.DoKinQuit();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int AddNoTouchWhenNoBattleOn(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)LuaInterface.ToLua.CheckObject<UnityEngine.GameObject>(L, 2);
+			obj.AddNoTouchWhenNoBattleOn(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int PlayCountryEffect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.PlayCountryEffect();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_OpenChatConfig(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_OpenChatConfig();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeEctypeTracker(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ChangeEctypeTracker(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnClick_CEctype(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			obj.OnClick_CEctype();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeUpEctypeState(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			System.Boolean arg0 = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			obj.ChangeUpEctypeState(arg0);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int OnFastEvent(System.IntPtr L)
+	{
+		try
+		{
+			int count = LuaInterface.LuaDLL.lua_gettop(L);
+			if (count < 2 || count > 6)
+			{
+				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: calrivio.UI.MainHUDWindow.OnFastEvent");
+			}
+			calrivio.UI.MainHUDWindow obj = (calrivio.UI.MainHUDWindow)LuaInterface.ToLua.CheckObject<calrivio.UI.MainHUDWindow>(L, 1);
+			uint arg0 = (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
+			object arg1 = count >= 3 ? LuaInterface.ToLua.ToVarObject(L, 3) : null;
+			uint arg2 = count >= 4 ? (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 4) : 0;
+			uint arg3 = count >= 5 ? (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 5) : 0;
+			uint arg4 = count >= 6 ? (uint)LuaInterface.LuaDLL.luaL_checknumber(L, 6) : 0;
+			obj.OnFastEvent(arg0, arg1, arg2, arg3, arg4);
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int op_Equality(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 2);
+			UnityEngine.Object arg0 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 1);
+			UnityEngine.Object arg1 = (UnityEngine.Object)LuaInterface.ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	private static int calrivio_UI_MainHUDWindow_UpDateMoney(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			System.Delegate arg0 = LuaInterface.ToLua.CheckDelegate<calrivio.UI.MainHUDWindow.UpDateMoney>(L, 1);
+			LuaInterface.ToLua.Push(L, arg0);
+			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
 }

@@ -180,6 +180,7 @@ return tolua
             PushRaw(ToLua.ArrayLength);
             Call(5, 1);
             m_tolua = m_lua.Ref(LuaRegistry.Index);
+            EventObject.Register(this);
         }
 
         /// <summary>Puts a pattern such as "/game/Lua/?.lua" in front of the script search path.</summary>

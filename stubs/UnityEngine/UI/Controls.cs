@@ -3,10 +3,12 @@ namespace UnityEngine.UI
 {
     public class Text : MonoBehaviour
     {
+        public string text { get; set; }
     }
 
     public class Image : MonoBehaviour
     {
+        public Sprite sprite { get; set; }
     }
 
     public class Button : MonoBehaviour

@@ -1,0 +1,6 @@
+/// <summary>
+/// The main HUD's window that shows a newly opened function.
+/// </summary>
+public class MainFunctionShowWindow : UIWindow
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The main HUD's task tracker.
+/// </summary>
+public class TaskTrackerWin : UIWindow
+{
+}

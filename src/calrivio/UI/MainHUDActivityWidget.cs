@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace calrivio.UI
+{
+    /// <summary>
+    /// The main HUD's activity widget.
+    /// </summary>
+    public class MainHUDActivityWidget : MonoBehaviour
+    {
+    }
+}

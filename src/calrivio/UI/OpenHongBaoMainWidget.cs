@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace calrivio.UI
+{
+    /// <summary>
+    /// The main HUD's widget to open red packets.
+    /// </summary>
+    public class OpenHongBaoMainWidget : MonoBehaviour
+    {
+    }
+}
