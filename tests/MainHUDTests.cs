@@ -35,7 +35,7 @@ public class MainHUDTests : IDisposable
     [Fact]
     public void ScriptClickOpensThenClosesTheWindow()
     {
-        RunWithHud("hud:OnClick_PersonPackSwitch()");
+        RunWithHud("UIManager.Instance:LaDataInit(" + (int)WindowModel.Pack + ", 'Pack') hud:OnClick_PersonPackSwitch()");
         Assert.True(UIManager.Instance.GetWindow("Pack").activeSelf);
 
         RunWithHud("hud:OnClick_PersonPackSwitch()");
@@ -91,6 +91,7 @@ public class MainHUDTests : IDisposable
     [Fact]
     public void ScrollNoticeHidesWhenItsTimeIsUp()
     {
+        UIManager.Instance.LaDataInit((int)WindowModel.ScrollSys, "ScrollSys");
         m_hud.RecieveScrollSysData("notice");
         TestGame.Frames(400);
         Assert.True(UIManager.Instance.GetWindow("ScrollSys").activeSelf);

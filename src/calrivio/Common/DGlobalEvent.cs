@@ -2,9 +2,9 @@ namespace calrivio.Common
 {
     public class DGlobalEvent
     {
-        /// <summary>
-        /// The game's state changed; the context is an SEventGameStateChange_C.
-        /// </summary>
-        public const ushort EVENT_GAME_STATE_CHANGE = 9095;
+        public const int EVENT_ENTITY_UPDATEPROP = 10;
+        public const int EVENT_ENTITY_CREATEENTITY = 11;
+        public const int EVENT_ENTITY_DESTROYENTITY = 12;
+        public const int EVENT_GAME_STATE_CHANGE = 9095;
     }
 }

@@ -32,6 +32,8 @@ namespace calrivio.Game
         {
             m_ModuleDispatch = new ModuleDispatch();
             m_ModuleDispatch.Create();
+            Reg("SchemeCenter", new calrivio.Client.Scheme.CSchemeCenter());
+            Reg("EntityClient", new calrivio.Client.Entity.CEntityClient());
             StartLoadAllModule();
             return true;
         }
