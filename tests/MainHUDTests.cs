@@ -43,6 +43,17 @@ public class MainHUDTests : IDisposable
     }
 
     [Fact]
+    public void ScriptKinQuitAsksTheServer()
+    {
+        RunWithHud("hud:DoKinQuit()");
+
+        SGameMsgHead head;
+        TestGame.LastSent(out head);
+        Assert.Equal((byte)EMMSG_MODULEID.MSG_MODULEID_KIN, head.bKeyModule);
+        Assert.Equal(DKinMessage.MSG_KIN_QUIT, head.bKeyAction);
+    }
+
+    [Fact]
     public void ScriptHearsMoneyUpdates()
     {
         RunWithHud(@"

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using calrivio.Client;
 using calrivio.Common;
 
 namespace calrivio.UI
@@ -821,6 +822,16 @@ namespace calrivio.UI
         public void OnClick_VIPSwitch()
         {
             SwitchWindow(WindowModel.VIP);
+        }
+
+        /// <summary>
+        /// Asks the server to let the hero leave its kin.
+        /// </summary>
+        public void DoKinQuit()
+        {
+            CKinClient kinClient = GameHelp.GetKinClient();
+            if(null != kinClient)
+                kinClient.QuitRequest();
         }
 
         public void PlayCountryEffect()

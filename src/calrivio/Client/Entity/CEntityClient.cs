@@ -40,6 +40,10 @@ namespace calrivio.Client.Entity
             m_Hero = null;
         }
 
+        /// <summary>
+        /// The entities change by the server's messages and their callers alone; there is nothing to
+        /// do each frame.
+        /// </summary>
         public void Update()
         {
         }
@@ -158,7 +162,12 @@ namespace calrivio.Client.Entity
             entity.UpdateProp(packet);
             entity.ClsNumPropChanged();
             if(msg.bIsHero)
+            {
                 m_Hero = entity as CPerson;
+                CCountryEntityPart part = new CCountryEntityPart();
+                if(null != m_Hero && part.Create(m_Hero, null))
+                    m_Hero.AddEntityPart(part);
+            }
             AddEntity(entity);
         }
     }
