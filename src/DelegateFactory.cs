@@ -15,5 +15,6 @@ public static class DelegateFactory
         DelegateTraits<calrivio.UI.UIAutoClick.OnFuncClick>.Init(func => () => func.Call());
         DelegateTraits<calrivio.UI.UIAutoClick.OnStateCallBack>.Init(func => (wm, bSucc) => func.Call(wm, bSucc));
         DelegateTraits<System.Action>.Init(func => () => func.Call());
+        DelegateTraits<calrivio.UI.MainHUDWindow.UpDateMoney>.Init(func => () => func.Call());
     }
 }
