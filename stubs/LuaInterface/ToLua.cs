@@ -346,6 +346,11 @@ namespace LuaInterface
                 case LuaType.Table:
                     if(target.IsArray)
                         return TryChangeArray(L, stackPos, target.GetElementType(), out value);
+                    if(target == typeof(Vector2) || target == typeof(Vector3))
+                    {
+                        value = target == typeof(Vector2) ? (object)ToVector2(L, stackPos) : ToVector3(L, stackPos);
+                        return true;
+                    }
                     if(!type.IsAssignableFrom(typeof(LuaTable)))
                         return false;
                     value = ToVarObject(L, stackPos);

@@ -1,3 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using LuaInterface;
+using UnityEngine;
+using calrivio.Client;
 using calrivio.Client.Entity;
 using calrivio.Client.Scheme;
 using calrivio.Game;
@@ -86,6 +92,1153 @@ namespace calrivio.Common
             CLaEventEngine toLa = GlobalToLa.GetToLa();
             if(null != toLa)
                 toLa.ToLaData(data);
+        }
+    
+
+        /// <summary>
+        /// The actions of the messages below that no module's message enum names.
+        /// </summary>
+        enum EMHelpMsg
+        {
+            MSG_HELP_NONE,
+            MSG_CHAT_SEND,
+            MSG_CHAT_LOUDSPEAKER,
+            MSG_SKEP_RANGE,
+        }
+
+        /// <summary>
+        /// The module the game loader holds under the name; null when none is, or before the
+        /// global game exists.
+        /// </summary>
+        static IModule GetModule(string strName)
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(strName);
+        }
+
+        public static GlobalGame GetGame()
+        {
+            return GlobalGame.Instance;
+        }
+
+        public static CMatchClient GetMatchClient()
+        {
+            return GetModule("MatchClient") as CMatchClient;
+        }
+
+        public static IModule GetCountryClient()
+        {
+            return GetModule("CountryClient");
+        }
+
+        public static IModule GetBattleTeamClient()
+        {
+            return GetModule("BattleTeamClient");
+        }
+
+        public static IModule GetBuffClient()
+        {
+            return GetModule("BuffClient");
+        }
+
+        public static IModule GetCardClient()
+        {
+            return GetModule("CardClient");
+        }
+
+        public static IModule GetChatClient()
+        {
+            return GetModule("ChatClient");
+        }
+
+        public static IModule GetConsignClient()
+        {
+            return GetModule("ConsignClient");
+        }
+
+        public static IModule GetContactClient()
+        {
+            return GetModule("ContactClient");
+        }
+
+        public static IModule GetCreditClient()
+        {
+            return GetModule("CreditClient");
+        }
+
+        public static IModule GetDidaMgr()
+        {
+            return GetModule("DidaMgr");
+        }
+
+        public static IModule GetDruggistClient()
+        {
+            return GetModule("DruggistClient");
+        }
+
+        public static IModule GetEffectClient()
+        {
+            return GetModule("EffectClient");
+        }
+
+        public static IModule GetEffectViewManager()
+        {
+            return GetModule("EffectViewManager");
+        }
+
+        public static IModule GetEntityViewChangeMgr()
+        {
+            return GetModule("EntityViewChangeMgr");
+        }
+
+        public static IModule GetFreezeClient()
+        {
+            return GetModule("FreezeClient");
+        }
+
+        public static IModule GetFriendClient()
+        {
+            return GetModule("FriendClient");
+        }
+
+        public static IModule GetGuideController()
+        {
+            return GetModule("GuideController");
+        }
+
+        public static IModule GetInputManager()
+        {
+            return GetModule("InputManager");
+        }
+
+        public static IModule GetControlManager()
+        {
+            return GetModule("ControlManager");
+        }
+
+        public static IModule GetConfigController()
+        {
+            return GetModule("ConfigController");
+        }
+
+        public static IModule GetLuaManager()
+        {
+            return GetModule("LuaManager");
+        }
+
+        public static IModule GetMailClient()
+        {
+            return GetModule("MailClient");
+        }
+
+        public static IModule GetMainFunctionClient()
+        {
+            return GetModule("MainFunctionClient");
+        }
+
+        public static IModule GetMarryClient()
+        {
+            return GetModule("MarryClient");
+        }
+
+        public static IModule GetOrderClient()
+        {
+            return GetModule("OrderClient");
+        }
+
+        public static IModule GetPKModeClient()
+        {
+            return GetModule("PKModeClient");
+        }
+
+        public static IModule GetPayPrizeClient()
+        {
+            return GetModule("PayPrizeClient");
+        }
+
+        public static IModule GetPlazaClient()
+        {
+            return GetModule("PlazaClient");
+        }
+
+        public static IModule GetResAdjustClient()
+        {
+            return GetModule("ResAdjustClient");
+        }
+
+        public static IModule GetResManager()
+        {
+            return GetModule("ResManager");
+        }
+
+        public static IModule GetSceneClient()
+        {
+            return GetModule("SceneClient");
+        }
+
+        public static IModule GetSkepClient()
+        {
+            return GetModule("SkepClient");
+        }
+
+        public static IModule GetSkillManager()
+        {
+            return GetModule("SkillManager");
+        }
+
+        public static IModule GetSuitClient()
+        {
+            return GetModule("SuitClient");
+        }
+
+        public static IModule GetTankClient()
+        {
+            return GetModule("TankClient");
+        }
+
+        public static IModule GetTaskAssistTimesMgr()
+        {
+            return GetModule("TaskAssistTimesMgr");
+        }
+
+        public static IModule GetTeachStudClient()
+        {
+            return GetModule("TeachStudClient");
+        }
+
+        public static IModule GetTeamClient()
+        {
+            return GetModule("TeamClient");
+        }
+
+        public static IModule GetTitleClient()
+        {
+            return GetModule("TitleClient");
+        }
+
+        public static IModule GetToolTipsController()
+        {
+            return GetModule("ToolTipsController");
+        }
+
+        public static IModule GetVoiceChatClient()
+        {
+            return GetModule("VoiceChatClient");
+        }
+
+        /// <summary>
+        /// Runs the script function of each script timer.
+        /// </summary>
+        class CLaTimers : ITimerHandler
+        {
+            public Dictionary<int, LuaFunction> m_Funcs = new Dictionary<int, LuaFunction>();
+
+            public void OnTimer(TimerInfo timerInfo)
+            {
+                LuaFunction func;
+                if(m_Funcs.TryGetValue(timerInfo.nTimerID, out func))
+                    func.Call(timerInfo.nTimerID);
+            }
+        }
+
+        static CLaTimers m_LaTimers = new CLaTimers();
+
+        /// <summary>
+        /// A script's timer: the function runs with the timer's id every nInterval milliseconds of
+        /// game time until KillTimer(nTimerID); setting the id again replaces it.
+        /// </summary>
+        public static bool SetTimer(int nTimerID, int nInterval, LuaFunction func)
+        {
+            if(null == func || !SetTimer(nTimerID, nInterval, m_LaTimers))
+                return false;
+            KillLaTimer(nTimerID);
+            m_LaTimers.m_Funcs[nTimerID] = func;
+            return true;
+        }
+
+        public static bool KillTimer(int nTimerID)
+        {
+            KillLaTimer(nTimerID);
+            return KillTimer(nTimerID, m_LaTimers);
+        }
+
+        static void KillLaTimer(int nTimerID)
+        {
+            LuaFunction func;
+            if(m_LaTimers.m_Funcs.TryGetValue(nTimerID, out func))
+                func.Dispose();
+            m_LaTimers.m_Funcs.Remove(nTimerID);
+        }
+
+        /// <summary>
+        /// Hands the windows that listen the fast event (DGameFastEvent) with its context.
+        /// </summary>
+        public static void FireEvent(uint dwEventID, object pContext = null)
+        {
+            GameFastEvent.Instance.FireFastEvent(dwEventID, pContext);
+        }
+
+        public static void FireExecute(ushort wEventID, byte bSrcType, object pContext = null)
+        {
+            IEventEngine engine = GetEventEngine();
+            if(null != engine)
+                engine.FireExecute(wEventID, bSrcType, pContext);
+        }
+
+        /// <summary>
+        /// False when a vote sink votes against the event, or before the global game exists.
+        /// </summary>
+        public static bool FireVote(ushort wEventID, byte bSrcType, object pContext = null)
+        {
+            IEventEngine engine = GetEventEngine();
+            return null != engine && engine.FireVote(wEventID, bSrcType, pContext);
+        }
+
+        /// <summary>
+        /// The client's message to the module at the endpoint (EMMSG_ENDPOINT, EMMSG_MODULEID), with
+        /// the record as its body when there is one.
+        /// </summary>
+        public static CPacketSend fillDataEx(byte bDestEndPoint, byte bModule, byte bAction, object pData)
+        {
+            CPacketSend packet = new CPacketSend(new SGameMsgHead((EMMSG_ENDPOINT)bDestEndPoint, (EMMSG_MODULEID)bModule, bAction));
+            if(null != pData)
+                packet.Push(pData);
+            return packet;
+        }
+
+        static CPacketSend ChatData(EMMSG_ENDPOINT dest, EMMSG_MODULEID module, EMHelpMsg action, uint dwChannel, string szText)
+        {
+            sEventSendChat chat = new sEventSendChat();
+            chat.dwChannel = dwChannel;
+            chat.szText = szText;
+            return fillDataEx((byte)dest, (byte)module, (byte)action, chat);
+        }
+
+        /// <summary>
+        /// The chat message of the channel for the social server.
+        /// </summary>
+        public static CPacketSend fillChatData(uint dwChannel, string szText)
+        {
+            return ChatData(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_CHAT, EMHelpMsg.MSG_CHAT_SEND, dwChannel, szText);
+        }
+
+        public static CPacketSend fillChatDataForZone(uint dwChannel, string szText)
+        {
+            return ChatData(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, EMMSG_MODULEID.MSG_MODULEID_CHAT, EMHelpMsg.MSG_CHAT_SEND, dwChannel, szText);
+        }
+
+        public static bool sendChatMessage(uint dwChannel, string szText)
+        {
+            return SendData(fillChatData(dwChannel, szText));
+        }
+
+        public static bool sendVoiceChatMessage(uint dwChannel, string szText)
+        {
+            return SendData(ChatData(EMMSG_ENDPOINT.MSG_ENDPOINT_VOICE, EMMSG_MODULEID.MSG_MODULEID_VOICE, EMHelpMsg.MSG_CHAT_SEND, dwChannel, szText));
+        }
+
+        public static bool sendLoudspeakerMessage(string szText)
+        {
+            return SendData(ChatData(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_CHAT, EMHelpMsg.MSG_CHAT_LOUDSPEAKER, 0, szText));
+        }
+
+        static Dictionary<uint, bool> m_ChannelStates = new Dictionary<uint, bool>();
+
+        public static void setChannelState(uint dwChannel, bool bOpen)
+        {
+            m_ChannelStates[dwChannel] = bOpen;
+        }
+
+        /// <summary>
+        /// False for a channel whose state was never set.
+        /// </summary>
+        public static bool getChannelState(uint dwChannel)
+        {
+            bool bOpen;
+            return m_ChannelStates.TryGetValue(dwChannel, out bOpen) && bOpen;
+        }
+
+        public static bool PostSocialRequest(byte bModule, byte bAction, object pData)
+        {
+            return SendData(fillDataEx((byte)EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, bModule, bAction, pData));
+        }
+
+        public static bool SendKinSocial(byte bAction, object pData)
+        {
+            return PostSocialRequest((byte)EMMSG_MODULEID.MSG_MODULEID_KIN, bAction, pData);
+        }
+
+        /// <summary>
+        /// A kin message with no body.
+        /// </summary>
+        public static bool SendKinNone(byte bAction)
+        {
+            return SendKinSocial(bAction, null);
+        }
+
+        public static bool SendDataToSocialCountry(byte bAction, object pData)
+        {
+            return PostSocialRequest((byte)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, bAction, pData);
+        }
+
+        public static bool SendDataToZoneCountry(byte bAction, object pData)
+        {
+            return SendData(fillDataEx((byte)EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, (byte)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, bAction, pData));
+        }
+
+        /// <summary>
+        /// Asks the server to put the goods of the hero's packet in order.
+        /// </summary>
+        public static bool RangePacket()
+        {
+            return SendData(fillDataEx((byte)EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, (byte)EMMSG_MODULEID.MSG_MODULEID_SKEP, (byte)EMHelpMsg.MSG_SKEP_RANGE, null));
+        }
+
+        /// <summary>
+        /// The script sinks of the server's messages, by module id.
+        /// </summary>
+        class CLaCmdSink : IMessageExecuteSink
+        {
+            public string m_strFunc;
+
+            /// <summary>
+            /// The script function gets the action id and the packet, positioned at the body.
+            /// </summary>
+            public void OnExecute(uint nMessageID, SGameMsgHead head, CPacketRecv packet)
+            {
+                CLaHelp.GetFunction(m_strFunc, head.bKeyAction, packet);
+            }
+        }
+
+        static Dictionary<uint, CLaCmdSink> m_LaCmds = new Dictionary<uint, CLaCmdSink>();
+
+        /// <summary>
+        /// The server's messages of the module (EMMSG_MODULEID) go to the script function named,
+        /// until UnRegisterLuaCmd; false when the module already has one, or before the global game
+        /// exists.
+        /// </summary>
+        public static bool RegisterLuaCmd(uint nModuleID, string strFunc)
+        {
+            if(null == GlobalGame.Instance || m_LaCmds.ContainsKey(nModuleID))
+                return false;
+            CLaCmdSink sink = new CLaCmdSink();
+            sink.m_strFunc = strFunc;
+            m_LaCmds[nModuleID] = sink;
+            GlobalGame.Instance.GetGameLoader().GetModuleDispatch().Subscibe(nModuleID, sink);
+            return true;
+        }
+
+        public static bool UnRegisterLuaCmd(uint nModuleID)
+        {
+            CLaCmdSink sink;
+            if(!m_LaCmds.TryGetValue(nModuleID, out sink))
+                return false;
+            m_LaCmds.Remove(nModuleID);
+            if(null != GlobalGame.Instance)
+                GlobalGame.Instance.GetGameLoader().GetModuleDispatch().UnSubscibe(nModuleID, sink);
+            return true;
+        }
+
+        /// <summary>
+        /// A length of time as hours:minutes:seconds, 3725 as "01:02:05".
+        /// </summary>
+        public static string FormatSecond(int nSecond)
+        {
+            return Api.ConvertTimeSecToString((uint)Math.Max(nSecond, 0), false, false);
+        }
+
+        /// <summary>
+        /// As hours:minutes, 3725 as "01:02".
+        /// </summary>
+        public static string FormatHour(int nSecond)
+        {
+            return Api.ConvertTimeSecToString((uint)Math.Max(nSecond, 0), true, false);
+        }
+
+        /// <summary>
+        /// As minutes:seconds, 3725 as "62:05".
+        /// </summary>
+        public static string FormSecond(int nSecond)
+        {
+            nSecond = Math.Max(nSecond, 0);
+            return string.Format("{0:00}:{1:00}", nSecond / 60, nSecond % 60);
+        }
+
+        public static float Distance(Vector3 a, Vector3 b)
+        {
+            return (float)Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z));
+        }
+
+        public static bool FloatIsEqual(float a, float b)
+        {
+            return Math.Abs(a - b) < 1e-6f;
+        }
+
+        public static int XorInt(int a, int b)
+        {
+            return a ^ b;
+        }
+
+        /// <summary>
+        /// Which side of the line from a to b the point lies on: above 0 on the left, below 0 on the
+        /// right, 0 on the line.
+        /// </summary>
+        public static float EvaluatePointToLine(Vector2 pt, Vector2 a, Vector2 b)
+        {
+            return (b.x - a.x) * (pt.y - a.y) - (b.y - a.y) * (pt.x - a.x);
+        }
+
+        /// <summary>
+        /// Whether the point lies inside the polygon whose corners the region gives in order.
+        /// </summary>
+        public static bool PtInRegion(Vector2 pt, Vector2[] region)
+        {
+            bool bIn = false;
+            for(int i = 0, j = region.Length - 1; i < region.Length; j = i++)
+            {
+                if((region[i].y > pt.y) != (region[j].y > pt.y)
+                    && pt.x < (region[j].x - region[i].x) * (pt.y - region[i].y) / (region[j].y - region[i].y) + region[i].x)
+                    bIn = !bIn;
+            }
+            return bIn;
+        }
+
+        /// <summary>
+        /// Whether the circle reaches the segment from a to b.
+        /// </summary>
+        public static bool IsCircleIntersectLineSeg(Vector2 center, float fRadius, Vector2 a, Vector2 b)
+        {
+            float dx = b.x - a.x, dy = b.y - a.y;
+            float fLength = dx * dx + dy * dy;
+            float t = 0 == fLength ? 0 : Math.Clamp(((center.x - a.x) * dx + (center.y - a.y) * dy) / fLength, 0f, 1f);
+            float ex = a.x + t * dx - center.x, ey = a.y + t * dy - center.y;
+            return ex * ex + ey * ey <= fRadius * fRadius;
+        }
+
+        /// <summary>
+        /// Whether the circle and the polygon overlap: its center is inside, or it reaches an edge.
+        /// </summary>
+        public static bool CircleIntersectRegion(Vector2 center, float fRadius, Vector2[] region)
+        {
+            if(PtInRegion(center, region))
+                return true;
+            for(int i = 0, j = region.Length - 1; i < region.Length; j = i++)
+            {
+                if(IsCircleIntersectLineSeg(center, fRadius, region[j], region[i]))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The path begins at the position: its first point is replaced, or the position added to
+        /// an empty path.
+        /// </summary>
+        public static void AdjustPahtListAtBegin(List<Vector3> pathList, Vector3 pos)
+        {
+            if(0 == pathList.Count)
+                pathList.Add(pos);
+            else
+                pathList[0] = pos;
+        }
+
+        /// <summary>
+        /// The path ends at the position: its last point is replaced, or the position added to an
+        /// empty path.
+        /// </summary>
+        public static void AdjustPahtListAtEnd(List<Vector3> pathList, Vector3 pos)
+        {
+            if(0 == pathList.Count)
+                pathList.Add(pos);
+            else
+                pathList[pathList.Count - 1] = pos;
+        }
+
+        /// <summary>
+        /// The numbers of the comma-separated text.
+        /// </summary>
+        public static int[] GetCsvIntArray(string strCsv)
+        {
+            return Api.StringToIntArray(strCsv, ',');
+        }
+
+        /// <summary>
+        /// The times of day of the comma-separated text (hours:minutes[:seconds]), in seconds from
+        /// midnight.
+        /// </summary>
+        public static int[] GetCsvTimeArray(string strCsv)
+        {
+            List<string> times = new List<string>();
+            Api.StringToString(strCsv, ',', ref times);
+            return times.ConvertAll(t => (int)TimeSpan.Parse(t, CultureInfo.InvariantCulture).TotalSeconds).ToArray();
+        }
+
+        /// <summary>
+        /// The server's time, in seconds since 1970.
+        /// </summary>
+        public static uint GetServerCurTime()
+        {
+            return GameTime.GetTime();
+        }
+
+        /// <summary>
+        /// The day of the week of the time in seconds since 1970: 0 for Sunday to 6 for Saturday.
+        /// </summary>
+        public static int GetCurWeekDay(uint dwTime)
+        {
+            return (int)Api.GetDataTime2(dwTime).DayOfWeek;
+        }
+
+        /// <summary>
+        /// The number of the day since the server opened (the base config's ServerOpenTime, in
+        /// seconds since 1970), 1 on its first day; 0 without that time.
+        /// </summary>
+        public static int CheckOpenTime()
+        {
+            CSchemeCenter center = GetSchemeCenter();
+            int nOpenTime = null == center ? 0 : center.GetGameBaseConfig("ServerOpenTime");
+            return nOpenTime <= 0 ? 0 : (int)((GameTime.GetTime() - (uint)nOpenTime) / 86400) + 1;
+        }
+
+        public static string GetClientVer()
+        {
+            return Application.version;
+        }
+
+        public static string GetWorkDir()
+        {
+            return Api.GetWorkDir();
+        }
+
+        /// <summary>
+        /// In the public world a name shows with the world it comes from.
+        /// </summary>
+        public static string FormatServerName(string strName)
+        {
+            return Api.isPublicGameWorld() ? string.Format("[{0}]{1}", Api.getThisGameWorldName(), strName) : strName;
+        }
+
+        static Dictionary<string, int[]> m_IntArrays = new Dictionary<string, int[]>();
+
+        public static bool SetIntArray(string strKey, int[] values)
+        {
+            if(null == strKey)
+                return false;
+            m_IntArrays[strKey] = values;
+            return true;
+        }
+
+        /// <summary>
+        /// Null for a key never set.
+        /// </summary>
+        public static int[] GetIntArray(string strKey)
+        {
+            int[] values;
+            return null != strKey && m_IntArrays.TryGetValue(strKey, out values) ? values : null;
+        }
+
+        /// <summary>
+        /// Calls the script function with the values.
+        /// </summary>
+        public static void ToLaDataByFunction(string strFunc, object[] values)
+        {
+            CLaHelp.GetFunction(strFunc, values);
+        }
+
+        public static void LaDoString(string strChunk)
+        {
+            CLaHelp.DoString(strChunk);
+        }
+
+        /// <summary>
+        /// Gives a list from the scripts' list pools back to its pool.
+        /// </summary>
+        public static void RecycleObjectItemEx(object list)
+        {
+            if(null != list)
+                CLaHelp.LaListRelease(list.GetType().GetGenericArguments()[0], list);
+        }
+
+        /// <summary>
+        /// The hero's number prop; 0 without the hero.
+        /// </summary>
+        static int HeroProp(EMCREATURE_PROP nProp)
+        {
+            CPerson hero = GetHero();
+            return null == hero ? 0 : hero.GetNumProp((uint)nProp);
+        }
+
+        public static int GetBattleValueByEm(EMCREATURE_PROP nProp)
+        {
+            return HeroProp(nProp);
+        }
+
+        /// <summary>
+        /// Magic when the hero's magic attack is above its physical attack, else physical.
+        /// </summary>
+        public static EMATTACKMODEL GetAttackModel()
+        {
+            return HeroProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_M_A) > HeroProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_P_A)
+                ? EMATTACKMODEL.EMATTACKMODEL_MA : EMATTACKMODEL.EMATTACKMODEL_PA;
+        }
+
+        /// <summary>
+        /// Whether the hero has reached the level; false without the hero.
+        /// </summary>
+        public static bool CanShowMainBthByLev(int nLevel)
+        {
+            CPerson hero = GetHero();
+            return null != hero && hero.GetLevel() >= nLevel;
+        }
+
+        public static void CopyTextToClipboard(string strText)
+        {
+            GUIUtility.systemCopyBuffer = strText;
+        }
+
+        public static bool CheckWIFIConnect()
+        {
+            return NetworkReachability.ReachableViaLocalAreaNetwork == Application.internetReachability;
+        }
+
+        public static void HideSplash()
+        {
+            UnityEngine.Rendering.SplashScreen.Stop(UnityEngine.Rendering.SplashScreen.StopBehavior.StopImmediate);
+        }
+
+        public static void PlaySharedSound(int nSoundID)
+        {
+            SoundPlayer.Instance().Play(nSoundID);
+        }
+
+        /// <summary>
+        /// True the first time the app asks.
+        /// </summary>
+        public static bool CheckAppFristRun()
+        {
+            bool bFirst = !PlayerPrefs.HasKey("AppFirstRun");
+            PlayerPrefs.SetInt("AppFirstRun", 1);
+            return bFirst;
+        }
+
+        /// <summary>
+        /// The effect shows on the object; false when it already does.
+        /// </summary>
+        public static bool CreateUILightingEffect(EUILightingEffectID nEffectID, GameObject parent)
+        {
+            return UIEffectRenderer.Instance().Show((int)nEffectID, parent);
+        }
+
+        /// <summary>
+        /// The effect shows over the whole screen.
+        /// </summary>
+        public static bool CreateGlobalUILightingEffect(EUILightingEffectID nEffectID)
+        {
+            return CreateUILightingEffect(nEffectID, null);
+        }
+
+        /// <summary>
+        /// The effect shown on the object (null for the whole screen) goes; false when it is not
+        /// shown there.
+        /// </summary>
+        public static bool CloseUILightingEffect(EUILightingEffectID nEffectID, GameObject parent = null)
+        {
+            return UIEffectRenderer.Instance().Close((int)nEffectID, parent);
+        }
+
+        public static string GetConfigGameSDK()
+        {
+            return PlatformSDK.Instance().GetConfig();
+        }
+
+        /// <summary>
+        /// Reports the hero's PDBID and level to the platform's SDK, as the report of the type.
+        /// </summary>
+        public static bool SubmitGameRoleData(int nType)
+        {
+            return PlatformSDK.Instance().SubmitGameRoleData(nType, HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID), HeroProp(EMCREATURE_PROP.CREATURE_PROP_LEVEL));
+        }
+
+        public static bool CheckVoiceRightByDBID(uint dwDBID)
+        {
+            return PlatformSDK.Instance().CheckVoiceRight(dwDBID);
+        }
+
+        public static bool IsYZSY()
+        {
+            return "YZSY" == PlatformSDK.Instance().GetChannel();
+        }
+
+        public static bool IsYZSY_Android()
+        {
+            return IsYZSY() && RuntimePlatform.Android == Application.platform;
+        }
+
+        public static bool IsYZSY_IOS()
+        {
+            return IsYZSY() && RuntimePlatform.IPhonePlayer == Application.platform;
+        }
+
+        public static bool IsYLJ()
+        {
+            return "YLJ" == PlatformSDK.Instance().GetChannel();
+        }
+
+        /// <summary>
+        /// Whether the cooperate scheme shows the window: its row's bShow is 1.
+        /// </summary>
+        public static bool GeteCooperateShow(EMCOOPERATEUI nUI)
+        {
+            CSchemeCenter center = GetSchemeCenter();
+            Dictionary<string, string> row = null == center ? null : center.getCooperateInfo((int)nUI);
+            string strShow;
+            return null != row && row.TryGetValue("bShow", out strShow) && "1" == strShow;
+        }
+
+        public static List<SGrowUpAwakeInfo> GetAwakeInfoForMode(int nMode)
+        {
+            CSchemeCenter center = GetSchemeCenter();
+            return null == center ? null : center.GetAwakeInfoForMode(nMode);
+        }
+
+        public static SDialogHeadBg GetHeadBgInfo(int nId)
+        {
+            CSchemeCenter center = GetSchemeCenter();
+            return null == center ? null : center.GetDialogHeadBg(nId);
+        }
+
+        public static SDialogBubble GetBubbleInfo(int nId)
+        {
+            CSchemeCenter center = GetSchemeCenter();
+            return null == center ? null : center.GetDialogBubble(nId);
+        }
+
+        /// <summary>
+        /// Hands the fast event to the model's window at once; false while the window is not
+        /// loaded.
+        /// </summary>
+        public static bool sendUICommand(WindowModel wm, uint dwCmd, object pContext)
+        {
+            WindowViewItem item = null == UIManager.Instance ? null : UIManager.Instance.GetWindowItem(wm);
+            if(null == item || null == item.window)
+                return false;
+            OnUICommand(item.window, dwCmd, pContext);
+            return true;
+        }
+
+        /// <summary>
+        /// Hands the fast event to the model's window once it is loaded.
+        /// </summary>
+        public static void sendUIAysncCommand(WindowModel wm, uint dwCmd, object pContext)
+        {
+            if(null != UIManager.Instance)
+                UIManager.Instance.AddCommand(wm, new WindowViewCommand(window => OnUICommand(window, dwCmd, pContext)));
+        }
+
+        static void OnUICommand(GameObject window, uint dwCmd, object pContext)
+        {
+            IGameFastEventlistener listener = window.GetComponent<IGameFastEventlistener>();
+            if(null != listener)
+                listener.OnFastEvent(dwCmd, pContext);
+        }
+
+        static Dictionary<MsgBoxModule, LuaFunction> m_MsgBoxCallBacks = new Dictionary<MsgBoxModule, LuaFunction>();
+
+        /// <summary>
+        /// Opens the message box window with the module as its parameter, and hands it the text as
+        /// the module's command.
+        /// </summary>
+        public static void OpenMessageBox(MsgBoxModule nModule, string strText)
+        {
+            if(null == UIManager.Instance)
+                return;
+            UIManager.Instance.OpenWinodwByModel((int)WindowModel.CommonMessageBox, (int)nModule);
+            sendUIAysncCommand(WindowModel.CommonMessageBox, (uint)nModule, strText);
+        }
+
+        /// <summary>
+        /// Opens the box; the function runs with the module when CloseMessageBox closes it.
+        /// </summary>
+        public static void OpenMessageCloseCallBack(MsgBoxModule nModule, string strText, LuaFunction onClose)
+        {
+            LuaFunction old;
+            if(m_MsgBoxCallBacks.TryGetValue(nModule, out old))
+                old.Dispose();
+            m_MsgBoxCallBacks[nModule] = onClose;
+            OpenMessageBox(nModule, strText);
+        }
+
+        /// <summary>
+        /// Hides the message box window and runs the box's close function, once.
+        /// </summary>
+        public static void CloseMessageBox(MsgBoxModule nModule)
+        {
+            if(null != UIManager.Instance)
+                UIManager.Instance.HideWindow(WindowModel.CommonMessageBox.ToString());
+            LuaFunction onClose;
+            if(!m_MsgBoxCallBacks.TryGetValue(nModule, out onClose))
+                return;
+            m_MsgBoxCallBacks.Remove(nModule);
+            if(null != onClose)
+            {
+                onClose.Call(nModule);
+                onClose.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Shows the text in the message box of the system.
+        /// </summary>
+        public static void showContent(string strContent)
+        {
+            OpenMessageBox(MsgBoxModule.MSGBOX_SYSTEM, strContent);
+        }
+
+        public static void SetGameUIRedPoint(EMRedPointID nID, bool bShow)
+        {
+            GameFastEvent.Instance.FireFastEvent((uint)DGameFastEvent.GameRedPoint, nID, bShow ? 1u : 0u);
+        }
+
+        public static void ClickGameUIRedPoint(EMRedPointID nID)
+        {
+            GameFastEvent.Instance.FireFastEvent((uint)DGameFastEvent.GameRedClick, nID);
+        }
+
+        /// <summary>
+        /// Shows or hides the red point of the window's develop icon.
+        /// </summary>
+        public static void SetDevelopIconByRedWinId(EMRedWinID nWinID, bool bShow)
+        {
+            GameFastEvent.Instance.FireFastEvent((uint)DGameFastEvent.GameRedPoint, nWinID, bShow ? 1u : 0u);
+        }
+
+        static EMMatchStrikeItemType m_CurMatchStrikeID;
+
+        public static void SetCurMatchStrikeID(uint dwMatchID)
+        {
+            m_CurMatchStrikeID = (EMMatchStrikeItemType)dwMatchID;
+        }
+
+        public static EMMatchStrikeItemType GetCurMatchStrikeID()
+        {
+            return m_CurMatchStrikeID;
+        }
+
+        public static SStrikeNodeInfo GetStrikeNodeInfo()
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? null : match.GetStrikeNodeInfo();
+        }
+
+        public static List<SStrikeMemberInfo> GetStrikeMemberList()
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? null : match.GetStrikeMemberList();
+        }
+
+        public static SStrikeMemberInfo GetStrikeMemberInfo(uint dwPlayerID)
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? null : match.GetStrikeMemberInfo(dwPlayerID);
+        }
+
+        public static uint GetStrikeMemberCounts()
+        {
+            List<SStrikeMemberInfo> members = GetStrikeMemberList();
+            return null == members ? 0 : (uint)members.Count;
+        }
+
+        /// <summary>
+        /// The vocation of the member's nIndex-th soul, or its level when bLevel is not 0; 0 without
+        /// the member or the soul.
+        /// </summary>
+        public static byte GetStrikeMemberHunInfo(uint dwPlayerID, uint nIndex, uint bLevel = 0)
+        {
+            SStrikeMemberInfo member = GetStrikeMemberInfo(dwPlayerID);
+            if(null == member)
+                return 0;
+            if(0 == bLevel)
+                return null != member.nHunVocation && nIndex < member.nHunVocation.Length ? member.nHunVocation[nIndex] : (byte)0;
+            return null != member.nHunLevel && nIndex < member.nHunLevel.Length ? (byte)member.nHunLevel[nIndex] : (byte)0;
+        }
+
+        public static SStrikeCampInfo GetStrikeCampInfo(uint dwCampID)
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? null : match.GetStrikeCampList().Find(c => c.dwID == dwCampID);
+        }
+
+        public static uint GetStrikeCampCount()
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? 0 : (uint)match.GetStrikeCampList().Count;
+        }
+
+        public static List<SStrikeActorDropPrizeInfo> PrizeGetListData()
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? null : match.GetDropPrizeList();
+        }
+
+        public static SStrikeActorDropPrizeInfo GetStrikeDropPrizeByPDBID(uint dwPDBID)
+        {
+            List<SStrikeActorDropPrizeInfo> prizes = PrizeGetListData();
+            return null == prizes ? null : prizes.Find(p => p.dwPlayerID == dwPDBID);
+        }
+
+        /// <summary>
+        /// Whether the hero is the master of the strike.
+        /// </summary>
+        public static bool CheckMasterCanStart()
+        {
+            SStrikeNodeInfo node = GetStrikeNodeInfo();
+            return null != node && null != GetHero() && node.dwMaster == (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
+        }
+
+        /// <summary>
+        /// Whether the strike's control state has the flag's bits.
+        /// </summary>
+        public static bool GetConfigFlag(uint dwFlag)
+        {
+            SStrikeNodeInfo node = GetStrikeNodeInfo();
+            return null != node && 0 != (node.nCtrlStateFlag & dwFlag);
+        }
+
+        public static uint GetTankIDByIndex(uint nTeamID, uint curCtrlActorID, uint nTankIndex)
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? 0 : match.GetTankID(nTeamID, curCtrlActorID, nTankIndex);
+        }
+
+        public static EMMatchStrikeResultFlag GetStrikeResultFlag()
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? EMMatchStrikeResultFlag.MatchStrikeResult_None : match.GetResultFlag();
+        }
+
+        public static bool IsMatchItemOpen(uint dwStrikeNameID)
+        {
+            CMatchClient match = GetMatchClient();
+            return null != match && match.IsMatchItemOpen(dwStrikeNameID);
+        }
+
+        public static void AddPlayerScore(int nTeamID, int nActorID, int nScore)
+        {
+            CMatchClient match = GetMatchClient();
+            if(null != match)
+                match.AddPlayerScore(nTeamID, nActorID, nScore);
+        }
+
+        public static List<SStrikePlayerScoreSortNode> GetMemberSortList()
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? null : match.GetMemberSortList();
+        }
+
+        public static int GetScoreSort(int nTeamID)
+        {
+            CMatchClient match = GetMatchClient();
+            return null == match ? 0 : match.GetScoreSort(nTeamID);
+        }
+
+        /// <summary>
+        /// The match message of the action to the zone server, its values as its body.
+        /// </summary>
+        static bool SendMatch(CMatchClient.EMMsgMatch action, params object[] values)
+        {
+            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, EMMSG_MODULEID.MSG_MODULEID_MATCH, (byte)action));
+            foreach(object value in values)
+                packet.Push(value);
+            return SendData(packet);
+        }
+
+        public static bool RequestAddMatch(uint dwStrikeNameID, byte nLevel)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_MATCH_ADD, dwStrikeNameID, nLevel);
+        }
+
+        public static bool RequestStartMatch(uint dwStrikeNameID)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_MATCH_START, dwStrikeNameID);
+        }
+
+        public static bool RequestCheckCancelMatch()
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_MATCH_CHECKCANCEL);
+        }
+
+        public static bool RequestConfirmGame()
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_MATCH_CONFIRMGAME);
+        }
+
+        public static bool RequestExitStrike()
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_EXIT);
+        }
+
+        public static bool RequestStartStrike()
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_START);
+        }
+
+        public static bool RequestStateData()
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_STATEDATA);
+        }
+
+        public static bool RequestVote(uint dwParam1, uint dwParam2 = 0, uint dwParam3 = 0)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_VOTE, dwParam1, dwParam2, dwParam3);
+        }
+
+        public static bool RequestExecuteVote(uint dwParam1, uint dwParam2 = 0, uint dwParam3 = 0)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_EXECUTEVOTE, dwParam1, dwParam2, dwParam3);
+        }
+
+        public static bool RequestSetMaxCampNum(uint dwParam1, uint dwParam2 = 0, uint dwParam3 = 0)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_SETMAXCAMPNUM, dwParam1, dwParam2, dwParam3);
+        }
+
+        public static bool RequestChangeStrikeMaster(uint dwParam1, uint dwParam2 = 0, uint dwParam3 = 0)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_CHANGEMASTER, dwParam1, dwParam2, dwParam3);
+        }
+
+        public static bool RequestSwitchCamp(uint dwParam1, uint dwParam2 = 0, uint dwParam3 = 0)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_SWITCHCAMP, dwParam1, dwParam2, dwParam3);
+        }
+
+        public static bool RequestGetDropPrize(uint dwParam1, uint dwParam2 = 0, uint dwParam3 = 0)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_GETDROPPRIZE, dwParam1, dwParam2, dwParam3);
+        }
+
+        public static bool RequestSetTankID(uint dwTankID)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_SETTANKID, dwTankID);
+        }
+
+        public static bool RequestInviteJoinStrike(uint dwTeamID, uint dwStrikeGUID)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_INVITEJOIN, dwTeamID, dwStrikeGUID);
+        }
+
+        public static bool RequestInviteViewStrike(uint dwTeamID, uint dwStrikeGUID)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_INVITEVIEW, dwTeamID, dwStrikeGUID);
+        }
+
+        public static bool ConfirmInviteJoinStrike(uint dwInviterActorID, uint dwTeamID, uint dwStrikeGUID, uint dwStrikeNameID, uint dwJobID, uint dwSoulID, uint dwHeadPicID)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_CONFIRMJOIN, dwInviterActorID, dwTeamID, dwStrikeGUID, dwStrikeNameID, dwJobID, dwSoulID, dwHeadPicID);
+        }
+
+        public static bool ConfirmInviteViewStrike(uint dwInviterActorID, uint dwTeamID, uint dwStrikeGUID, uint dwStrikeNameID, uint dwJobID, uint dwSoulID, uint dwHeadPicID)
+        {
+            return SendMatch(CMatchClient.EMMsgMatch.MSG_STRIKE_CONFIRMVIEW, dwInviterActorID, dwTeamID, dwStrikeGUID, dwStrikeNameID, dwJobID, dwSoulID, dwHeadPicID);
         }
     }
 }

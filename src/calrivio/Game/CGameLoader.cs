@@ -34,6 +34,7 @@ namespace calrivio.Game
             m_ModuleDispatch.Create();
             Reg("SchemeCenter", new calrivio.Client.Scheme.CSchemeCenter());
             Reg("EntityClient", new calrivio.Client.Entity.CEntityClient());
+            Reg("MatchClient", new calrivio.Client.CMatchClient());
             StartLoadAllModule();
             return true;
         }

@@ -1449,6 +1449,19 @@ namespace calrivio.Client.Scheme
         }
 
         /// <summary>
+        /// The chat head background of the id, as its first row names it.
+        /// </summary>
+        public SDialogHeadBg GetDialogHeadBg(int nId)
+        {
+            return Row<SDialogHeadBg>("ChatHeadBg", "nId", nId);
+        }
+
+        public SDialogBubble GetDialogBubble(int nId)
+        {
+            return Row<SDialogBubble>("ChatPaoPao", "nId", nId);
+        }
+
+        /// <summary>
         /// A node registered with the center, with how it loads.
         /// </summary>
         public class SSchemeNodeInfo
