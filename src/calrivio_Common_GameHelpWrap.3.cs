@@ -1154,7 +1154,7 @@ public partial class calrivio_Common_GameHelpWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 0);
-			IModule countryClient = GameHelp.GetCountryClient();
+			calrivio.Client.CCountryClient countryClient = GameHelp.GetCountryClient();
 			ToLua.PushObject(L, countryClient);
 			result = 1;
 		}

@@ -83,6 +83,10 @@ namespace calrivio.Client
             GlobalGame.Instance.GetGameLoader().GetModuleDispatch().UnSubscibe((uint)EMMSG_MODULEID.MSG_MODULEID_MATCH, this);
         }
 
+        /// <summary>
+        /// The state changes by the server's messages and the callers alone; there is nothing to
+        /// do each frame.
+        /// </summary>
         public void Update()
         {
         }

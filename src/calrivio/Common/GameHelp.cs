@@ -46,6 +46,14 @@ namespace calrivio.Common
         }
 
         /// <summary>
+        /// The kin module; null until the global game exists.
+        /// </summary>
+        public static CKinClient GetKinClient()
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(CKinClient.MODULE_NAME) as CKinClient;
+        }
+
+        /// <summary>
         /// The handler's OnTimer runs every nInterval milliseconds of game time until KillTimer.
         /// </summary>
         public static bool SetTimer(int nTimerID, int nInterval, ITimerHandler handler)
@@ -125,9 +133,9 @@ namespace calrivio.Common
             return GetModule("MatchClient") as CMatchClient;
         }
 
-        public static IModule GetCountryClient()
+        public static CCountryClient GetCountryClient()
         {
-            return GetModule("CountryClient");
+            return GetModule(CCountryClient.MODULE_NAME) as CCountryClient;
         }
 
         public static IModule GetBattleTeamClient()
