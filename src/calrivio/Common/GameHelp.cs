@@ -7,6 +7,7 @@ using calrivio.Client;
 using calrivio.Client.Entity;
 using calrivio.Client.Scheme;
 using calrivio.Game;
+using calrivio.UI;
 
 namespace calrivio.Common
 {
@@ -999,6 +1000,30 @@ namespace calrivio.Common
         public static void showContent(string strContent)
         {
             OpenMessageBox(MsgBoxModule.MSGBOX_SYSTEM, strContent);
+        }
+
+        /// <summary>
+        /// A click on a goods link of a text shows the goods' tooltip.
+        /// </summary>
+        public static void HtmlItemClick(int nGoodsID)
+        {
+            TipsManager.SetTipsDataFromGoodsID(nGoodsID, null);
+        }
+
+        /// <summary>
+        /// The tip shows over the whole screen.
+        /// </summary>
+        public static void addSystemTips(string strText)
+        {
+            TipsManager.SetStringTooltip(strText, 0, 0, Screen.width, Screen.height);
+        }
+
+        /// <summary>
+        /// The tip shows over the lower half of the screen.
+        /// </summary>
+        public static void addSystemTipsUnder(string strText)
+        {
+            TipsManager.SetStringTooltip(strText, 0, 0, Screen.width, Screen.height / 2);
         }
 
         public static void SetGameUIRedPoint(EMRedPointID nID, bool bShow)

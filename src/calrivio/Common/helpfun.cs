@@ -1,0 +1,42 @@
+using calrivio.Client.Entity;
+using calrivio.UI;
+
+namespace calrivio.Common
+{
+    /// <summary>
+    /// Helpers for the scripts: image names, the hero's team and packet, and the prizes' tooltips.
+    /// </summary>
+    public class helpfun
+    {
+        /// <summary>
+        /// The imageset of an image named "imageset/image"; null for a name without one.
+        /// </summary>
+        public static string CaculateImageset(string strImage)
+        {
+            int nSlash = null == strImage ? -1 : strImage.LastIndexOf('/');
+            return nSlash < 0 ? null : strImage.Substring(0, nSlash);
+        }
+
+        /// <summary>
+        /// Whether the hero's degree mask has the captain's bit; false without the hero.
+        /// </summary>
+        public static bool HeroIsCaption()
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null != hero && 0 != (hero.GetNumProp((uint)EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK) & (1 << (int)EMtDegreeMask.tDegreeMask_Captain));
+        }
+
+        /// <summary>
+        /// The tooltip of the prize's goods, nNum of them.
+        /// </summary>
+        public static void ShowTaskPrize(int nGoodsID, int nNum)
+        {
+            TipsManager.SetTipsDataFromGoodsID(nGoodsID, null, null, (uint)nNum);
+        }
+
+        public static void ShowItemPrize(int nGoodsID)
+        {
+            ShowTaskPrize(nGoodsID, 1);
+        }
+    }
+}
