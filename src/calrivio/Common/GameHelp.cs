@@ -770,7 +770,7 @@ namespace calrivio.Common
         /// <summary>
         /// The hero's number prop; 0 without the hero.
         /// </summary>
-        static int HeroProp(EMCREATURE_PROP nProp)
+        static int HeroNumProp(EMCREATURE_PROP nProp)
         {
             CPerson hero = GetHero();
             return null == hero ? 0 : hero.GetNumProp((uint)nProp);
@@ -778,7 +778,7 @@ namespace calrivio.Common
 
         public static int GetBattleValueByEm(EMCREATURE_PROP nProp)
         {
-            return HeroProp(nProp);
+            return HeroNumProp(nProp);
         }
 
         /// <summary>
@@ -786,7 +786,7 @@ namespace calrivio.Common
         /// </summary>
         public static EMATTACKMODEL GetAttackModel()
         {
-            return HeroProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_M_A) > HeroProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_P_A)
+            return HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_M_A) > HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_P_A)
                 ? EMATTACKMODEL.EMATTACKMODEL_MA : EMATTACKMODEL.EMATTACKMODEL_PA;
         }
 
@@ -864,7 +864,7 @@ namespace calrivio.Common
         /// </summary>
         public static bool SubmitGameRoleData(int nType)
         {
-            return PlatformSDK.Instance().SubmitGameRoleData(nType, HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID), HeroProp(EMCREATURE_PROP.CREATURE_PROP_LEVEL));
+            return PlatformSDK.Instance().SubmitGameRoleData(nType, HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_PDBID), HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_LEVEL));
         }
 
         public static bool CheckVoiceRightByDBID(uint dwDBID)
@@ -1124,7 +1124,7 @@ namespace calrivio.Common
         public static bool CheckMasterCanStart()
         {
             SStrikeNodeInfo node = GetStrikeNodeInfo();
-            return null != node && null != GetHero() && node.dwMaster == (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
+            return null != node && null != GetHero() && node.dwMaster == (uint)HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
         }
 
         /// <summary>
