@@ -1994,18 +1994,9 @@ namespace calrivio.Common
                 CLaHelp.LaListRelease(list.GetType().GetGenericArguments()[0], list);
         }
 
-        /// <summary>
-        /// The hero's number prop; 0 without the hero.
-        /// </summary>
-        static int HeroNumProp(EMCREATURE_PROP nProp)
-        {
-            CPerson hero = GetHero();
-            return null == hero ? 0 : hero.GetNumProp((uint)nProp);
-        }
-
         public static int GetBattleValueByEm(EMCREATURE_PROP nProp)
         {
-            return HeroNumProp(nProp);
+            return HeroProp(nProp);
         }
 
         /// <summary>
@@ -2013,7 +2004,7 @@ namespace calrivio.Common
         /// </summary>
         public static EMATTACKMODEL GetAttackModel()
         {
-            return HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_M_A) > HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_P_A)
+            return HeroProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_M_A) > HeroProp(EMCREATURE_PROP.CREATURE_PROP_CUR_MAX_P_A)
                 ? EMATTACKMODEL.EMATTACKMODEL_MA : EMATTACKMODEL.EMATTACKMODEL_PA;
         }
 
@@ -2091,7 +2082,7 @@ namespace calrivio.Common
         /// </summary>
         public static bool SubmitGameRoleData(int nType)
         {
-            return PlatformSDK.Instance().SubmitGameRoleData(nType, HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_PDBID), HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_LEVEL));
+            return PlatformSDK.Instance().SubmitGameRoleData(nType, HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID), HeroProp(EMCREATURE_PROP.CREATURE_PROP_LEVEL));
         }
 
         public static bool CheckVoiceRightByDBID(uint dwDBID)
@@ -2351,7 +2342,7 @@ namespace calrivio.Common
         public static bool CheckMasterCanStart()
         {
             SStrikeNodeInfo node = GetStrikeNodeInfo();
-            return null != node && null != GetHero() && node.dwMaster == (uint)HeroNumProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
+            return null != node && null != GetHero() && node.dwMaster == (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
         }
 
         /// <summary>
