@@ -1,0 +1,872 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using UnityEngine;
+using calrivio.Client;
+using calrivio.Client.Entity;
+using calrivio.Client.Scheme;
+
+namespace calrivio.Common
+{
+    /// <summary>
+    /// What scripts ask of the game in one call, handed to the part that does it: the hero's moves,
+    /// skills and other deeds go to its view as commands and to the server as requests, queries
+    /// read the hero, the entities, the countries and the schemes, windows open through UIManager.
+    /// Without a hero, a query about it gives its "none" value and a deed does nothing.
+    /// </summary>
+    public class CommonApi
+    {
+        /// <summary>
+        /// The flag (cmd_MovePos.bFlag) of a move after which the hero does nothing more.
+        /// </summary>
+        public const byte g_DefaultFlag = 0;
+
+        /// <summary>
+        /// The flags of the moves after which the hero does a deed: talks with the NPC, kills, collects,
+        /// runs the script function, pops up the goods or the task, accepts the task (the move's
+        /// nParam or strParam names which).
+        /// </summary>
+        const byte FLAG_TALK = 1;
+        const byte FLAG_KILL = 2;
+        const byte FLAG_COLLECT = 3;
+        const byte FLAG_RUNLUA = 4;
+        const byte FLAG_POPITEM = 5;
+        const byte FLAG_POPTASK = 6;
+        const byte FLAG_ACCEPTTASK = 7;
+
+        /// <summary>
+        /// The actions of the requests sent to the zone server, each with the module its Send names.
+        /// </summary>
+        enum EMRequest : byte
+        {
+            MoveTo,
+            Transfer,
+            TeamMoveTo,
+            UseSkill,
+            Target,
+            AutoKill,
+            Ride,
+            OpenBox,
+            CloseBox,
+            AutoPick,
+            UseGoods,
+            SaleGoods,
+            CloseEnterTank,
+            ReAcceptTask,
+            SelectTask,
+            TaskDialog,
+            Upgrade,
+        }
+
+        /// <summary>
+        /// The names of the skeps of the packet, in the order goods go into them.
+        /// </summary>
+        public static uint[] SKEP_NAME_PACKETFIRST = new uint[0];
+
+        //------------------------------------------------------------------ helpers
+
+        static bool Send(EMMSG_MODULEID module, EMRequest action, params object[] body)
+        {
+            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, module, (byte)action));
+            foreach(object record in body)
+                packet.Push(record);
+            return GameHelp.SendData(packet);
+        }
+
+        /// <summary>
+        /// The entity of the UID; null when the client holds none.
+        /// </summary>
+        static CEntity Entity(long uid)
+        {
+            CEntityClient client = GameHelp.GetEntityClient();
+            return null == client ? null : client.GetEntity(uid);
+        }
+
+        static float Distance(Vector3 a, Vector3 b)
+        {
+            float x = a.x - b.x, y = a.y - b.y, z = a.z - b.z;
+            return (float)Math.Sqrt(x * x + y * y + z * z);
+        }
+
+        /// <summary>
+        /// The place as a move's target, with the hero's nation.
+        /// </summary>
+        static SDestPointInfo Target(CPerson hero, int nMapID, Vector3 vPos)
+        {
+            SDestPointInfo target = new SDestPointInfo();
+            target.nNation = hero.GetPropNationID();
+            target.dwMapID = (uint)nMapID;
+            target.vPos = vPos;
+            return target;
+        }
+
+        /// <summary>
+        /// The hero goes to the place of the map: its view gets the move, with the deed it does on
+        /// arrival (bFlag with its nParam or strParam), and the server the target. False without a
+        /// hero or when the request could not go.
+        /// </summary>
+        static bool MoveTo(int nMapID, float x, float y, float z, bool bFly = false, byte bFlag = g_DefaultFlag, int nParam = 0, string strParam = null)
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null == hero)
+                return false;
+
+            cmd_MovePos cmd = new cmd_MovePos();
+            cmd.listPath = new List<Vector3> { new Vector3(x, y, z) };
+            cmd.bIsFly = bFly;
+            cmd.bFlag = bFlag;
+            cmd.nParam = nParam;
+            cmd.strParam = strParam;
+            cmd.fSendCmdTime = Time.time;
+            hero.sendCommand(0, (int)EntityLogicDef.ENTITY_TOVIEW_MOVETO, null, cmd);
+            return Send(EMMSG_MODULEID.MSG_MODULEID_MAP, EMRequest.MoveTo, Target(hero, nMapID, cmd.listPath[0]));
+        }
+
+        /// <summary>
+        /// The hero's skills, its part made the first time they are asked for (it then asks the
+        /// server for them); null without a hero.
+        /// </summary>
+        static CSkillPart HeroSkills()
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null == hero)
+                return null;
+
+            CSkillPart part = hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_CREATURE_SKILL) as CSkillPart;
+            if(null == part)
+            {
+                part = new CSkillPart();
+                part.Create(hero, null);
+                hero.AddEntityPart(part);
+            }
+            return part;
+        }
+
+        /// <summary>
+        /// The hero casts the skill at the target (0 for none): its view casts, the server is told.
+        /// False without the skill.
+        /// </summary>
+        static bool UseSkill(SkillId skill, int nSubID, long uidTarget)
+        {
+            if(null == skill)
+                return false;
+
+            SkillId use = new SkillId();
+            use.nSkillID = skill.nSkillID;
+            use.nSubID = 0 == nSubID ? skill.nSubID : nSubID;
+            GameHelp.GetHero().sendCommand(0, (int)EntityLogicDef.ENTITY_CMD_CAST_SPELL, null, use);
+            return Send(EMMSG_MODULEID.MSG_MODULEID_ACTION, EMRequest.UseSkill, use, uidTarget);
+        }
+
+        /// <summary>
+        /// The buffs of the creature's buff part; none when it has no such part.
+        /// </summary>
+        static IEnumerable<IBuff> Buffs(long uid)
+        {
+            ICreature creature = Entity(uid) as ICreature;
+            IEnumerable<IBuff> buffs = null == creature ? null : creature.GetEntityPart((uint)EMENTITYPART.ENTITYPART_ENTITY_BUFF) as IEnumerable<IBuff>;
+            return buffs ?? Enumerable.Empty<IBuff>();
+        }
+
+        /// <summary>
+        /// The model's window opens with the parameter; false when it has no window.
+        /// </summary>
+        static bool OpenWindow(WindowModel wm, int nPara)
+        {
+            UIManager manager = UIManager.Instance;
+            if(null == manager)
+                return false;
+
+            manager.OpenWinodwByModel((int)wm, nPara);
+            return null != manager.GetWindowItem(wm);
+        }
+
+        static void HideWindow(WindowModel wm)
+        {
+            WindowViewItem item = null == UIManager.Instance ? null : UIManager.Instance.GetWindowItem(wm);
+            if(null != item)
+                UIManager.Instance.HideWindow(item.window);
+        }
+
+        //------------------------------------------------------------------ moves
+
+        /// <summary>
+        /// The hero goes to the NPC at the place of the map and talks with it there.
+        /// </summary>
+        public static void TalkWithNpc(int nMapID, float x, float y, float z, int nNpcID, int nTaskID = 0, int nOption = 0)
+        {
+            MoveTo(nMapID, x, y, z, false, FLAG_TALK, nNpcID);
+        }
+
+        public static void TalkWithMapNPC(int nMapID, float x, float y, float z, int nNpcID, int nTaskID = 0, int nOption = 0)
+        {
+            TalkWithNpc(nMapID, x, y, z, nNpcID, nTaskID, nOption);
+        }
+
+        /// <summary>
+        /// As TalkWithNpc, with the NPC that stands in for nNpcID.
+        /// </summary>
+        public static void TalkWithReplaceNPC(int nMapID, float x, float y, float z, int nNpcID, int nReplaceNpcID, int nTaskID = 0, int nOption = 0)
+        {
+            TalkWithNpc(nMapID, x, y, z, nReplaceNpcID, nTaskID, nOption);
+        }
+
+        public static bool moveto(int nMapID, float x, float y, float z, bool bFly = false, int nLineID = 0, int nOption = 0, float fStopDist = 0, int nParam = 0, bool bAuto = false)
+        {
+            return MoveTo(nMapID, x, y, z, bFly);
+        }
+
+        public static void AutoMoveTo(int nMapID, float x, float y, float z, bool bFly = false, int nLineID = 0, int nOption = 0, int nParam = 0, bool bAuto = false, bool bRide = false)
+        {
+            MoveTo(nMapID, x, y, z, bFly);
+        }
+
+        public static void Auto_MoveTo(int nMapID, float x, float y, float z, bool bFly = false, int nLineID = 0, bool bAuto = false)
+        {
+            MoveTo(nMapID, x, y, z, bFly);
+        }
+
+        /// <summary>
+        /// The hero goes over the border to the place of the other country's map.
+        /// </summary>
+        public static void ThroughBorderland(int nMapID, float x, float y, float z)
+        {
+            MoveTo(nMapID, x, y, z);
+        }
+
+        /// <summary>
+        /// The hero, as its team's captain, leads the team to the place: the server moves the team.
+        /// </summary>
+        public static void TeamControlMoveTo(int nMapID, float x, float y, float z)
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null != hero)
+                Send(EMMSG_MODULEID.MSG_MODULEID_TEAM, EMRequest.TeamMoveTo, Target(hero, nMapID, new Vector3(x, y, z)));
+        }
+
+        /// <summary>
+        /// The hero goes to the place and fights the monsters within fRadius of it.
+        /// </summary>
+        public static bool movetoAutoKill(int nMapID, float x, float y, float z, float fRadius = 0, bool bFly = false, int nMonsterID = 0, int nCount = 0)
+        {
+            return MoveTo(nMapID, x, y, z, bFly, FLAG_KILL, nMonsterID);
+        }
+
+        public static bool movetoAutoCollect(int nMapID, float x, float y, float z, bool bFly = false)
+        {
+            return MoveTo(nMapID, x, y, z, bFly, FLAG_COLLECT);
+        }
+
+        /// <summary>
+        /// The hero goes to the place and then the script function named strLuaFunc runs.
+        /// </summary>
+        public static bool movetoRunLua(int nMapID, float x, float y, float z, string strLuaFunc, float fStopDist = 0, int nParam1 = 0, int nParam2 = 0, int nParam3 = 0)
+        {
+            return MoveTo(nMapID, x, y, z, false, FLAG_RUNLUA, nParam1, strLuaFunc);
+        }
+
+        /// <summary>
+        /// The hero goes to the place and the goods pop up for it to use there.
+        /// </summary>
+        public static bool movetoAutoPopItem(int nMapID, float x, float y, float z, int nGoodsID, float fStopDist, uint dwTaskID = 0)
+        {
+            return MoveTo(nMapID, x, y, z, false, FLAG_POPITEM, nGoodsID);
+        }
+
+        public static bool mapmovetoAutoPopItem(int nMapID, float x, float y, float z, int nGoodsID, float fStopDist, uint dwTaskID = 0)
+        {
+            return movetoAutoPopItem(nMapID, x, y, z, nGoodsID, fStopDist, dwTaskID);
+        }
+
+        public static bool moveSomeLocationAutoPopItem(int nMapID, float x, float y, float z, int nGoodsID, float fStopDist, float fRange, uint dwTaskID = 0)
+        {
+            return movetoAutoPopItem(nMapID, x, y, z, nGoodsID, fStopDist, dwTaskID);
+        }
+
+        /// <summary>
+        /// The hero goes to the place and the task's dialog pops up there.
+        /// </summary>
+        public static bool movetoAutoPopTask(int nMapID, float x, float y, float z, int nTaskID, float fStopDist = 0)
+        {
+            return MoveTo(nMapID, x, y, z, false, FLAG_POPTASK, nTaskID);
+        }
+
+        public static bool movetoAutoPopCollectTaskDialog(int nMapID, float x, float y, float z, int nTaskID, int nGoodsID, int nCount)
+        {
+            return movetoAutoPopTask(nMapID, x, y, z, nTaskID);
+        }
+
+        /// <summary>
+        /// The hero goes to the NPC at the place and accepts the task from it.
+        /// </summary>
+        public static bool movetoAutoAcceptTask(int nMapID, float x, float y, float z, int nNpcID, int nTaskID)
+        {
+            return MoveTo(nMapID, x, y, z, false, FLAG_ACCEPTTASK, nTaskID);
+        }
+
+        /// <summary>
+        /// The hero goes to the place a link of the text names (strName).
+        /// </summary>
+        public static void viewanchor(int nMapID, float x, float y, float z, string strName, int nParam1, int nParam2, int nParam3, int nParam4)
+        {
+            MoveTo(nMapID, x, y, z, false, g_DefaultFlag, 0, strName);
+        }
+
+        public static void mapviewanchor(int nMapID, float x, float y, float z, string strName, int nParam1, int nParam2, int nParam3)
+        {
+            viewanchor(nMapID, x, y, z, strName, nParam1, nParam2, nParam3, 0);
+        }
+
+        /// <summary>
+        /// Asks the server to carry the hero to the place of the map; false, with strError telling
+        /// why, when it could not ask.
+        /// </summary>
+        public static bool TransferToForMap(int nMapID, float x, float y, float z, ref string strError, bool bCheck = false, int nParam = 0)
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null == hero)
+                strError = "No hero";
+            else if(!Send(EMMSG_MODULEID.MSG_MODULEID_MAP, EMRequest.Transfer, Target(hero, nMapID, new Vector3(x, y, z))))
+                strError = "Not connected";
+            else
+                return true;
+            return false;
+        }
+
+        /// <summary>
+        /// The hero stops where it stands.
+        /// </summary>
+        public static void ActionHeroStand()
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null != hero)
+                hero.sendCommand(0, (int)EntityLogicDef.ENTITY_TOVIEW_STOP_MOVE_POS, null, hero.GetPosition());
+        }
+
+        /// <summary>
+        /// The hero turns to face the point.
+        /// </summary>
+        public static void HeroTurn(float x, float y, float z)
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null == hero)
+                return;
+
+            Vector3 vPos = hero.GetPosition();
+            float fDist = Distance(vPos, new Vector3(x, y, z));
+            if(0 == fDist)
+                return;
+
+            hero.SetForward(new Vector3((x - vPos.x) / fDist, (y - vPos.y) / fDist, (z - vPos.z) / fDist));
+            hero.sendCommand(0, (int)EntityLogicDef.ENTITY_TOVIEW_TURN_TO_DIRECTION, null, hero.GetForward());
+        }
+
+        /// <summary>
+        /// How far the hero stands from the point; -1 without a hero.
+        /// </summary>
+        public static float GetHeroDistance(float x, float y, float z)
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null == hero ? -1 : Distance(hero.GetPosition(), new Vector3(x, y, z));
+        }
+
+        /// <summary>
+        /// The hero follows the entity.
+        /// </summary>
+        public static void DragonFollow(long uid)
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null != hero && null != Entity(uid))
+                hero.sendCommand(0, (int)EntityCommand.EntityCommand_Fallow, null, uid);
+        }
+
+        /// <summary>
+        /// Whether both ids name the same map; with bGroup, maps of one map group are the same.
+        /// </summary>
+        public static bool IsSameMap(int nMapID1, int nMapID2, bool bGroup)
+        {
+            if(nMapID1 == nMapID2)
+                return true;
+
+            CSchemeCenter center = GameHelp.GetSchemeCenter();
+            SMapSchemeInfo map1 = null == center ? null : center.GetMapSchemeInfo(nMapID1);
+            SMapSchemeInfo map2 = null == center ? null : center.GetMapSchemeInfo(nMapID2);
+            return bGroup && null != map1 && null != map2 && map1.lGroupMapID == map2.lGroupMapID;
+        }
+
+        /// <summary>
+        /// Asks the server to close the tank's entering (the seat and the reason) for the hero.
+        /// </summary>
+        public static bool CloseEnterTank(long uidTank, uint dwSeat, uint dwReason)
+        {
+            return null != GameHelp.GetHero() && Send(EMMSG_MODULEID.MSG_MODULEID_TANK, EMRequest.CloseEnterTank, uidTank, dwSeat, dwReason);
+        }
+
+        //------------------------------------------------------------------ riding
+
+        /// <summary>
+        /// Whether the hero has a horse: it holds a mounting part.
+        /// </summary>
+        public static bool IsCanRide()
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null != hero && null != hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_PERSON_MOUNTING);
+        }
+
+        public static bool IsCanRideBMW()
+        {
+            return IsCanRide();
+        }
+
+        /// <summary>
+        /// The hero gets on its horse (off it with false) for its moves; false when it has none.
+        /// </summary>
+        public static bool UseAutoByHorse(bool bRide = true)
+        {
+            if(!IsCanRide())
+                return false;
+
+            GameHelp.GetHero().sendCommand(0, (int)(bRide ? EntityLogicDef.ENTITY_TOVIEW_MOUNT : EntityLogicDef.ENTITY_TOVIEW_REMOVE_MOUNT), null, null);
+            return Send(EMMSG_MODULEID.MSG_MODULEID_ACTION, EMRequest.Ride, bRide);
+        }
+
+        //------------------------------------------------------------------ targets and fights
+
+        public static bool IsHeroUID(long uid)
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null != hero && hero.GetUID() == uid;
+        }
+
+        /// <summary>
+        /// The entity becomes the hero's target.
+        /// </summary>
+        public static void SetTargetByUid(long uid)
+        {
+            if(null != GameHelp.GetHero() && null != Entity(uid))
+                Send(EMMSG_MODULEID.MSG_MODULEID_ACTION, EMRequest.Target, uid);
+        }
+
+        public static void OnTargetSwitch(long uid)
+        {
+            SetTargetByUid(uid);
+        }
+
+        /// <summary>
+        /// The hero has no target any more.
+        /// </summary>
+        public static void CancelTarget()
+        {
+            if(null != GameHelp.GetHero())
+                Send(EMMSG_MODULEID.MSG_MODULEID_ACTION, EMRequest.Target, 0L);
+        }
+
+        /// <summary>
+        /// Whether the hero fights on its own: the server set its auto-kill degree.
+        /// </summary>
+        public static bool AutoKill()
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null != hero && 0 != (hero.GetNumProp((uint)EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK) & (1 << (int)EMtDegreeMask.tDegreeMask_AutoKill));
+        }
+
+        /// <summary>
+        /// Asks the server to have the hero fight on its own (nMonsterID 0: any monster).
+        /// </summary>
+        public static void AutoKill(int nMonsterID, int nRadius = 0)
+        {
+            if(null != GameHelp.GetHero())
+                Send(EMMSG_MODULEID.MSG_MODULEID_ACTION, EMRequest.AutoKill, nMonsterID, nRadius);
+        }
+
+        //------------------------------------------------------------------ skills
+
+        public static SkillId GetFirstSkillId()
+        {
+            CSkillPart skills = HeroSkills();
+            return null == skills ? null : skills.GetFirstSkill();
+        }
+
+        /// <summary>
+        /// The skill of the slot of the index (ESkillSlot); null when it holds none.
+        /// </summary>
+        public static SkillId GetSkillIDByIndex(int nIndex)
+        {
+            CSkillPart skills = HeroSkills();
+            return null == skills ? null : skills.GetSkill(nIndex);
+        }
+
+        /// <summary>
+        /// The sub id the hero holds the skill at; 0 when it lacks the skill.
+        /// </summary>
+        public static int GetValidSkillSubId(int nSkillID)
+        {
+            CSkillPart skills = HeroSkills();
+            SkillId skill = null == skills ? null : skills.FindSkill(nSkillID);
+            return null == skill ? 0 : skill.nSubID;
+        }
+
+        /// <summary>
+        /// The hero casts the skill of the slot at the target, at nSubID (0: the sub id it holds);
+        /// nothing when the slot holds no skill.
+        /// </summary>
+        public static void UseSkillBySkilID(ESkillSlot nSlot, long uidTarget, int nSubID = 0)
+        {
+            CSkillPart skills = HeroSkills();
+            if(null != skills)
+                UseSkill(skills.GetSkill((int)nSlot), nSubID, uidTarget);
+        }
+
+        /// <summary>
+        /// The hero casts the skill on no target; false when it lacks the skill.
+        /// </summary>
+        public static bool UseSkillOnSpace(int nSkillID, int nSubID)
+        {
+            CSkillPart skills = HeroSkills();
+            return null != skills && UseSkill(skills.FindSkill(nSkillID), nSubID, 0);
+        }
+
+        /// <summary>
+        /// The hero's PK mode; 0, as the project holds no PK mode for the hero.
+        /// </summary>
+        public static int GetPKMode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// The hero's soul state (EMtLingHun_State); tLingHun_State_Max (none), as the project holds
+        /// no soul state for the hero.
+        /// </summary>
+        public static int GetCurLingHunState()
+        {
+            return (int)EMtLingHun_State.tLingHun_State_Max;
+        }
+
+        //------------------------------------------------------------------ buffs
+
+        public static int GetBuffCount(long uid)
+        {
+            return Buffs(uid).Count();
+        }
+
+        /// <summary>
+        /// The index of the creature's buff of the id; 0 when it has none.
+        /// </summary>
+        public static uint GetBuffIndex(long uid, uint dwBuffID)
+        {
+            IBuff buff = Buffs(uid).FirstOrDefault(b => b.GetBuffID() == dwBuffID);
+            return null == buff ? 0 : buff.GetIndex();
+        }
+
+        /// <summary>
+        /// The creature's buff of the index; null when it has none.
+        /// </summary>
+        public static IBuff GetBuff(long uid, uint dwIndex)
+        {
+            return Buffs(uid).FirstOrDefault(b => b.GetIndex() == dwIndex);
+        }
+
+        //------------------------------------------------------------------ boxes, collecting, goods
+
+        /// <summary>
+        /// Whether the hero may open the box: the client holds it, closed.
+        /// </summary>
+        public static bool CanOpenBox(long uid)
+        {
+            CEntity box = Entity(uid);
+            return null != GameHelp.GetHero() && null != box && EMtEntity_Class.tEntity_Class_Box == box.GetEntityClass().GetClass()
+                && (int)EMBOX_STATE.BOX_STATE_CLOSE == box.GetNumProp((uint)EMBOX_PROP.BOX_PROP_STATE);
+        }
+
+        /// <summary>
+        /// Asks the server to open the box for the hero (bAuto: and take its goods); false when the
+        /// hero may not open it.
+        /// </summary>
+        public static bool OpenBox(long uid, bool bAuto)
+        {
+            return CanOpenBox(uid) && Send(EMMSG_MODULEID.MSG_MODULEID_SKEP, EMRequest.OpenBox, uid, bAuto);
+        }
+
+        public static bool FindSpecialBoxAndOpen(long uid, bool bAuto)
+        {
+            return OpenBox(uid, bAuto);
+        }
+
+        public static void CloseBox(long uid)
+        {
+            if(null != GameHelp.GetHero())
+                Send(EMMSG_MODULEID.MSG_MODULEID_SKEP, EMRequest.CloseBox, uid);
+        }
+
+        /// <summary>
+        /// Opens the first box around the hero; false when none is found.
+        /// </summary>
+        public static bool FindBoxAndOpen(bool bAuto)
+        {
+            List<long> boxes = new List<long>();
+            return GetAroundBoxList(boxes) && OpenBox(boxes[0], bAuto);
+        }
+
+        /// <summary>
+        /// Fills the list with the UIDs of the boxes around the hero; false, with the list empty,
+        /// as the entity client lists none of its entities.
+        /// </summary>
+        public static bool GetAroundBoxList(List<long> list)
+        {
+            list.Clear();
+            return false;
+        }
+
+        /// <summary>
+        /// Fills the list with the UIDs of the monsters around the hero; false, with the list
+        /// empty, as the entity client lists none of its entities.
+        /// </summary>
+        public static bool GetAroundMonsterList(List<long> list)
+        {
+            list.Clear();
+            return false;
+        }
+
+        /// <summary>
+        /// The UID of the NPC of the id near the hero; 0, as the entity client lists none of its
+        /// entities.
+        /// </summary>
+        public static long CheckExistNPC(int nNpcID)
+        {
+            return (long)EntityLogicDef.INVALID_ENTITY_ID;
+        }
+
+        /// <summary>
+        /// The id of the hero's skep of the name; 0, as the project holds no skeps.
+        /// </summary>
+        public static uint QuerySkepIdByName(uint dwSkepName)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// The id of the skep of the name of the one the hero deals with; 0, as the project holds
+        /// no skeps.
+        /// </summary>
+        public static uint QueryOtherSkepId(uint dwSkepName)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// Finds a free place for the goods in the packet's skeps (SKEP_NAME_PACKETFIRST first):
+        /// nSkepID and nPlace; false, leaving them, as the project holds no skeps.
+        /// </summary>
+        public static bool Packet_hasEmptySkepAndPos(int nGoodsID, int nQty, ref int nSkepID, ref int nPlace, int[][][] excluded = null, int nFlag = 0)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Whether the hero may collect the entity: the client holds it within fDistance of the hero.
+        /// </summary>
+        public static bool CanCollect(long uid, float fDistance)
+        {
+            CPerson hero = GameHelp.GetHero();
+            CEntity entity = Entity(uid);
+            return null != hero && null != entity && Distance(hero.GetPosition(), entity.GetPosition()) <= fDistance;
+        }
+
+        /// <summary>
+        /// As CanCollect, however far it stands.
+        /// </summary>
+        public static bool CanCollectEx(long uid)
+        {
+            return CanCollect(uid, float.MaxValue);
+        }
+
+        /// <summary>
+        /// Asks the server to pick up the goods lying around the hero.
+        /// </summary>
+        public static void Pickform_AutoPick()
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null != hero)
+                Send(EMMSG_MODULEID.MSG_MODULEID_SKEP, EMRequest.AutoPick, hero.GetPosition());
+        }
+
+        /// <summary>
+        /// Asks the server to use goods of the id from the hero's packet; false without a hero.
+        /// </summary>
+        public static bool Shortcutproc_UseGoods(int nGoodsID)
+        {
+            return null != GameHelp.GetHero() && Send(EMMSG_MODULEID.MSG_MODULEID_SKEP, EMRequest.UseGoods, nGoodsID);
+        }
+
+        /// <summary>
+        /// Asks the server to sell dwQty of the hero's goods to the NPC.
+        /// </summary>
+        public static void SaleGoods(long uidGoods, uint dwQty, long uidNpc)
+        {
+            if(null != GameHelp.GetHero())
+                Send(EMMSG_MODULEID.MSG_MODULEID_TRADE, EMRequest.SaleGoods, uidGoods, dwQty, uidNpc);
+        }
+
+        /// <summary>
+        /// Why the hero may not wear the equipment at the place; null when it may.
+        /// </summary>
+        public static string IsCanEquipment(IEquipment equipment, int nPlace)
+        {
+            string strMsg = null;
+            return equipment.CanEquip(nPlace, ref strMsg) ? null : strMsg;
+        }
+
+        //------------------------------------------------------------------ tasks and windows
+
+        public static bool ReAcceptTask(int nTaskID)
+        {
+            return null != GameHelp.GetHero() && Send(EMMSG_MODULEID.MSG_MODULEID_TASK, EMRequest.ReAcceptTask, nTaskID);
+        }
+
+        public static bool SelectTask(int nTaskID)
+        {
+            return null != GameHelp.GetHero() && Send(EMMSG_MODULEID.MSG_MODULEID_TASK, EMRequest.SelectTask, nTaskID);
+        }
+
+        /// <summary>
+        /// Asks the server to go on with the task's dialog at the option.
+        /// </summary>
+        public static bool ProcessTaskDialog(int nTaskID, int nOption)
+        {
+            return null != GameHelp.GetHero() && Send(EMMSG_MODULEID.MSG_MODULEID_TASK, EMRequest.TaskDialog, nTaskID, nOption);
+        }
+
+        /// <summary>
+        /// Asks the server to raise the hero's level of the kind.
+        /// </summary>
+        public static void Upgrade(int nType)
+        {
+            if(null != GameHelp.GetHero())
+                Send(EMMSG_MODULEID.MSG_MODULEID_COMMON, EMRequest.Upgrade, nType);
+        }
+
+        /// <summary>
+        /// The task's dialog opens in the main task window.
+        /// </summary>
+        public static bool AutoPopCurTask(int nTaskID, int nNpcID, int nOption)
+        {
+            return OpenWindow(WindowModel.MainTask, nTaskID);
+        }
+
+        public static bool TaskTracker_OpenTaskPackage(int nTaskID)
+        {
+            return OpenWindow(WindowModel.TaskEquipment, nTaskID);
+        }
+
+        /// <summary>
+        /// The window of the model (WindowModel) opens with the goods.
+        /// </summary>
+        public static void PopItemOnGuideWindById(int nWindowModel, uint dwGoodsID)
+        {
+            if(null != UIManager.Instance)
+                UIManager.Instance.OpenWinodwByModel(nWindowModel, (int)dwGoodsID);
+        }
+
+        /// <summary>
+        /// The goods pop up in the guide frame.
+        /// </summary>
+        public static bool AutoPopItem(int nGoodsID)
+        {
+            return OpenWindow(WindowModel.GuideFrame, nGoodsID);
+        }
+
+        public static void DailyWork_OpenShow()
+        {
+            OpenWindow(WindowModel.Daily_Activity, 0);
+        }
+
+        public static void CloseTaskAssistWindow()
+        {
+            HideWindow(WindowModel.TaskAssist);
+        }
+
+        /// <summary>
+        /// The count-down window shows the count-down.
+        /// </summary>
+        public static void ShowCountDown(SCountDown countDown)
+        {
+            OpenWindow(WindowModel.EctypeCountDown, countDown.nTime);
+        }
+
+        public static void HideCountDown(SCountDown countDown)
+        {
+            HideWindow(WindowModel.EctypeCountDown);
+        }
+
+        /// <summary>
+        /// The context menu window; null while it is not loaded.
+        /// </summary>
+        public static IContextMenu GetContextMenu()
+        {
+            WindowViewItem item = null == UIManager.Instance ? null : UIManager.Instance.GetWindowItem(WindowModel.ContextMenu);
+            return null == item || null == item.window ? null : item.window.GetComponent<IContextMenu>();
+        }
+
+        /// <summary>
+        /// The hero's view plays the scene's camera route; false while the hero is not shown.
+        /// </summary>
+        public static bool PlaySceneMovie(int nRouteID, int nMapID, string strOnEnd)
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null != hero && hero.ViewCommand(EntityLogicDef.ENTITY_TOVIEW_CAMERA_ROUTE, nRouteID, nMapID, strOnEnd);
+        }
+
+        //------------------------------------------------------------------ computing
+
+        /// <summary>
+        /// The amount with its digits grouped by thousands: 1234567 as "1,234,567".
+        /// </summary>
+        public static string FormatMoneyString(uint dwMoney)
+        {
+            return dwMoney.ToString("N0", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The UID of the person of the DB id: its class (tEntity_Class_Person) in the high 32 bits,
+        /// the DB id in the low ones.
+        /// </summary>
+        public static long DBID2UID(uint dwDBID)
+        {
+            return ((long)EMtEntity_Class.tEntity_Class_Person << 32) | dwDBID;
+        }
+
+        /// <summary>
+        /// The crit type at nIndex (0 to 2) of the crit day's row (nDays of the date type); 0 without
+        /// the row.
+        /// </summary>
+        public static int CritDay_GetFormatID(int nDays, int nDateType = 0, int nIndex = 0)
+        {
+            CSchemeCenter center = GameHelp.GetSchemeCenter();
+            SCritDateSchemeInfo info = null == center ? null : center.GetCritDateSchemeInfo(nDateType, nDays);
+            int[] types = null == info ? new int[0] : new int[] { info.nCritType1, info.nCritType2, info.nCritType3 };
+            return nIndex >= 0 && nIndex < types.Length ? types[nIndex] : 0;
+        }
+
+        //------------------------------------------------------------------ maps and countries
+
+        /// <summary>
+        /// The nation the map belongs to, as its scheme says; 0 for an unknown map.
+        /// </summary>
+        public static int GetNationByMapID(int nMapID)
+        {
+            CSchemeCenter center = GameHelp.GetSchemeCenter();
+            SMapSchemeInfo map = null == center ? null : center.GetMapSchemeInfo(nMapID);
+            return null == map ? 0 : map.lVestNation;
+        }
+
+        /// <summary>
+        /// The map when it belongs to the nation; 0 otherwise.
+        /// </summary>
+        public static int GetNationMapID(int nNation, int nMapID)
+        {
+            return 0 != nNation && GetNationByMapID(nMapID) == nNation ? nMapID : 0;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace calrivio.Common
+{
+    /// <summary>
+    /// The window that shows the context menu (WindowModel.ContextMenu).
+    /// </summary>
+    public interface IContextMenu
+    {
+    }
+}
