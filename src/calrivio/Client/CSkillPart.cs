@@ -6,14 +6,13 @@ namespace calrivio.Client
 {
     /// <summary>
     /// The hero's skills by slot (ESkillSlot), as the server's skill message for the hero lists
-    /// them. Once created it asks the server for them.
+    /// them.
     /// </summary>
     public class CSkillPart : IEntityPart, IMessageExecuteSink
     {
         /// <summary>
         /// The action of the skill message (module MSG_MODULEID_PROP), after the actions of
-        /// EMMsgEntity: the hero's UID, then its skills by slot (SkillId[]). The client sends the
-        /// UID alone to ask for them.
+        /// EMMsgEntity: the hero's UID, then its skills by slot (SkillId[]).
         /// </summary>
         public const byte MSG_ENTITY_SKILL = (byte)EMMsgEntity.EM_MSG_ENTITY_DESTROY + 1;
 
@@ -26,20 +25,13 @@ namespace calrivio.Client
         }
 
         /// <summary>
-        /// Hears the master's skill message and asks the server for it; false for a master that
-        /// is not an entity of the client.
+        /// Hears the master's skill message; false for a master that is not an entity of the
+        /// client.
         /// </summary>
         public bool Create(IEntity master, object param)
         {
             m_Master = master as CEntity;
-            if(null == m_Master)
-                return false;
-
-            m_Master.Subscibe(MSG_ENTITY_SKILL, this, "CSkillPart");
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, EMMSG_MODULEID.MSG_MODULEID_PROP, MSG_ENTITY_SKILL));
-            packet.Push(m_Master.GetUID());
-            GameHelp.SendData(packet);
-            return true;
+            return null != m_Master && m_Master.Subscibe(MSG_ENTITY_SKILL, this, "CSkillPart");
         }
 
         public IEntity GetMaster()

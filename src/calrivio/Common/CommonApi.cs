@@ -124,23 +124,12 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The hero's skills, its part made the first time they are asked for (it then asks the
-        /// server for them); null without a hero.
+        /// The hero's skills; null without a hero.
         /// </summary>
         static CSkillPart HeroSkills()
         {
             CPerson hero = GameHelp.GetHero();
-            if(null == hero)
-                return null;
-
-            CSkillPart part = hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_CREATURE_SKILL) as CSkillPart;
-            if(null == part)
-            {
-                part = new CSkillPart();
-                part.Create(hero, null);
-                hero.AddEntityPart(part);
-            }
-            return part;
+            return null == hero ? null : hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_CREATURE_SKILL) as CSkillPart;
         }
 
         /// <summary>
@@ -850,6 +839,150 @@ namespace calrivio.Common
         }
 
         //------------------------------------------------------------------ maps and countries
+
+        /// <summary>
+        /// The country's base info as the server sent it; null while it has not.
+        /// </summary>
+        static SCountryBaseInfo BaseInfo(uint dwCountryID)
+        {
+            CCountryClient client = CCountryClient.Get();
+            CCountry country = null == client ? null : client.GetCountry(dwCountryID);
+            return null == country ? null : country.GetBasePart().GetBaseInfo();
+        }
+
+        /// <summary>
+        /// The base infos the server sent of the countries (EMCountryID), of the world when
+        /// dwWorldID is not 0.
+        /// </summary>
+        static List<SCountryBaseInfo> Countries(uint dwWorldID = 0)
+        {
+            List<SCountryBaseInfo> infos = new List<SCountryBaseInfo>();
+            foreach(EMCountryID nID in Enum.GetValues(typeof(EMCountryID)))
+            {
+                SCountryBaseInfo info = BaseInfo((uint)nID);
+                if(null != info && (0 == dwWorldID || info.dwDBWorldID == dwWorldID))
+                    infos.Add(info);
+            }
+            return infos;
+        }
+
+        /// <summary>
+        /// The country's name as the server sent it; null while it has not.
+        /// </summary>
+        public static string GetCountryName(uint dwCountryID)
+        {
+            SCountryBaseInfo info = BaseInfo(dwCountryID);
+            return null == info ? null : info.szName;
+        }
+
+        /// <summary>
+        /// A copy of the country's base info; null while the server has not sent it.
+        /// </summary>
+        public static SICountryBaseInfo GetCountryBaseInfo(uint dwCountryID)
+        {
+            SCountryBaseInfo info = BaseInfo(dwCountryID);
+            return null == info ? null : (SICountryBaseInfo)Api.Structcpy(new SICountryBaseInfo(), info);
+        }
+
+        /// <summary>
+        /// How many countries the server told of.
+        /// </summary>
+        public static uint GetCountryCount()
+        {
+            return (uint)Countries().Count;
+        }
+
+        /// <summary>
+        /// Whether the server told of the country, of the world when dwWorldID is not 0.
+        /// </summary>
+        public static bool IsValidCountryID(uint dwCountryID, uint dwWorldID)
+        {
+            return Countries(dwWorldID).Exists(i => i.dwID == dwCountryID);
+        }
+
+        /// <summary>
+        /// The group of the country (of the world when dwWorldID is not 0); 0 for an unknown one.
+        /// </summary>
+        public static uint GetCountryGroupID(uint dwCountryID, uint dwWorldID)
+        {
+            SCountryBaseInfo info = Countries(dwWorldID).Find(i => i.dwID == dwCountryID);
+            return null == info ? 0 : info.dwGroupID;
+        }
+
+        /// <summary>
+        /// How many countries the group has (of the world when dwWorldID is not 0).
+        /// </summary>
+        public static uint GetCountryCountByGroupID(uint dwGroupID, uint dwWorldID = 0)
+        {
+            return (uint)Countries(dwWorldID).FindAll(i => i.dwGroupID == dwGroupID).Count;
+        }
+
+        /// <summary>
+        /// The id of the group's country of the index; 0 past its countries.
+        /// </summary>
+        public static uint GetGroupCountryIDByIndex(uint dwGroupID, uint dwIndex, uint dwWorldID)
+        {
+            List<SCountryBaseInfo> infos = Countries(dwWorldID).FindAll(i => i.dwGroupID == dwGroupID);
+            return dwIndex < infos.Count ? infos[(int)dwIndex].dwID : 0;
+        }
+
+        /// <summary>
+        /// The id of the country of the index that is linked with the country of the world; 0, as
+        /// the project holds no links between countries.
+        /// </summary>
+        public static uint GetLinkCountryIDByIndex(uint dwCountryID, uint dwIndex, uint dwWorldID)
+        {
+            return (uint)EMCountryID.COUNTRY_INVALID;
+        }
+
+        /// <summary>
+        /// The hero's country part, or null.
+        /// </summary>
+        static CCountryEntityPart HeroCountryPart()
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null == hero ? null : hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_PERSON_COUNTRY) as CCountryEntityPart;
+        }
+
+        /// <summary>
+        /// The hero gives its country the money.
+        /// </summary>
+        public static void CountryDonateMoney(int nMoney)
+        {
+            CCountryEntityPart part = HeroCountryPart();
+            if(null != part)
+                part.CountryDonateMoney(nMoney);
+        }
+
+        /// <summary>
+        /// Asks the server to set the flags of the relation between the hero's country and the
+        /// country (bSet: the relation's own flag too).
+        /// </summary>
+        public static void SetCountryRelation(uint dwCountryID, int nFlag1, int nFlag2, bool bSet)
+        {
+            CCountryEntityPart part = HeroCountryPart();
+            ICountry country = null == part ? null : part.GetMyCountry();
+            if(null == country)
+                return;
+
+            SMSGCountryRelation relation = new SMSGCountryRelation();
+            relation.dwCountryID1 = country.GetCountryID();
+            relation.dwCountryID2 = dwCountryID;
+            relation.nFlag1 = nFlag1;
+            relation.nFlag2 = nFlag2;
+            relation.nFlag = bSet ? 1 : 0;
+            country.SendData(EMMsgCountry.ENUM_MSG_COUNTRY_RELATION_SETFLAG, relation);
+        }
+
+        /// <summary>
+        /// The hero answers the kin's quick invitation from the inviter.
+        /// </summary>
+        public static void QuickAnswerRequest(uint dwKinID, uint dwInviterID, bool bAgree)
+        {
+            CKinClient client = GameHelp.GetKinClient();
+            if(null != client)
+                client.QuickAnswerRequest(dwKinID, bAgree);
+        }
 
         /// <summary>
         /// The nation the map belongs to, as its scheme says; 0 for an unknown map.

@@ -167,6 +167,9 @@ namespace calrivio.Client.Entity
                 CCountryEntityPart part = new CCountryEntityPart();
                 if(null != m_Hero && part.Create(m_Hero, null))
                     m_Hero.AddEntityPart(part);
+                CSkillPart skills = new CSkillPart();
+                if(null != m_Hero && skills.Create(m_Hero, null))
+                    m_Hero.AddEntityPart(skills);
             }
             AddEntity(entity);
         }

@@ -5,7 +5,7 @@ using calrivio.Common;
 
 namespace calrivio.Client.Entity
 {
-    public class CEquipment : CGoods
+    public class CEquipment : CGoods, IEquipment
     {
         /// <summary>
         /// The effects and the hidden effects come as string props: arrays of SEffectContext.
