@@ -23,9 +23,9 @@ namespace calrivio.Common
         public const byte g_DefaultFlag = 0;
 
         /// <summary>
-        /// The flags of the moves after which the hero does a deed: talks with the NPC, kills, collects,
-        /// runs the script function, pops up the goods or the task, accepts the task (the move's
-        /// nParam or strParam names which).
+        /// The flags of the moves after which the hero does a deed: talks with the NPC, kills,
+        /// collects, runs the script function, pops up the goods or the task, accepts the task (the
+        /// move's nParam or strParam names which).
         /// </summary>
         const byte FLAG_TALK = 1;
         const byte FLAG_KILL = 2;
