@@ -5,5 +5,6 @@ namespace calrivio.Common
         public const int EVENT_ENTITY_UPDATEPROP = 10;
         public const int EVENT_ENTITY_CREATEENTITY = 11;
         public const int EVENT_ENTITY_DESTROYENTITY = 12;
+        public const int EVENT_GAME_STATE_CHANGE = 9095;
     }
 }
