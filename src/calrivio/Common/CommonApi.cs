@@ -516,23 +516,6 @@ namespace calrivio.Common
             return null != skills && UseSkill(skills.FindSkill(nSkillID), nSubID, 0);
         }
 
-        /// <summary>
-        /// The hero's PK mode; 0, as the project holds no PK mode for the hero.
-        /// </summary>
-        public static int GetPKMode()
-        {
-            return 0;
-        }
-
-        /// <summary>
-        /// The hero's soul state (EMtLingHun_State); tLingHun_State_Max (none), as the project holds
-        /// no soul state for the hero.
-        /// </summary>
-        public static int GetCurLingHunState()
-        {
-            return (int)EMtLingHun_State.tLingHun_State_Max;
-        }
-
         //------------------------------------------------------------------ buffs
 
         public static int GetBuffCount(long uid)
@@ -599,58 +582,46 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// Fills the list with the UIDs of the boxes around the hero; false, with the list empty,
-        /// as the entity client lists none of its entities.
+        /// The entities of the class around the hero: those the client holds, which the server
+        /// creates around it; none without a hero.
+        /// </summary>
+        static List<CEntity> Around(EMtEntity_Class nClass)
+        {
+            CEntityClient client = GameHelp.GetEntityClient();
+            List<CEntity> entities = null == client || null == GameHelp.GetHero() ? new List<CEntity>() : client.GetEntities();
+            return entities.FindAll(e => e.GetEntityClass().GetClass() == nClass);
+        }
+
+        static bool FillAround(List<long> list, EMtEntity_Class nClass)
+        {
+            list.Clear();
+            list.AddRange(Around(nClass).ConvertAll(e => e.GetUID()));
+            return list.Count > 0;
+        }
+
+        /// <summary>
+        /// Fills the list with the UIDs of the boxes around the hero; false when there are none.
         /// </summary>
         public static bool GetAroundBoxList(List<long> list)
         {
-            list.Clear();
-            return false;
+            return FillAround(list, EMtEntity_Class.tEntity_Class_Box);
         }
 
         /// <summary>
-        /// Fills the list with the UIDs of the monsters around the hero; false, with the list
-        /// empty, as the entity client lists none of its entities.
+        /// Fills the list with the UIDs of the monsters around the hero; false when there are none.
         /// </summary>
         public static bool GetAroundMonsterList(List<long> list)
         {
-            list.Clear();
-            return false;
+            return FillAround(list, EMtEntity_Class.tEntity_Class_Monster);
         }
 
         /// <summary>
-        /// The UID of the NPC of the id near the hero; 0, as the entity client lists none of its
-        /// entities.
+        /// The UID of the NPC (a monster) of the id around the hero; 0 when there is none.
         /// </summary>
         public static long CheckExistNPC(int nNpcID)
         {
-            return (long)EntityLogicDef.INVALID_ENTITY_ID;
-        }
-
-        /// <summary>
-        /// The id of the hero's skep of the name; 0, as the project holds no skeps.
-        /// </summary>
-        public static uint QuerySkepIdByName(uint dwSkepName)
-        {
-            return 0;
-        }
-
-        /// <summary>
-        /// The id of the skep of the name of the one the hero deals with; 0, as the project holds
-        /// no skeps.
-        /// </summary>
-        public static uint QueryOtherSkepId(uint dwSkepName)
-        {
-            return 0;
-        }
-
-        /// <summary>
-        /// Finds a free place for the goods in the packet's skeps (SKEP_NAME_PACKETFIRST first):
-        /// nSkepID and nPlace; false, leaving them, as the project holds no skeps.
-        /// </summary>
-        public static bool Packet_hasEmptySkepAndPos(int nGoodsID, int nQty, ref int nSkepID, ref int nPlace, int[][][] excluded = null, int nFlag = 0)
-        {
-            return false;
+            CEntity npc = Around(EMtEntity_Class.tEntity_Class_Monster).Find(e => e.GetNumProp((uint)EMCREATURE_PROP.CREATURE_MONSTER_ID) == nNpcID);
+            return null == npc ? 0 : npc.GetUID();
         }
 
         /// <summary>
@@ -927,15 +898,6 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The id of the country of the index that is linked with the country of the world; 0, as
-        /// the project holds no links between countries.
-        /// </summary>
-        public static uint GetLinkCountryIDByIndex(uint dwCountryID, uint dwIndex, uint dwWorldID)
-        {
-            return (uint)EMCountryID.COUNTRY_INVALID;
-        }
-
-        /// <summary>
         /// The hero's country part, or null.
         /// </summary>
         static CCountryEntityPart HeroCountryPart()
@@ -1000,6 +962,56 @@ namespace calrivio.Common
         public static int GetNationMapID(int nNation, int nMapID)
         {
             return 0 != nNation && GetNationByMapID(nMapID) == nNation ? nMapID : 0;
+        }
+
+        //------------------------------------------------------------------ held by no part of the client
+        // What the members below read is held by parts the client does not hold (the hero's PK mode
+        // and soul state, skeps, the links between countries): each gives its "none".
+
+        public static int GetPKMode()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// The hero's soul state (EMtLingHun_State); none is tLingHun_State_Max.
+        /// </summary>
+        public static int GetCurLingHunState()
+        {
+            return (int)EMtLingHun_State.tLingHun_State_Max;
+        }
+
+        /// <summary>
+        /// The id of the hero's skep of the name.
+        /// </summary>
+        public static uint QuerySkepIdByName(uint dwSkepName)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// The id of the skep of the name of the one the hero deals with.
+        /// </summary>
+        public static uint QueryOtherSkepId(uint dwSkepName)
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// A free place for the goods in the packet's skeps (SKEP_NAME_PACKETFIRST first), as
+        /// nSkepID and nPlace.
+        /// </summary>
+        public static bool Packet_hasEmptySkepAndPos(int nGoodsID, int nQty, ref int nSkepID, ref int nPlace, int[][][] excluded = null, int nFlag = 0)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The id of the country of the index that is linked with the country of the world.
+        /// </summary>
+        public static uint GetLinkCountryIDByIndex(uint dwCountryID, uint dwIndex, uint dwWorldID)
+        {
+            return 0;
         }
     }
 }
