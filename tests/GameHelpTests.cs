@@ -30,12 +30,13 @@ public class GameHelpTests : IDisposable
         Application.Quit();
     }
 
-    static void DeliverHero(int nPDBID)
+    static void DeliverHero(int nPDBID, int nDegreeMask = 0)
     {
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
             new SMsgEntityCreate { uidEntity = 5001, nEntityClass = EMtEntity_Class.tEntity_Class_Person, bIsHero = true },
-            new SMsgEntityUpdateProp { uidEntity = 5001, nPropCount = 1 },
-            new SEntityNumProp { nPropID = (uint)EMCREATURE_PROP.CREATURE_PROP_PDBID, nValue = nPDBID });
+            new SMsgEntityUpdateProp { uidEntity = 5001, nPropCount = 2 },
+            new SEntityNumProp { nPropID = (uint)EMCREATURE_PROP.CREATURE_PROP_PDBID, nValue = nPDBID },
+            new SEntityNumProp { nPropID = (uint)EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK, nValue = nDegreeMask });
     }
 
     static void DeliverMatch(CMatchClient.EMMsgMatch action, object body)
@@ -167,5 +168,21 @@ public class GameHelpTests : IDisposable
         TestGame.Frames(1);
         la.DoString("assert(#heard == 1)");
         Assert.False(UIManager.Instance.GetWindow("CommonMessageBox").activeSelf);
+    }
+
+    [Fact]
+    public void HelpfunTellsTheCaptainImagesetsAndShowsPrizes()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            local help = calrivio.Common.helpfun
+            assert(not help.HeroIsCaption() and help.CaculateImageset('Icons/Common/sword') == 'Icons/Common')
+            assert(help.CaculateImageset('sword') == nil and help.GetPacketSpaceCount() == 0)");
+        DeliverHero(77, 1 << (int)EMtDegreeMask.tDegreeMask_Captain);
+        TestGame.Frames(1);
+
+        la.DoString("assert(calrivio.Common.helpfun.HeroIsCaption()) calrivio.Common.helpfun.ShowTaskPrize(1002, 3)");
+        Assert.Equal(1002, calrivio.UI.TipsManager.CurTipsData.nGoodsID);
+        Assert.Equal(3u, calrivio.UI.TipsManager.CurTipsData.dwNum);
     }
 }

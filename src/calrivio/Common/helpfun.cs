@@ -38,5 +38,32 @@ namespace calrivio.Common
         {
             ShowTaskPrize(nGoodsID, 1);
         }
+
+        // What the members below read, the hero's packet, is held by a part the client does not
+        // hold (skeps): each gives its "none".
+
+        /// <summary>
+        /// The name of the hero's packet skep that has a free place.
+        /// </summary>
+        public static uint GetHaveSpacePacketName()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// The free places of the hero's packet.
+        /// </summary>
+        public static uint GetPacketSpaceCount()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// How many goods of the id the hero's packet holds.
+        /// </summary>
+        public static int findGoodsInPackEx(int nGoodsID)
+        {
+            return 0;
+        }
     }
 }
