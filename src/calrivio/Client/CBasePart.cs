@@ -5,46 +5,24 @@ namespace calrivio.Client
     /// <summary>
     /// A country's base info (EMCountryPart.COUNTRYPART_BASE), as the server sent it.
     /// </summary>
-    public class CBasePart : IBasePart, IMessageExecuteSink
+    public class CBasePart : CCountryPart, IBasePart
     {
-        const uint MSG_BUILD = (uint)EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART;
-
-        ICountry m_Country;
         SCountryBaseInfo m_BaseInfo;
+
+        public CBasePart()
+            : base(EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART)
+        {
+        }
 
         public uint GetPartID()
         {
             return (uint)EMCountryPart.COUNTRYPART_BASE;
         }
 
-        public bool Create(ICountry country, CPacketRecv packet, int nDataLen, bool bRequest)
+        public override void Release()
         {
-            m_Country = country;
-            country.Subscibe(MSG_BUILD, this, "CBasePart");
-            if(null != packet && nDataLen > 0)
-                OnMessage(MSG_BUILD, packet);
-            return !bRequest || RequestData();
-        }
-
-        public void Release()
-        {
-            m_Country.UnSubscibe(MSG_BUILD, this);
+            base.Release();
             m_BaseInfo = null;
-        }
-
-        public bool IsLoaded()
-        {
-            return null != m_BaseInfo;
-        }
-
-        public ICountry GetMyCountry()
-        {
-            return m_Country;
-        }
-
-        public bool RequestData()
-        {
-            return m_Country.SendData(EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART);
         }
 
         public SCountryBaseInfo GetBaseInfo()
@@ -52,18 +30,14 @@ namespace calrivio.Client
             return m_BaseInfo;
         }
 
-        public void OnExecute(uint nMsgID, SGameMsgHead head, CPacketRecv packet)
+        public override int OnMessage(uint nMsgID, CPacketRecv packet)
         {
-            OnMessage(nMsgID, packet);
-        }
-
-        public int OnMessage(uint nMsgID, CPacketRecv packet)
-        {
-            if(MSG_BUILD != nMsgID)
+            if((uint)EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART != nMsgID)
                 return 0;
 
             m_BaseInfo = packet.Pop<SCountryBaseInfo>();
-            GameHelp.GetEventEngine().FireExecute((ushort)DCountryEvent.EVENT_COUNTRY_BASE_UPDATE, (byte)EMSOURCE_TYPE.SOURCE_TYPE_COUNTRY, m_BaseInfo);
+            m_bLoaded = true;
+            Fire(DCountryEvent.EVENT_COUNTRY_BASE_UPDATE, m_BaseInfo);
             return 1;
         }
     }

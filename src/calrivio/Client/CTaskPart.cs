@@ -7,90 +7,34 @@ namespace calrivio.Client
     /// A country's tasks (EMCountryPart.COUNTRYPART_TASK): the tasks the server published, how many
     /// more of each type may be published, and the one the hero is doing.
     /// </summary>
-    public class CTaskPart : ITaskPart, IMessageExecuteSink, IMessageVoteSink
+    public class CTaskPart : CCountryPart, ITaskPart
     {
-        static readonly EMMsgCountry[] MESSAGES =
-        {
-            EMMsgCountry.ENUM_MSG_COUNTRY_TASK_BUILD_CLIENT_PART,
-            EMMsgCountry.ENUM_MSG_COUNTRY_TASK_NEW,
-            EMMsgCountry.ENUM_MSG_COUNTRY_TASK_START,
-            EMMsgCountry.ENUM_MSG_COUNTRY_TASK_END,
-            EMMsgCountry.ENUM_MSG_COUNTRY_TASK_DOING,
-        };
-
-        ICountry m_Country;
-        bool m_bLoaded;
         Dictionary<uint, SCountryTaskInfo> m_Tasks = new Dictionary<uint, SCountryTaskInfo>();
         int[] m_RemainTimes = new int[0];
         uint m_dwDoingTaskID;
+
+        public CTaskPart()
+            : base(EMMsgCountry.ENUM_MSG_COUNTRY_TASK_BUILD_CLIENT_PART, EMMsgCountry.ENUM_MSG_COUNTRY_TASK_NEW,
+                EMMsgCountry.ENUM_MSG_COUNTRY_TASK_START, EMMsgCountry.ENUM_MSG_COUNTRY_TASK_END, EMMsgCountry.ENUM_MSG_COUNTRY_TASK_DOING)
+        {
+        }
 
         public uint GetPartID()
         {
             return (uint)EMCountryPart.COUNTRYPART_TASK;
         }
 
-        public bool Create(ICountry country, CPacketRecv packet, int nDataLen, bool bRequest)
+        public override void Release()
         {
-            m_Country = country;
-            foreach(EMMsgCountry eMsg in MESSAGES)
-            {
-                country.Subscibe((uint)eMsg, (IMessageVoteSink)this, "CTaskPart");
-                country.Subscibe((uint)eMsg, (IMessageExecuteSink)this, "CTaskPart");
-            }
-            if(null != packet && nDataLen > 0)
-                OnMessage((uint)EMMsgCountry.ENUM_MSG_COUNTRY_TASK_BUILD_CLIENT_PART, packet);
-            return !bRequest || RequestData();
-        }
-
-        public void Release()
-        {
-            foreach(EMMsgCountry eMsg in MESSAGES)
-            {
-                m_Country.UnSubscibe((uint)eMsg, (IMessageVoteSink)this);
-                m_Country.UnSubscibe((uint)eMsg, (IMessageExecuteSink)this);
-            }
+            base.Release();
             m_Tasks.Clear();
-            m_bLoaded = false;
-        }
-
-        public bool IsLoaded()
-        {
-            return m_bLoaded;
-        }
-
-        public ICountry GetMyCountry()
-        {
-            return m_Country;
-        }
-
-        public bool RequestData()
-        {
-            return m_Country.SendData(EMMsgCountry.ENUM_MSG_COUNTRY_TASK_BUILD_CLIENT_PART);
-        }
-
-        /// <summary>
-        /// Until its tasks came, the part takes no other task message.
-        /// </summary>
-        public bool OnVote(uint nMsgID, SGameMsgHead head, CPacketRecv packet)
-        {
-            return m_bLoaded || (uint)EMMsgCountry.ENUM_MSG_COUNTRY_TASK_BUILD_CLIENT_PART == nMsgID;
-        }
-
-        public void OnExecute(uint nMsgID, SGameMsgHead head, CPacketRecv packet)
-        {
-            OnMessage(nMsgID, packet);
-        }
-
-        void Fire(int nEventID, object context)
-        {
-            GameHelp.GetEventEngine().FireExecute((ushort)nEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_COUNTRY, context);
         }
 
         /// <summary>
         /// The tasks with the remaining times by type; a new or started task; the id of a task that
         /// ended or that the hero is doing.
         /// </summary>
-        public int OnMessage(uint nMsgID, CPacketRecv packet)
+        public override int OnMessage(uint nMsgID, CPacketRecv packet)
         {
             switch((EMMsgCountry)nMsgID)
             {
