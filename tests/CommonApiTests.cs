@@ -93,7 +93,9 @@ public class CommonApiTests : IDisposable
             local api = calrivio.Common.CommonApi
             assert(api.GetCountryName(2) == 'Lanfeng' and api.GetCountryBaseInfo(2).szName == 'Lanfeng')
             assert(api.GetCountryCount() == 1 and api.GetCountryCountByGroupID(4) == 1 and api.GetGroupCountryIDByIndex(4, 0, 9) == 2)
-            assert(api.IsValidCountryID(2, 9) and not api.IsValidCountryID(2, 8) and not api.IsValidCountryID(3, 0))");
+            assert(api.IsValidCountryID(2, 9) and not api.IsValidCountryID(2, 8) and not api.IsValidCountryID(3, 0))
+            assert(api.GetNationByMapID(3) == 2 and api.GetNationByMapID(999) == 0)
+            assert(api.IsSameMap(1, 2, true) and not api.IsSameMap(1, 2, false) and not api.IsSameMap(1, 3, true))");
     }
 
     [Fact]

@@ -951,9 +951,7 @@ namespace calrivio.Common
         /// </summary>
         public static int GetNationByMapID(int nMapID)
         {
-            CSchemeCenter center = GameHelp.GetSchemeCenter();
-            SMapSchemeInfo map = null == center ? null : center.GetMapSchemeInfo(nMapID);
-            return null == map ? 0 : map.lVestNation;
+            return GameHelp.GetNationByMapID(nMapID);
         }
 
         /// <summary>

@@ -55,6 +55,7 @@ namespace calrivio.Client.Scheme
         {
             Reg("Goods", new CSchemeTable("Goods.csv"), GameState.LoadResource);
             Reg("Monster", new CSchemeTable("Monster.csv"), GameState.LoadResource);
+            Reg("MapInfo", new CSchemeTable("MapInfo.csv"), GameState.LoadResource);
             Reg("KinDataCenter", new CSchemeKinDataCenter(), GameState.LoadResource);
         }
 
