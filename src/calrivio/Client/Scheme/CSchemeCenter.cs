@@ -183,8 +183,8 @@ namespace calrivio.Client.Scheme
         /// </summary>
         Dictionary<string, string> Find(string strName, params object[] columnsAndValues)
         {
-            List<Dictionary<string, string>> rows = FindAll(strName, columnsAndValues);
-            return 0 == rows.Count ? null : rows[0];
+            CSchemeTable table = Node<CSchemeTable>(strName);
+            return null == table ? null : table.Find(columnsAndValues);
         }
 
         /// <summary>
@@ -192,8 +192,8 @@ namespace calrivio.Client.Scheme
         /// </summary>
         T Row<T>(string strName, params object[] columnsAndValues) where T : class, new()
         {
-            Dictionary<string, string> row = Find(strName, columnsAndValues);
-            return null == row ? null : (T)CSchemeTable.Fill(new T(), row);
+            CSchemeTable table = Node<CSchemeTable>(strName);
+            return null == table ? null : table.Get<T>(columnsAndValues);
         }
 
         /// <summary>
