@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -125,8 +124,7 @@ namespace calrivio.Client.Entity
 
         public SEquipmentSchemeInfo GetEquipmentSchemeInfo()
         {
-            CSchemeCenter center = GameHelp.GetSchemeCenter();
-            return null == center ? null : center.GetEquipmentSchemeInfo(GetProp(GOODS_PROP.GOODS_PROP_GOODSID));
+            return GetGoodsSchemeInfo() as SEquipmentSchemeInfo;
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -46,8 +45,7 @@ namespace calrivio.Client.Entity
 
         public SGoodsSchemeInfo GetGoodsSchemeInfo()
         {
-            CSchemeCenter center = GameHelp.GetSchemeCenter();
-            return null == center ? null : center.GetGoodsSchemeInfo(GetProp(GOODS_PROP.GOODS_PROP_GOODSID));
+            return GameHelp.GetGoodsSchemeInfo(GetProp(GOODS_PROP.GOODS_PROP_GOODSID));
         }
 
         /// <summary>

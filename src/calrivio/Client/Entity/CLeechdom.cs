@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -31,8 +30,7 @@ namespace calrivio.Client.Entity
 
         public SLeechdomSchemeInfo GetLeechdomSchemeInfo()
         {
-            CSchemeCenter center = GameHelp.GetSchemeCenter();
-            return null == center ? null : center.GetLeechdomSchemeInfo(GetProp(GOODS_PROP.GOODS_PROP_GOODSID));
+            return GetGoodsSchemeInfo() as SLeechdomSchemeInfo;
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.Client.Entity
@@ -70,8 +69,7 @@ namespace calrivio.Client.Entity
 
         public SMonsterSchemeInfo GetMonsterSchemeInfo()
         {
-            CSchemeCenter center = GameHelp.GetSchemeCenter();
-            return null == center ? null : center.GetMonsterSchemeInfo(GetProp(EMCREATURE_PROP.CREATURE_MONSTER_ID));
+            return GameHelp.GetMonsterSchemeInfo(GetProp(EMCREATURE_PROP.CREATURE_MONSTER_ID));
         }
 
         public SMonsterSchemeInfo getMonsterScheme()
