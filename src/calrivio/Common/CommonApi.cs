@@ -75,21 +75,6 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The entity of the UID; null when the client holds none.
-        /// </summary>
-        static CEntity Entity(long uid)
-        {
-            CEntityClient client = GameHelp.GetEntityClient();
-            return null == client ? null : client.GetEntity(uid);
-        }
-
-        static float Distance(Vector3 a, Vector3 b)
-        {
-            float x = a.x - b.x, y = a.y - b.y, z = a.z - b.z;
-            return (float)Math.Sqrt(x * x + y * y + z * z);
-        }
-
-        /// <summary>
         /// The place as a move's target, with the hero's nation.
         /// </summary>
         static SDestPointInfo Target(CPerson hero, int nMapID, Vector3 vPos)
@@ -153,7 +138,7 @@ namespace calrivio.Common
         /// </summary>
         static IEnumerable<IBuff> Buffs(long uid)
         {
-            ICreature creature = Entity(uid) as ICreature;
+            ICreature creature = GameHelp.GetCreature(uid);
             IEnumerable<IBuff> buffs = null == creature ? null : creature.GetEntityPart((uint)EMENTITYPART.ENTITYPART_ENTITY_BUFF) as IEnumerable<IBuff>;
             return buffs ?? Enumerable.Empty<IBuff>();
         }
@@ -343,7 +328,7 @@ namespace calrivio.Common
                 return;
 
             Vector3 vPos = hero.GetPosition();
-            float fDist = Distance(vPos, new Vector3(x, y, z));
+            float fDist = GameHelp.Distance(vPos, new Vector3(x, y, z));
             if(0 == fDist)
                 return;
 
@@ -357,7 +342,7 @@ namespace calrivio.Common
         public static float GetHeroDistance(float x, float y, float z)
         {
             CPerson hero = GameHelp.GetHero();
-            return null == hero ? -1 : Distance(hero.GetPosition(), new Vector3(x, y, z));
+            return null == hero ? -1 : GameHelp.Distance(hero.GetPosition(), new Vector3(x, y, z));
         }
 
         /// <summary>
@@ -366,7 +351,7 @@ namespace calrivio.Common
         public static void DragonFollow(long uid)
         {
             CPerson hero = GameHelp.GetHero();
-            if(null != hero && null != Entity(uid))
+            if(null != hero && null != GameHelp.GetEntityByUID(uid))
                 hero.sendCommand(0, (int)EntityCommand.EntityCommand_Fallow, null, uid);
         }
 
@@ -433,7 +418,7 @@ namespace calrivio.Common
         /// </summary>
         public static void SetTargetByUid(long uid)
         {
-            if(null != GameHelp.GetHero() && null != Entity(uid))
+            if(null != GameHelp.GetHero() && null != GameHelp.GetEntityByUID(uid))
                 Send(EMMSG_MODULEID.MSG_MODULEID_ACTION, EMRequest.Target, uid);
         }
 
@@ -547,7 +532,7 @@ namespace calrivio.Common
         /// </summary>
         public static bool CanOpenBox(long uid)
         {
-            CEntity box = Entity(uid);
+            CEntity box = GameHelp.GetEntityByUID(uid);
             return null != GameHelp.GetHero() && null != box && EMtEntity_Class.tEntity_Class_Box == box.GetEntityClass().GetClass()
                 && (int)EMBOX_STATE.BOX_STATE_CLOSE == box.GetNumProp((uint)EMBOX_PROP.BOX_PROP_STATE);
         }
@@ -630,8 +615,8 @@ namespace calrivio.Common
         public static bool CanCollect(long uid, float fDistance)
         {
             CPerson hero = GameHelp.GetHero();
-            CEntity entity = Entity(uid);
-            return null != hero && null != entity && Distance(hero.GetPosition(), entity.GetPosition()) <= fDistance;
+            CEntity entity = GameHelp.GetEntityByUID(uid);
+            return null != hero && null != entity && GameHelp.Distance(hero.GetPosition(), entity.GetPosition()) <= fDistance;
         }
 
         /// <summary>
