@@ -363,9 +363,8 @@ namespace calrivio.Common
             if(nMapID1 == nMapID2)
                 return true;
 
-            CSchemeCenter center = GameHelp.GetSchemeCenter();
-            SMapSchemeInfo map1 = null == center ? null : center.GetMapSchemeInfo(nMapID1);
-            SMapSchemeInfo map2 = null == center ? null : center.GetMapSchemeInfo(nMapID2);
+            SMapSchemeInfo map1 = GameHelp.GetMapSchemeInfo(nMapID1);
+            SMapSchemeInfo map2 = GameHelp.GetMapSchemeInfo(nMapID2);
             return bGroup && null != map1 && null != map2 && map1.lGroupMapID == map2.lGroupMapID;
         }
 
