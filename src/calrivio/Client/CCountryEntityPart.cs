@@ -311,7 +311,7 @@ namespace calrivio.Client
         /// </summary>
         public ICountry GetMyCountry()
         {
-            CCountryClient client = CCountryClient.Get();
+            CCountryClient client = GameHelp.GetCountryClient();
             return null == client ? null : client.GetCountry(GetCountryID());
         }
 

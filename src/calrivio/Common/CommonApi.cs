@@ -800,7 +800,7 @@ namespace calrivio.Common
         /// </summary>
         static SCountryBaseInfo BaseInfo(uint dwCountryID)
         {
-            CCountryClient client = CCountryClient.Get();
+            CCountryClient client = GameHelp.GetCountryClient();
             CCountry country = null == client ? null : client.GetCountry(dwCountryID);
             return null == country ? null : country.GetBasePart().GetBaseInfo();
         }
