@@ -15,11 +15,6 @@ namespace calrivio.Client
             return m_AuctionInfo;
         }
 
-        static void Fire(int nEventID, object context)
-        {
-            GameHelp.GetEventEngine().FireExecute((ushort)nEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_KIN, context);
-        }
-
         /// <summary>
         /// False when the message is not an auction notice.
         /// </summary>
@@ -34,26 +29,26 @@ namespace calrivio.Client
                     info.iShareHolderCount = start.iShareHolderCount;
                     info.bCanTakeBonus = start.bCanTakeBonus;
                     m_AuctionInfo = info;
-                    Fire(DKinEvent.EVENT_KIN_AUCTION_START, start);
+                    CKinClient.Fire(DKinEvent.EVENT_KIN_AUCTION_START, start);
                     return true;
                 case DKinMessage.MSG_KINAUCTION_CLOSE_NTF:
                     m_AuctionInfo = null;
-                    Fire(DKinEvent.EVENT_KIN_AUCTION_CLOSE, packet.Pop<SEventAuctClose>());
+                    CKinClient.Fire(DKinEvent.EVENT_KIN_AUCTION_CLOSE, packet.Pop<SEventAuctClose>());
                     return true;
                 case DKinMessage.MSG_KINAUCTION_GOODSCHANGED_NTF:
-                    Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_CHANGED, packet.Pop<SEventAucGoodsChanged>());
+                    CKinClient.Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_CHANGED, packet.Pop<SEventAucGoodsChanged>());
                     return true;
                 case DKinMessage.MSG_KINAUCTION_GOODSSTART_NTF:
-                    Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_START, packet.Pop<SEventAuctGoodsStart>());
+                    CKinClient.Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_START, packet.Pop<SEventAuctGoodsStart>());
                     return true;
                 case DKinMessage.MSG_KINAUCTION_GOODSCLOSE_NTF:
-                    Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_CLOSE, packet.Pop<SEventAuctGoodsClose>());
+                    CKinClient.Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_CLOSE, packet.Pop<SEventAuctGoodsClose>());
                     return true;
                 case DKinMessage.MSG_KINAUCTION_GOODSPRESTATE_NTF:
-                    Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_PREPARE_STATE, packet.Pop<SEventAuctGoodsPrepareState>());
+                    CKinClient.Fire(DKinEvent.EVENT_KIN_AUCTION_GOODS_PREPARE_STATE, packet.Pop<SEventAuctGoodsPrepareState>());
                     return true;
                 case DKinMessage.MSG_KINAUCTION_OUTBID_OC_RSP:
-                    Fire(DKinEvent.EVENT_KIN_AUCTION_OUTBID_RESPONSE, packet.Pop<SEventAuctOutBidRsp>());
+                    CKinClient.Fire(DKinEvent.EVENT_KIN_AUCTION_OUTBID_RESPONSE, packet.Pop<SEventAuctOutBidRsp>());
                     return true;
             }
             return false;

@@ -581,7 +581,7 @@ namespace calrivio.Client
             return m_Sinks.TryGetValue(nMessageID, out sinks) && sinks.Remove(messageSink);
         }
 
-        static void Fire(int nEventID, object context)
+        internal static void Fire(int nEventID, object context)
         {
             GameHelp.GetEventEngine().FireExecute((ushort)nEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_KIN, context);
         }
