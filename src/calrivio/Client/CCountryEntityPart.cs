@@ -130,14 +130,9 @@ namespace calrivio.Client
                         m_PlayerSalary = salary;
                     break;
                 case EMMsgCountry.ENUM_MSG_COUNTRY_OFFICER_PLAYER_INFO:
-                    Fire(DCountryEvent.EVENT_COUNTRY_PLAYER_INFO_FIND, data.Pop<SCountryPlayerInfo>());
+                    CCountryPart.Fire(DCountryEvent.EVENT_COUNTRY_PLAYER_INFO_FIND, data.Pop<SCountryPlayerInfo>());
                     break;
             }
-        }
-
-        static void Fire(int nEventID, object context)
-        {
-            GameHelp.GetEventEngine().FireExecute((ushort)nEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_COUNTRY, context);
         }
 
         public SICountryExploitInfo GetCountryExploitInfo()
@@ -148,7 +143,7 @@ namespace calrivio.Client
         public void UpdateData(SICountryExploitInfo _exploitInfo)
         {
             m_ExploitInfo = _exploitInfo;
-            Fire(DCountryEvent.EVENT_COUNTRY_EXPLOIT_UPDATE, m_ExploitInfo);
+            CCountryPart.Fire(DCountryEvent.EVENT_COUNTRY_EXPLOIT_UPDATE, m_ExploitInfo);
         }
 
         /// <summary>
@@ -180,7 +175,7 @@ namespace calrivio.Client
             if(null != m_ExploitInfo && m_ExploitInfo.dwPDBID == msg.dwPDBID)
                 OnUpdateSelfInfo(_param, msg);
             else
-                Fire(DCountryEvent.EVENT_COUNTRY_EXPLOIT_UPDATE, msg);
+                CCountryPart.Fire(DCountryEvent.EVENT_COUNTRY_EXPLOIT_UPDATE, msg);
         }
 
         /// <summary>

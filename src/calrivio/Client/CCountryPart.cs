@@ -70,7 +70,7 @@ namespace calrivio.Client
         /// </summary>
         public abstract int OnMessage(uint nMsgID, CPacketRecv packet);
 
-        protected static void Fire(int nEventID, object context)
+        internal static void Fire(int nEventID, object context)
         {
             GameHelp.GetEventEngine().FireExecute((ushort)nEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_COUNTRY, context);
         }
