@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text;
 using calrivio.Common;
 
 namespace calrivio.Client
@@ -33,7 +32,7 @@ namespace calrivio.Client
 
         public void SetStringProp(SEventKin_UpdateStringProp_C prop)
         {
-            m_StringProps[prop.nPropID] = null == prop.szValue ? string.Empty : Encoding.UTF8.GetString(prop.szValue);
+            m_StringProps[prop.nPropID] = Api.ByteToString(prop.szValue);
         }
 
         public SClientKinMember? GetMember(uint dwPDBID)

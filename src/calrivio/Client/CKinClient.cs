@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text;
 using calrivio.Common;
 using calrivio.Game;
 
@@ -855,7 +854,7 @@ namespace calrivio.Client
             if(param is SEventKinListNode_C)
             {
                 SEventKinListNode_C kin = (SEventKinListNode_C)param;
-                MergeResponse(true, kin.dwID, null == kin.szName ? string.Empty : Encoding.UTF8.GetString(kin.szName));
+                MergeResponse(true, kin.dwID, Api.ByteToString(kin.szName));
             }
         }
 
