@@ -725,12 +725,6 @@ namespace calrivio.Client
                 OnEventDestroyEntity(fromID, data);
         }
 
-        static bool IsHero(long uid)
-        {
-            IEntity hero = GameHelp.GetHero();
-            return null != hero && hero.GetUID() == uid;
-        }
-
         public void OnExecute(ushort wEventID, byte bSrcType, object pContext)
         {
             OnExecute(wEventID, bSrcType, 0, pContext);
@@ -830,7 +824,7 @@ namespace calrivio.Client
         /// </summary>
         public void OnEventCreateEntity(uint entityID, object param)
         {
-            if(param is SEventEntityCreateEntity_C && IsHero(((SEventEntityCreateEntity_C)param).uidEntity))
+            if(param is SEventEntityCreateEntity_C && CommonApi.IsHeroUID(((SEventEntityCreateEntity_C)param).uidEntity))
                 OpenFormRequest();
         }
 
@@ -839,7 +833,7 @@ namespace calrivio.Client
         /// </summary>
         public void OnEventDestroyEntity(uint entityID, object param)
         {
-            if(!(param is SEventEntityDestroryEntity_C) || !IsHero(((SEventEntityDestroryEntity_C)param).uidEntity))
+            if(!(param is SEventEntityDestroryEntity_C) || !CommonApi.IsHeroUID(((SEventEntityDestroryEntity_C)param).uidEntity))
                 return;
 
             m_Kin = null;
