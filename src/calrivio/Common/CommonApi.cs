@@ -709,8 +709,7 @@ namespace calrivio.Common
         /// </summary>
         public static void PopItemOnGuideWindById(int nWindowModel, uint dwGoodsID)
         {
-            if(null != UIManager.Instance)
-                UIManager.Instance.OpenWinodwByModel(nWindowModel, (int)dwGoodsID);
+            OpenWindow((WindowModel)nWindowModel, (int)dwGoodsID);
         }
 
         /// <summary>
