@@ -263,8 +263,7 @@ namespace calrivio.Client
         /// </summary>
         public bool IsEmperor()
         {
-            ICountry country = GetMyCountry();
-            SCountryOfficerInfo? officer = null == country || null == country.GetOfficerPart() ? null : country.GetOfficerPart().GetOfficerInfo(m_ExploitInfo.dwPDBID);
+            SCountryOfficerInfo? officer = null == m_ExploitInfo ? null : GameHelp.GetCountryOfficerInfo(m_ExploitInfo.dwCountryID, m_ExploitInfo.dwPDBID);
             return officer.HasValue && (int)EMCountryOfficerDuty.COUNTRY_OFFICER_DUTY_KING == officer.Value.nDutyID;
         }
 
