@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text;
 using calrivio.Common;
 using calrivio.Game;
 
@@ -581,7 +580,7 @@ namespace calrivio.Client
             return m_Sinks.TryGetValue(nMessageID, out sinks) && sinks.Remove(messageSink);
         }
 
-        static void Fire(int nEventID, object context)
+        internal static void Fire(int nEventID, object context)
         {
             GameHelp.GetEventEngine().FireExecute((ushort)nEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_KIN, context);
         }
@@ -726,12 +725,6 @@ namespace calrivio.Client
                 OnEventDestroyEntity(fromID, data);
         }
 
-        static bool IsHero(long uid)
-        {
-            IEntity hero = GameHelp.GetHero();
-            return null != hero && hero.GetUID() == uid;
-        }
-
         public void OnExecute(ushort wEventID, byte bSrcType, object pContext)
         {
             OnExecute(wEventID, bSrcType, 0, pContext);
@@ -831,7 +824,7 @@ namespace calrivio.Client
         /// </summary>
         public void OnEventCreateEntity(uint entityID, object param)
         {
-            if(param is SEventEntityCreateEntity_C && IsHero(((SEventEntityCreateEntity_C)param).uidEntity))
+            if(param is SEventEntityCreateEntity_C && CommonApi.IsHeroUID(((SEventEntityCreateEntity_C)param).uidEntity))
                 OpenFormRequest();
         }
 
@@ -840,7 +833,7 @@ namespace calrivio.Client
         /// </summary>
         public void OnEventDestroyEntity(uint entityID, object param)
         {
-            if(!(param is SEventEntityDestroryEntity_C) || !IsHero(((SEventEntityDestroryEntity_C)param).uidEntity))
+            if(!(param is SEventEntityDestroryEntity_C) || !CommonApi.IsHeroUID(((SEventEntityDestroryEntity_C)param).uidEntity))
                 return;
 
             m_Kin = null;
@@ -855,7 +848,7 @@ namespace calrivio.Client
             if(param is SEventKinListNode_C)
             {
                 SEventKinListNode_C kin = (SEventKinListNode_C)param;
-                MergeResponse(true, kin.dwID, null == kin.szName ? string.Empty : Encoding.UTF8.GetString(kin.szName));
+                MergeResponse(true, kin.dwID, Api.ByteToString(kin.szName));
             }
         }
 
