@@ -49,11 +49,20 @@ namespace calrivio.Common
         }
 
         /// <summary>
+        /// The module the game loader holds under the name; null when none is, or before the
+        /// global game exists.
+        /// </summary>
+        static IModule GetModule(string strName)
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(strName);
+        }
+
+        /// <summary>
         /// The kin module; null until the global game exists.
         /// </summary>
         public static CKinClient GetKinClient()
         {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(CKinClient.MODULE_NAME) as CKinClient;
+            return GetModule(CKinClient.MODULE_NAME) as CKinClient;
         }
 
         /// <summary>
@@ -74,7 +83,7 @@ namespace calrivio.Common
         /// </summary>
         public static CSchemeCenter GetSchemeCenter()
         {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("SchemeCenter") as CSchemeCenter;
+            return GetModule("SchemeCenter") as CSchemeCenter;
         }
 
         /// <summary>
@@ -82,7 +91,7 @@ namespace calrivio.Common
         /// </summary>
         public static CEntityClient GetEntityClient()
         {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("EntityClient") as CEntityClient;
+            return GetModule("EntityClient") as CEntityClient;
         }
 
         /// <summary>
@@ -124,14 +133,6 @@ namespace calrivio.Common
         {
             CEntity entity = EntityOf(uid);
             return null != entity && entity.ViewCommand(cmd, args);
-        }
-
-        /// <summary>
-        /// The module the game loader holds under the name; null before the global game exists.
-        /// </summary>
-        static IModule ModuleNamed(string strName)
-        {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(strName);
         }
 
         public static int GetHeroLevel()
@@ -217,7 +218,7 @@ namespace calrivio.Common
         /// </summary>
         static ICountry CountryOf(uint dwCountryID)
         {
-            CCountryClient client = CCountryClient.Get();
+            CCountryClient client = GetCountryClient();
             return null == client ? null : client.GetCountry(dwCountryID);
         }
 
@@ -557,12 +558,12 @@ namespace calrivio.Common
 
         public static IModule GetEntityFactory()
         {
-            return ModuleNamed("EntityFactory");
+            return GetModule("EntityFactory");
         }
 
         public static IModule GetSkinView()
         {
-            return ModuleNamed("SkinView");
+            return GetModule("SkinView");
         }
 
         /// <summary>
@@ -1342,15 +1343,6 @@ namespace calrivio.Common
             MSG_SKEP_RANGE,
         }
 
-        /// <summary>
-        /// The module the game loader holds under the name; null when none is, or before the
-        /// global game exists.
-        /// </summary>
-        static IModule GetModule(string strName)
-        {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(strName);
-        }
-
         public static GlobalGame GetGame()
         {
             return GlobalGame.Instance;
@@ -1363,7 +1355,7 @@ namespace calrivio.Common
 
         public static CCountryClient GetCountryClient()
         {
-            return GetModule(CCountryClient.MODULE_NAME) as CCountryClient;
+            return CCountryClient.Get();
         }
 
         public static IModule GetBattleTeamClient()
