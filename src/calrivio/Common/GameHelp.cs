@@ -103,7 +103,10 @@ namespace calrivio.Common
             return null == client ? null : client.GetHero();
         }
 
-        static CEntity EntityOf(long uid)
+        /// <summary>
+        /// The entity of the UID; null when the client holds none.
+        /// </summary>
+        public static CEntity GetEntityByUID(long uid)
         {
             CEntityClient client = GetEntityClient();
             return null == client ? null : client.GetEntity(uid);
@@ -131,7 +134,7 @@ namespace calrivio.Common
         /// </summary>
         static bool EntityViewCommand(long uid, object cmd, params object[] args)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             return null != entity && entity.ViewCommand(cmd, args);
         }
 
@@ -408,32 +411,27 @@ namespace calrivio.Common
 
         public static CPerson GetPerson(long uid)
         {
-            return EntityOf(uid) as CPerson;
+            return GetEntityByUID(uid) as CPerson;
         }
 
         public static IEntity GetEntity(long uid)
         {
-            return EntityOf(uid);
-        }
-
-        public static CEntity GetEntityByUID(long uid)
-        {
-            return EntityOf(uid);
+            return GetEntityByUID(uid);
         }
 
         public static ICreature GetCreature(long uid)
         {
-            return EntityOf(uid) as ICreature;
+            return GetEntityByUID(uid) as ICreature;
         }
 
         public static CGoods GetGoods(long uid)
         {
-            return EntityOf(uid) as CGoods;
+            return GetEntityByUID(uid) as CGoods;
         }
 
         public static CLeechdom GetLeechdom(long uid)
         {
-            return EntityOf(uid) as CLeechdom;
+            return GetEntityByUID(uid) as CLeechdom;
         }
 
         /// <summary>
@@ -449,7 +447,7 @@ namespace calrivio.Common
         /// </summary>
         public static string GetEntityName(long uid)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             if(entity is CMast)
                 return ((CMast)entity).GetName();
             if(entity is CMonster)
@@ -468,13 +466,13 @@ namespace calrivio.Common
 
         public static int GetEntityNumProp(long uid, uint nPropID)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             return null == entity ? 0 : entity.GetNumProp(nPropID);
         }
 
         public static uint GetEntityViewIDByUID(long uid)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             return null == entity ? 0 : entity.GetEntityViewID();
         }
 
@@ -499,7 +497,7 @@ namespace calrivio.Common
 
         public static SCreatureFormData GetCreatureFormDataByUID(long uid)
         {
-            CCreature creature = EntityOf(uid) as CCreature;
+            CCreature creature = GetEntityByUID(uid) as CCreature;
             return null == creature ? null : creature.GetCreatureForm();
         }
 
@@ -513,7 +511,7 @@ namespace calrivio.Common
 
         public static bool IsMonster_Pawn(long uid)
         {
-            CMonster monster = EntityOf(uid) as CMonster;
+            CMonster monster = GetEntityByUID(uid) as CMonster;
             SMonsterSchemeInfo scheme = null == monster ? null : GetMonsterSchemeInfo(monster.GetNumProp((uint)EMCREATURE_PROP.CREATURE_MONSTER_ID));
             return null != scheme && (int)EMMONSTER_SELECTTYPE.MONSTER_SELECTTYPE_PAWN == scheme.lSelectType;
         }
@@ -625,7 +623,7 @@ namespace calrivio.Common
         /// </summary>
         public static bool Equip(long uidGoods)
         {
-            CEquipment equipment = EntityOf(uidGoods) as CEquipment;
+            CEquipment equipment = GetEntityByUID(uidGoods) as CEquipment;
             return null != equipment && equipment.OnEquip(GetHero());
         }
 
@@ -636,19 +634,14 @@ namespace calrivio.Common
         public static bool Dress(long uidGoods)
         {
             CPerson hero = GetHero();
-            CEquipment equipment = EntityOf(uidGoods) as CEquipment;
+            CEquipment equipment = GetEntityByUID(uidGoods) as CEquipment;
             return null != hero && null != equipment && hero.ViewCommand(EntityLogicDef.ENTITY_TOVIEW_CHANGE_SKIN, equipment.GetNumProp((uint)GOODS_PROP.GOODS_PROP_GOODSID));
-        }
-
-        static SGoodsSchemeInfo GoodsScheme(int nGoodsID)
-        {
-            CSchemeCenter center = GetSchemeCenter();
-            return null == center ? null : center.GetGoodsSchemeInfo(nGoodsID);
         }
 
         public static SGoodsSchemeInfo GetGoodsSchemeInfo(int nGoodsID)
         {
-            return GoodsScheme(nGoodsID);
+            CSchemeCenter center = GetSchemeCenter();
+            return null == center ? null : center.GetGoodsSchemeInfo(nGoodsID);
         }
 
         public static SMonsterSchemeInfo GetMonsterSchemeInfo(int nMonsterID)
@@ -671,19 +664,19 @@ namespace calrivio.Common
 
         public static string GetItemName(int nGoodsID)
         {
-            SGoodsSchemeInfo goods = GoodsScheme(nGoodsID);
+            SGoodsSchemeInfo goods = GetGoodsSchemeInfo(nGoodsID);
             return null == goods ? null : goods.szName;
         }
 
         public static int GetItemBaseLevel(int nGoodsID)
         {
-            SGoodsSchemeInfo goods = GoodsScheme(nGoodsID);
+            SGoodsSchemeInfo goods = GetGoodsSchemeInfo(nGoodsID);
             return null == goods ? 0 : goods.lBaseLevel;
         }
 
         public static string GetIcon(int nGoodsID)
         {
-            SGoodsSchemeInfo goods = GoodsScheme(nGoodsID);
+            SGoodsSchemeInfo goods = GetGoodsSchemeInfo(nGoodsID);
             return null == goods ? null : goods.lIconID;
         }
 
@@ -698,7 +691,7 @@ namespace calrivio.Common
 
         static bool IsEquipmentOf(int nGoodsID, EMEQUIPMENT_SUBCLASS nSubClass)
         {
-            return GoodsScheme(nGoodsID) is SEquipmentSchemeInfo equipment && (int)nSubClass == equipment.lGoodsSubClass;
+            return GetGoodsSchemeInfo(nGoodsID) is SEquipmentSchemeInfo equipment && (int)nSubClass == equipment.lGoodsSubClass;
         }
 
         public static bool IsWing(int nGoodsID)
@@ -734,7 +727,7 @@ namespace calrivio.Common
 
         public static int GetLeechdomFlash(int nGoodsID)
         {
-            SLeechdomSchemeInfo leechdom = GoodsScheme(nGoodsID) as SLeechdomSchemeInfo;
+            SLeechdomSchemeInfo leechdom = GetGoodsSchemeInfo(nGoodsID) as SLeechdomSchemeInfo;
             return null == leechdom ? 0 : leechdom.nBornFlashLevel;
         }
 
