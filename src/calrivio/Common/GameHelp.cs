@@ -720,9 +720,7 @@ namespace calrivio.Common
         public static int GetBronFlash(int nGoodsID)
         {
             CSchemeCenter center = GetSchemeCenter();
-            Dictionary<string, string> flash = null == center ? null : center.GetEquipmentFlashSchemeInfo(nGoodsID);
-            string strFlash;
-            return null != flash && flash.TryGetValue("nFlashID", out strFlash) ? int.Parse(strFlash) : 0;
+            return SchemeCell(null == center ? null : center.GetEquipmentFlashSchemeInfo(nGoodsID), "nFlashID");
         }
 
         public static int GetLeechdomFlash(int nGoodsID)
