@@ -2325,7 +2325,7 @@ namespace calrivio.Common
         public static bool CheckMasterCanStart()
         {
             SStrikeNodeInfo node = GetStrikeNodeInfo();
-            return null != node && null != GetHero() && node.dwMaster == (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
+            return null != node && null != GetHero() && node.dwMaster == GetHeroPDBID();
         }
 
         /// <summary>
