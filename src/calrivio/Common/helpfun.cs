@@ -1,4 +1,3 @@
-using calrivio.Client.Entity;
 using calrivio.UI;
 
 namespace calrivio.Common
@@ -22,8 +21,7 @@ namespace calrivio.Common
         /// </summary>
         public static bool HeroIsCaption()
         {
-            CPerson hero = GameHelp.GetHero();
-            return null != hero && 0 != (hero.GetNumProp((uint)EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK) & (1 << (int)EMtDegreeMask.tDegreeMask_Captain));
+            return GameHelp.IsCaptain();
         }
 
         /// <summary>
