@@ -1,6 +1,5 @@
 using UnityEngine;
 using calrivio.Client.Entity;
-using calrivio.Client.Scheme;
 using calrivio.Common;
 
 namespace calrivio.UI
@@ -43,8 +42,7 @@ namespace calrivio.UI
         /// </summary>
         public static void SetTipsDataFromUID(RectTransform target, uint dwSkepID, bool bHero, long uid, bool bCompare, long uidCompare, bool bOperate = false, int nParam1 = 0, int nParam2 = 0)
         {
-            CEntityClient client = GameHelp.GetEntityClient();
-            CGoods goods = null == client ? null : client.GetEntity(uid) as CGoods;
+            CGoods goods = GameHelp.GetGoods(uid);
             if(null == goods)
             {
                 TRACE.ErrorLn("TipsManager: no goods with UID " + uid);
@@ -71,8 +69,7 @@ namespace calrivio.UI
 
         static TipsData GoodsTips(int nGoodsID, uint dwNum)
         {
-            CSchemeCenter schemeCenter = GameHelp.GetSchemeCenter();
-            SGoodsSchemeInfo info = null == schemeCenter ? null : schemeCenter.GetGoodsSchemeInfo(nGoodsID);
+            SGoodsSchemeInfo info = GameHelp.GetGoodsSchemeInfo(nGoodsID);
             if(null == info)
             {
                 TRACE.ErrorLn("TipsManager: no goods scheme for " + nGoodsID);
