@@ -423,9 +423,7 @@ namespace calrivio.UI
         /// </summary>
         public void OnClick_ByEvent(ushort wEventID)
         {
-            IEventEngine eventEngine = GameHelp.GetEventEngine();
-            if(null != eventEngine)
-                eventEngine.FireExecute(wEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_UI, this);
+            GameHelp.FireExecute(wEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_UI, this);
         }
 
         //------------------------------------------------------------------ siege war
