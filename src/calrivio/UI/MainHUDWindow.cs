@@ -501,7 +501,6 @@ namespace calrivio.UI
         {
             m_strScrollData = strData;
             UIManager.Instance.ShowWindow(WindowModel.ScrollSys.ToString());
-            GameHelp.KillTimer(SCROLL_TIMER, this);
             GameHelp.SetTimer(SCROLL_TIMER, SCROLL_SHOW_TIME, this);
         }
 
