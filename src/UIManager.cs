@@ -282,15 +282,23 @@ public class UIManager : MonoBehaviourEX<UIManager>
     /// </summary>
     public void ShowWindow(string typeName)
     {
+        WindowModelConfig config = ConfigNamed(typeName);
+        if(null != config)
+            OpenWinodwByModel((int)config.wm, 0);
+    }
+
+    /// <summary>
+    /// The config that names its window so; null, and an error in the log, without one.
+    /// </summary>
+    WindowModelConfig ConfigNamed(string windowName)
+    {
         foreach(WindowModelConfig config in m_Configs.Values)
         {
-            if(config.windowName == typeName)
-            {
-                OpenWinodwByModel((int)config.wm, 0);
-                return;
-            }
+            if(config.windowName == windowName)
+                return config;
         }
-        TRACE.ErrorLn("UIManager: no window config named " + typeName);
+        TRACE.ErrorLn("UIManager: no window config named " + windowName);
+        return null;
     }
 
     public void HideWindow(string typeName)
@@ -565,20 +573,16 @@ public class UIManager : MonoBehaviourEX<UIManager>
     /// </summary>
     public void AddWindowToCache(string name, GameObject o)
     {
-        foreach(WindowModelConfig config in m_Configs.Values)
-        {
-            if(config.windowName == name)
-            {
-                WindowViewItem item = new WindowViewItem();
-                item.wm = config.wm;
-                item.config = config;
-                item.window = o;
-                WindowTable[config.wm] = item;
-                RunCommands(config.wm);
-                return;
-            }
-        }
-        TRACE.ErrorLn("UIManager: no window config named " + name);
+        WindowModelConfig config = ConfigNamed(name);
+        if(null == config)
+            return;
+
+        WindowViewItem item = new WindowViewItem();
+        item.wm = config.wm;
+        item.config = config;
+        item.window = o;
+        WindowTable[config.wm] = item;
+        RunCommands(config.wm);
     }
 
     public void AddNotRollbackWindow(WindowModel wmode)
