@@ -394,11 +394,7 @@ namespace calrivio.Common
         public static bool RequestUseXPSkill()
         {
             CPerson hero = GetHero();
-            if(null == hero)
-                return false;
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, EMMSG_MODULEID.MSG_MODULEID_ACTION, (byte)EntityLogicDef.ENTITY_CMD_CAST_SPELL));
-            packet.Push(hero.GetUID());
-            return SendData(packet);
+            return null != hero && SendData(fillDataEx((byte)EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, (byte)EMMSG_MODULEID.MSG_MODULEID_ACTION, (byte)EntityLogicDef.ENTITY_CMD_CAST_SPELL, hero.GetUID()));
         }
 
         /// <summary>
