@@ -963,16 +963,16 @@ namespace calrivio.Common
         /// </summary>
         public static SkillContext PopSkillContext()
         {
-            return 0 == s_skillContexts.Count ? new SkillContext() : s_skillContexts.Pop();
+            return 0 == m_SkillContexts.Count ? new SkillContext() : m_SkillContexts.Pop();
         }
 
         public static void PushSkillContext(SkillContext context)
         {
             if(null != context)
-                s_skillContexts.Push(context);
+                m_SkillContexts.Push(context);
         }
 
-        static readonly Stack<SkillContext> s_skillContexts = new Stack<SkillContext>();
+        static Stack<SkillContext> m_SkillContexts = new Stack<SkillContext>();
 
         /// <summary>
         /// The number in the scheme row's column; 0 without the row or the column.
