@@ -49,11 +49,20 @@ namespace calrivio.Common
         }
 
         /// <summary>
+        /// The module the game loader holds under the name; null when none is, or before the
+        /// global game exists.
+        /// </summary>
+        static IModule GetModule(string strName)
+        {
+            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(strName);
+        }
+
+        /// <summary>
         /// The kin module; null until the global game exists.
         /// </summary>
         public static CKinClient GetKinClient()
         {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(CKinClient.MODULE_NAME) as CKinClient;
+            return GetModule(CKinClient.MODULE_NAME) as CKinClient;
         }
 
         /// <summary>
@@ -74,7 +83,7 @@ namespace calrivio.Common
         /// </summary>
         public static CSchemeCenter GetSchemeCenter()
         {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("SchemeCenter") as CSchemeCenter;
+            return GetModule("SchemeCenter") as CSchemeCenter;
         }
 
         /// <summary>
@@ -82,7 +91,7 @@ namespace calrivio.Common
         /// </summary>
         public static CEntityClient GetEntityClient()
         {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule("EntityClient") as CEntityClient;
+            return GetModule("EntityClient") as CEntityClient;
         }
 
         /// <summary>
@@ -94,7 +103,10 @@ namespace calrivio.Common
             return null == client ? null : client.GetHero();
         }
 
-        static CEntity EntityOf(long uid)
+        /// <summary>
+        /// The entity of the UID; null when the client holds none.
+        /// </summary>
+        public static CEntity GetEntityByUID(long uid)
         {
             CEntityClient client = GetEntityClient();
             return null == client ? null : client.GetEntity(uid);
@@ -122,16 +134,8 @@ namespace calrivio.Common
         /// </summary>
         static bool EntityViewCommand(long uid, object cmd, params object[] args)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             return null != entity && entity.ViewCommand(cmd, args);
-        }
-
-        /// <summary>
-        /// The module the game loader holds under the name; null before the global game exists.
-        /// </summary>
-        static IModule ModuleNamed(string strName)
-        {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(strName);
         }
 
         public static int GetHeroLevel()
@@ -217,7 +221,7 @@ namespace calrivio.Common
         /// </summary>
         static ICountry CountryOf(uint dwCountryID)
         {
-            CCountryClient client = CCountryClient.Get();
+            CCountryClient client = GetCountryClient();
             return null == client ? null : client.GetCountry(dwCountryID);
         }
 
@@ -390,11 +394,7 @@ namespace calrivio.Common
         public static bool RequestUseXPSkill()
         {
             CPerson hero = GetHero();
-            if(null == hero)
-                return false;
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, EMMSG_MODULEID.MSG_MODULEID_ACTION, (byte)EntityLogicDef.ENTITY_CMD_CAST_SPELL));
-            packet.Push(hero.GetUID());
-            return SendData(packet);
+            return null != hero && SendData(fillDataEx((byte)EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, (byte)EMMSG_MODULEID.MSG_MODULEID_ACTION, (byte)EntityLogicDef.ENTITY_CMD_CAST_SPELL, hero.GetUID()));
         }
 
         /// <summary>
@@ -407,32 +407,27 @@ namespace calrivio.Common
 
         public static CPerson GetPerson(long uid)
         {
-            return EntityOf(uid) as CPerson;
+            return GetEntityByUID(uid) as CPerson;
         }
 
         public static IEntity GetEntity(long uid)
         {
-            return EntityOf(uid);
-        }
-
-        public static CEntity GetEntityByUID(long uid)
-        {
-            return EntityOf(uid);
+            return GetEntityByUID(uid);
         }
 
         public static ICreature GetCreature(long uid)
         {
-            return EntityOf(uid) as ICreature;
+            return GetEntityByUID(uid) as ICreature;
         }
 
         public static CGoods GetGoods(long uid)
         {
-            return EntityOf(uid) as CGoods;
+            return GetEntityByUID(uid) as CGoods;
         }
 
         public static CLeechdom GetLeechdom(long uid)
         {
-            return EntityOf(uid) as CLeechdom;
+            return GetEntityByUID(uid) as CLeechdom;
         }
 
         /// <summary>
@@ -448,7 +443,7 @@ namespace calrivio.Common
         /// </summary>
         public static string GetEntityName(long uid)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             if(entity is CMast)
                 return ((CMast)entity).GetName();
             if(entity is CMonster)
@@ -467,13 +462,13 @@ namespace calrivio.Common
 
         public static int GetEntityNumProp(long uid, uint nPropID)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             return null == entity ? 0 : entity.GetNumProp(nPropID);
         }
 
         public static uint GetEntityViewIDByUID(long uid)
         {
-            CEntity entity = EntityOf(uid);
+            CEntity entity = GetEntityByUID(uid);
             return null == entity ? 0 : entity.GetEntityViewID();
         }
 
@@ -498,7 +493,7 @@ namespace calrivio.Common
 
         public static SCreatureFormData GetCreatureFormDataByUID(long uid)
         {
-            CCreature creature = EntityOf(uid) as CCreature;
+            CCreature creature = GetEntityByUID(uid) as CCreature;
             return null == creature ? null : creature.GetCreatureForm();
         }
 
@@ -512,7 +507,7 @@ namespace calrivio.Common
 
         public static bool IsMonster_Pawn(long uid)
         {
-            CMonster monster = EntityOf(uid) as CMonster;
+            CMonster monster = GetEntityByUID(uid) as CMonster;
             SMonsterSchemeInfo scheme = null == monster ? null : GetMonsterSchemeInfo(monster.GetNumProp((uint)EMCREATURE_PROP.CREATURE_MONSTER_ID));
             return null != scheme && (int)EMMONSTER_SELECTTYPE.MONSTER_SELECTTYPE_PAWN == scheme.lSelectType;
         }
@@ -557,12 +552,12 @@ namespace calrivio.Common
 
         public static IModule GetEntityFactory()
         {
-            return ModuleNamed("EntityFactory");
+            return GetModule("EntityFactory");
         }
 
         public static IModule GetSkinView()
         {
-            return ModuleNamed("SkinView");
+            return GetModule("SkinView");
         }
 
         /// <summary>
@@ -624,7 +619,7 @@ namespace calrivio.Common
         /// </summary>
         public static bool Equip(long uidGoods)
         {
-            CEquipment equipment = EntityOf(uidGoods) as CEquipment;
+            CEquipment equipment = GetEntityByUID(uidGoods) as CEquipment;
             return null != equipment && equipment.OnEquip(GetHero());
         }
 
@@ -635,19 +630,14 @@ namespace calrivio.Common
         public static bool Dress(long uidGoods)
         {
             CPerson hero = GetHero();
-            CEquipment equipment = EntityOf(uidGoods) as CEquipment;
+            CEquipment equipment = GetEntityByUID(uidGoods) as CEquipment;
             return null != hero && null != equipment && hero.ViewCommand(EntityLogicDef.ENTITY_TOVIEW_CHANGE_SKIN, equipment.GetNumProp((uint)GOODS_PROP.GOODS_PROP_GOODSID));
-        }
-
-        static SGoodsSchemeInfo GoodsScheme(int nGoodsID)
-        {
-            CSchemeCenter center = GetSchemeCenter();
-            return null == center ? null : center.GetGoodsSchemeInfo(nGoodsID);
         }
 
         public static SGoodsSchemeInfo GetGoodsSchemeInfo(int nGoodsID)
         {
-            return GoodsScheme(nGoodsID);
+            CSchemeCenter center = GetSchemeCenter();
+            return null == center ? null : center.GetGoodsSchemeInfo(nGoodsID);
         }
 
         public static SMonsterSchemeInfo GetMonsterSchemeInfo(int nMonsterID)
@@ -670,19 +660,19 @@ namespace calrivio.Common
 
         public static string GetItemName(int nGoodsID)
         {
-            SGoodsSchemeInfo goods = GoodsScheme(nGoodsID);
+            SGoodsSchemeInfo goods = GetGoodsSchemeInfo(nGoodsID);
             return null == goods ? null : goods.szName;
         }
 
         public static int GetItemBaseLevel(int nGoodsID)
         {
-            SGoodsSchemeInfo goods = GoodsScheme(nGoodsID);
+            SGoodsSchemeInfo goods = GetGoodsSchemeInfo(nGoodsID);
             return null == goods ? 0 : goods.lBaseLevel;
         }
 
         public static string GetIcon(int nGoodsID)
         {
-            SGoodsSchemeInfo goods = GoodsScheme(nGoodsID);
+            SGoodsSchemeInfo goods = GetGoodsSchemeInfo(nGoodsID);
             return null == goods ? null : goods.lIconID;
         }
 
@@ -697,7 +687,7 @@ namespace calrivio.Common
 
         static bool IsEquipmentOf(int nGoodsID, EMEQUIPMENT_SUBCLASS nSubClass)
         {
-            return GoodsScheme(nGoodsID) is SEquipmentSchemeInfo equipment && (int)nSubClass == equipment.lGoodsSubClass;
+            return GetGoodsSchemeInfo(nGoodsID) is SEquipmentSchemeInfo equipment && (int)nSubClass == equipment.lGoodsSubClass;
         }
 
         public static bool IsWing(int nGoodsID)
@@ -726,14 +716,12 @@ namespace calrivio.Common
         public static int GetBronFlash(int nGoodsID)
         {
             CSchemeCenter center = GetSchemeCenter();
-            Dictionary<string, string> flash = null == center ? null : center.GetEquipmentFlashSchemeInfo(nGoodsID);
-            string strFlash;
-            return null != flash && flash.TryGetValue("nFlashID", out strFlash) ? int.Parse(strFlash) : 0;
+            return SchemeCell(null == center ? null : center.GetEquipmentFlashSchemeInfo(nGoodsID), "nFlashID");
         }
 
         public static int GetLeechdomFlash(int nGoodsID)
         {
-            SLeechdomSchemeInfo leechdom = GoodsScheme(nGoodsID) as SLeechdomSchemeInfo;
+            SLeechdomSchemeInfo leechdom = GetGoodsSchemeInfo(nGoodsID) as SLeechdomSchemeInfo;
             return null == leechdom ? 0 : leechdom.nBornFlashLevel;
         }
 
@@ -975,16 +963,16 @@ namespace calrivio.Common
         /// </summary>
         public static SkillContext PopSkillContext()
         {
-            return 0 == s_skillContexts.Count ? new SkillContext() : s_skillContexts.Pop();
+            return 0 == m_SkillContexts.Count ? new SkillContext() : m_SkillContexts.Pop();
         }
 
         public static void PushSkillContext(SkillContext context)
         {
             if(null != context)
-                s_skillContexts.Push(context);
+                m_SkillContexts.Push(context);
         }
 
-        static readonly Stack<SkillContext> s_skillContexts = new Stack<SkillContext>();
+        static Stack<SkillContext> m_SkillContexts = new Stack<SkillContext>();
 
         /// <summary>
         /// The number in the scheme row's column; 0 without the row or the column.
@@ -1342,15 +1330,6 @@ namespace calrivio.Common
             MSG_SKEP_RANGE,
         }
 
-        /// <summary>
-        /// The module the game loader holds under the name; null when none is, or before the
-        /// global game exists.
-        /// </summary>
-        static IModule GetModule(string strName)
-        {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(strName);
-        }
-
         public static GlobalGame GetGame()
         {
             return GlobalGame.Instance;
@@ -1363,7 +1342,7 @@ namespace calrivio.Common
 
         public static CCountryClient GetCountryClient()
         {
-            return GetModule(CCountryClient.MODULE_NAME) as CCountryClient;
+            return CCountryClient.Get();
         }
 
         public static IModule GetBattleTeamClient()
@@ -2342,7 +2321,7 @@ namespace calrivio.Common
         public static bool CheckMasterCanStart()
         {
             SStrikeNodeInfo node = GetStrikeNodeInfo();
-            return null != node && null != GetHero() && node.dwMaster == (uint)HeroProp(EMCREATURE_PROP.CREATURE_PROP_PDBID);
+            return null != node && null != GetHero() && node.dwMaster == GetHeroPDBID();
         }
 
         /// <summary>

@@ -423,9 +423,7 @@ namespace calrivio.UI
         /// </summary>
         public void OnClick_ByEvent(ushort wEventID)
         {
-            IEventEngine eventEngine = GameHelp.GetEventEngine();
-            if(null != eventEngine)
-                eventEngine.FireExecute(wEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_UI, this);
+            GameHelp.FireExecute(wEventID, (byte)EMSOURCE_TYPE.SOURCE_TYPE_UI, this);
         }
 
         //------------------------------------------------------------------ siege war
@@ -503,7 +501,6 @@ namespace calrivio.UI
         {
             m_strScrollData = strData;
             UIManager.Instance.ShowWindow(WindowModel.ScrollSys.ToString());
-            GameHelp.KillTimer(SCROLL_TIMER, this);
             GameHelp.SetTimer(SCROLL_TIMER, SCROLL_SHOW_TIME, this);
         }
 
