@@ -1,63 +1,38 @@
-using System.Collections.Generic;
-
 namespace calrivio.Common
 {
     public class CEventEngine : IEventEngine
     {
-        Dictionary<uint, List<IEventExecuteSink>> m_sinks = new Dictionary<uint, List<IEventExecuteSink>>();
-        Dictionary<uint, List<IEventVoteSink>> m_voteSinks = new Dictionary<uint, List<IEventVoteSink>>();
+        CSinkTable<IEventExecuteSink> m_sinks = new CSinkTable<IEventExecuteSink>();
+        CSinkTable<IEventVoteSink> m_voteSinks = new CSinkTable<IEventVoteSink>();
 
         static uint Key(ushort wEventID, byte bSrcType)
         {
             return ((uint)wEventID << 8) | bSrcType;
         }
 
-        static void Add<T>(Dictionary<uint, List<T>> all, T sink, ushort wEventID, byte bSrcType)
-        {
-            List<T> sinks;
-            if(!all.TryGetValue(Key(wEventID, bSrcType), out sinks))
-            {
-                sinks = new List<T>();
-                all[Key(wEventID, bSrcType)] = sinks;
-            }
-            if(!sinks.Contains(sink))
-                sinks.Add(sink);
-        }
-
-        static void Remove<T>(Dictionary<uint, List<T>> all, T sink, ushort wEventID, byte bSrcType)
-        {
-            List<T> sinks;
-            if(all.TryGetValue(Key(wEventID, bSrcType), out sinks))
-                sinks.Remove(sink);
-        }
-
         public void Subscibe(IEventExecuteSink sink, ushort wEventID, byte bSrcType)
         {
-            Add(m_sinks, sink, wEventID, bSrcType);
+            m_sinks.Add(Key(wEventID, bSrcType), sink);
         }
 
         public void UnSubscibe(IEventExecuteSink sink, ushort wEventID, byte bSrcType)
         {
-            Remove(m_sinks, sink, wEventID, bSrcType);
+            m_sinks.Remove(Key(wEventID, bSrcType), sink);
         }
 
         public void Subscibe(IEventVoteSink sink, ushort wEventID, byte bSrcType)
         {
-            Add(m_voteSinks, sink, wEventID, bSrcType);
+            m_voteSinks.Add(Key(wEventID, bSrcType), sink);
         }
 
         public void UnSubscibe(IEventVoteSink sink, ushort wEventID, byte bSrcType)
         {
-            Remove(m_voteSinks, sink, wEventID, bSrcType);
+            m_voteSinks.Remove(Key(wEventID, bSrcType), sink);
         }
 
         public bool FireVote(ushort wEventID, byte bSrcType, object pContext)
         {
-            List<IEventVoteSink> sinks;
-            if(!m_voteSinks.TryGetValue(Key(wEventID, bSrcType), out sinks))
-                return true;
-
-            foreach(IEventVoteSink sink in sinks.ToArray())
+            foreach(IEventVoteSink sink in m_voteSinks.Get(Key(wEventID, bSrcType)))
             {
                 if(!sink.OnVote(wEventID, bSrcType, pContext))
                     return false;
@@ -70,11 +45,7 @@ namespace calrivio.Common
         /// </summary>
         public void FireExecute(ushort wEventID, byte bSrcType, object pContext)
         {
-            List<IEventExecuteSink> sinks;
-            if(!m_sinks.TryGetValue(Key(wEventID, bSrcType), out sinks))
-                return;
-
-            foreach(IEventExecuteSink sink in sinks.ToArray())
+            foreach(IEventExecuteSink sink in m_sinks.Get(Key(wEventID, bSrcType)))
             {
                 sink.OnExecute(wEventID, bSrcType, pContext);
             }

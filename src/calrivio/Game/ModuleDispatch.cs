@@ -17,14 +17,14 @@ namespace calrivio.Game
         public const uint EVENT_LATEUPDATE = 4;
 
         List<KeyValuePair<IModule, uint>> m_modules;
-        Dictionary<uint, List<IMessageExecuteSink>> m_executeSinks;
-        Dictionary<uint, List<IMessageVoteSink>> m_voteSinks;
+        CSinkTable<IMessageExecuteSink> m_executeSinks;
+        CSinkTable<IMessageVoteSink> m_voteSinks;
 
         public bool Create()
         {
             m_modules = new List<KeyValuePair<IModule, uint>>();
-            m_executeSinks = new Dictionary<uint, List<IMessageExecuteSink>>();
-            m_voteSinks = new Dictionary<uint, List<IMessageVoteSink>>();
+            m_executeSinks = new CSinkTable<IMessageExecuteSink>();
+            m_voteSinks = new CSinkTable<IMessageVoteSink>();
             return true;
         }
 
@@ -75,46 +75,24 @@ namespace calrivio.Game
                 module.LateUpdate();
         }
 
-        static void Add<T>(Dictionary<uint, List<T>> sinks, uint nModuleID, T sink)
-        {
-            List<T> list;
-            if(!sinks.TryGetValue(nModuleID, out list))
-            {
-                list = new List<T>();
-                sinks[nModuleID] = list;
-            }
-            if(!list.Contains(sink))
-                list.Add(sink);
-        }
-
-        static T[] Get<T>(Dictionary<uint, List<T>> sinks, uint nModuleID)
-        {
-            List<T> list;
-            return sinks.TryGetValue(nModuleID, out list) ? list.ToArray() : new T[0];
-        }
-
         public void Subscibe(uint nModuleID, IMessageExecuteSink sink)
         {
-            Add(m_executeSinks, nModuleID, sink);
+            m_executeSinks.Add(nModuleID, sink);
         }
 
         public void Subscibe(uint nModuleID, IMessageVoteSink sink)
         {
-            Add(m_voteSinks, nModuleID, sink);
+            m_voteSinks.Add(nModuleID, sink);
         }
 
         public void UnSubscibe(uint nModuleID, IMessageExecuteSink sink)
         {
-            List<IMessageExecuteSink> list;
-            if(m_executeSinks.TryGetValue(nModuleID, out list))
-                list.Remove(sink);
+            m_executeSinks.Remove(nModuleID, sink);
         }
 
         public void UnSubscibe(uint nModuleID, IMessageVoteSink sink)
         {
-            List<IMessageVoteSink> list;
-            if(m_voteSinks.TryGetValue(nModuleID, out list))
-                list.Remove(sink);
+            m_voteSinks.Remove(nModuleID, sink);
         }
 
         /// <summary>
@@ -125,13 +103,13 @@ namespace calrivio.Game
         {
             SGameMsgHead head = packet.Pop<SGameMsgHead>();
             int nBody = packet.GetOffset();
-            foreach(IMessageVoteSink sink in Get(m_voteSinks, head.bKeyModule))
+            foreach(IMessageVoteSink sink in m_voteSinks.Get(head.bKeyModule))
             {
                 packet.SetOffset(nBody);
                 if(!sink.OnVote(head.bKeyModule, head, packet))
                     return;
             }
-            foreach(IMessageExecuteSink sink in Get(m_executeSinks, head.bKeyModule))
+            foreach(IMessageExecuteSink sink in m_executeSinks.Get(head.bKeyModule))
             {
                 packet.SetOffset(nBody);
                 sink.OnExecute(head.bKeyModule, head, packet);
