@@ -135,7 +135,7 @@ namespace calrivio
 
         public static CPacketRecv RecvFromString(string str)
         {
-            return new CPacketRecv(Encoding.UTF8.GetBytes(str ?? string.Empty));
+            return new CPacketRecv(Function.GetEncodeBytes(str));
         }
 
         //------------------------------------------------------------------ settings
@@ -681,7 +681,7 @@ namespace calrivio
         /// </summary>
         public static byte[] StringToByte(string str, int datalen)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(str ?? string.Empty);
+            byte[] bytes = Function.GetEncodeBytes(str);
             if(datalen <= 0)
                 return bytes;
             Array.Resize(ref bytes, datalen);
@@ -910,7 +910,7 @@ namespace calrivio
 
             if(type == typeof(string))
             {
-                byte[] bytes = Encoding.UTF8.GetBytes((string)value ?? string.Empty);
+                byte[] bytes = Function.GetEncodeBytes((string)value);
                 writer.Write(bytes.Length);
                 writer.Write(bytes);
             }
