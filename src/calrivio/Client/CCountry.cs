@@ -18,8 +18,8 @@ namespace calrivio.Client
         uint m_dwCountryID;
         string m_strCountryName = string.Empty;
         Dictionary<uint, ICountryPart> m_Parts = new Dictionary<uint, ICountryPart>();
-        Dictionary<uint, List<IMessageExecuteSink>> m_ExecuteSinks = new Dictionary<uint, List<IMessageExecuteSink>>();
-        Dictionary<uint, List<IMessageVoteSink>> m_VoteSinks = new Dictionary<uint, List<IMessageVoteSink>>();
+        CSinkTable<IMessageExecuteSink> m_ExecuteSinks = new CSinkTable<IMessageExecuteSink>();
+        CSinkTable<IMessageVoteSink> m_VoteSinks = new CSinkTable<IMessageVoteSink>();
         Dictionary<int, SCountryDataCoolInfo> m_CoolInfos = new Dictionary<int, SCountryDataCoolInfo>();
 
         /// <summary>
@@ -129,44 +129,24 @@ namespace calrivio.Client
             return m_Parts.TryGetValue(partId, out part) ? part : null;
         }
 
-        static bool Add<T>(Dictionary<uint, List<T>> sinks, uint nMsgID, T sink)
-        {
-            List<T> list;
-            if(!sinks.TryGetValue(nMsgID, out list))
-            {
-                list = new List<T>();
-                sinks[nMsgID] = list;
-            }
-            if(null == sink || list.Contains(sink))
-                return false;
-            list.Add(sink);
-            return true;
-        }
-
-        static bool Remove<T>(Dictionary<uint, List<T>> sinks, uint nMsgID, T sink)
-        {
-            List<T> list;
-            return sinks.TryGetValue(nMsgID, out list) && list.Remove(sink);
-        }
-
         public bool Subscibe(uint msgId, IMessageExecuteSink sink, string desc)
         {
-            return Add(m_ExecuteSinks, msgId, sink);
+            return m_ExecuteSinks.Add(msgId, sink);
         }
 
         public bool Subscibe(uint msgId, IMessageVoteSink sink, string desc)
         {
-            return Add(m_VoteSinks, msgId, sink);
+            return m_VoteSinks.Add(msgId, sink);
         }
 
         public bool UnSubscibe(uint msgId, IMessageExecuteSink sink)
         {
-            return Remove(m_ExecuteSinks, msgId, sink);
+            return m_ExecuteSinks.Remove(msgId, sink);
         }
 
         public bool UnSubscibe(uint msgId, IMessageVoteSink sink)
         {
-            return Remove(m_VoteSinks, msgId, sink);
+            return m_VoteSinks.Remove(msgId, sink);
         }
 
         /// <summary>
@@ -177,25 +157,17 @@ namespace calrivio.Client
         public bool OnMessage(SGameMsgHead head, CPacketRecv packet)
         {
             int nBody = packet.GetOffset();
-            List<IMessageVoteSink> votes;
-            if(m_VoteSinks.TryGetValue(head.bKeyAction, out votes))
+            foreach(IMessageVoteSink sink in m_VoteSinks.Get(head.bKeyAction))
             {
-                foreach(IMessageVoteSink sink in votes.ToArray())
-                {
-                    packet.SetOffset(nBody);
-                    if(!sink.OnVote(head.bKeyAction, head, packet))
-                        return false;
-                }
+                packet.SetOffset(nBody);
+                if(!sink.OnVote(head.bKeyAction, head, packet))
+                    return false;
             }
 
-            List<IMessageExecuteSink> sinks;
-            if(m_ExecuteSinks.TryGetValue(head.bKeyAction, out sinks))
+            foreach(IMessageExecuteSink sink in m_ExecuteSinks.Get(head.bKeyAction))
             {
-                foreach(IMessageExecuteSink sink in sinks.ToArray())
-                {
-                    packet.SetOffset(nBody);
-                    sink.OnExecute(head.bKeyAction, head, packet);
-                }
+                packet.SetOffset(nBody);
+                sink.OnExecute(head.bKeyAction, head, packet);
             }
             return true;
         }

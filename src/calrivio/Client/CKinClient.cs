@@ -40,7 +40,7 @@ namespace calrivio.Client
         int m_nDoRedPointCount;
         IKinSkillPart m_SkillPart = new CKinSkillPart();
         CKinAuction m_Auction = new CKinAuction();
-        Dictionary<uint, List<IMessageExecuteSink>> m_Sinks = new Dictionary<uint, List<IMessageExecuteSink>>();
+        CSinkTable<IMessageExecuteSink> m_Sinks = new CSinkTable<IMessageExecuteSink>();
 
         public string ModuleName { get; set; }
 
@@ -562,22 +562,12 @@ namespace calrivio.Client
         /// </summary>
         public bool Subscibe(uint nMessageID, IMessageExecuteSink messageSink, string strRefParam)
         {
-            List<IMessageExecuteSink> sinks;
-            if(!m_Sinks.TryGetValue(nMessageID, out sinks))
-            {
-                sinks = new List<IMessageExecuteSink>();
-                m_Sinks[nMessageID] = sinks;
-            }
-            if(null == messageSink || sinks.Contains(messageSink))
-                return false;
-            sinks.Add(messageSink);
-            return true;
+            return m_Sinks.Add(nMessageID, messageSink);
         }
 
         public bool UnSubscibe(uint nMessageID, IMessageExecuteSink messageSink)
         {
-            List<IMessageExecuteSink> sinks;
-            return m_Sinks.TryGetValue(nMessageID, out sinks) && sinks.Remove(messageSink);
+            return m_Sinks.Remove(nMessageID, messageSink);
         }
 
         internal static void Fire(int nEventID, object context)
@@ -703,11 +693,7 @@ namespace calrivio.Client
         {
             int nBody = recved.GetOffset();
             OnMessage(msgHead, recved);
-            List<IMessageExecuteSink> sinks;
-            if(!m_Sinks.TryGetValue(msgHead.bKeyAction, out sinks))
-                return;
-
-            foreach(IMessageExecuteSink sink in sinks.ToArray())
+            foreach(IMessageExecuteSink sink in m_Sinks.Get(msgHead.bKeyAction))
             {
                 recved.SetOffset(nBody);
                 sink.OnExecute(nMessageID, msgHead, recved);

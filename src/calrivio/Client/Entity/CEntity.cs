@@ -23,8 +23,8 @@ namespace calrivio.Client.Entity
         Vector3 m_vPosition;
         Vector3 m_vForward;
         uint m_nViewID;
-        readonly Dictionary<uint, List<IMessageExecuteSink>> m_executeSinks = new Dictionary<uint, List<IMessageExecuteSink>>();
-        readonly Dictionary<uint, List<IMessageVoteSink>> m_voteSinks = new Dictionary<uint, List<IMessageVoteSink>>();
+        readonly CSinkTable<IMessageExecuteSink> m_executeSinks = new CSinkTable<IMessageExecuteSink>();
+        readonly CSinkTable<IMessageVoteSink> m_voteSinks = new CSinkTable<IMessageVoteSink>();
 
         /// <summary>
         /// The class holds the numeric props below nPropCount, and the string props of strPropTypes
@@ -246,7 +246,7 @@ namespace calrivio.Client.Entity
         public bool OnMessage(uint msgID, SGameMsgHead msgHead, CPacketRecv vRecvPkg)
         {
             int nBody = vRecvPkg.GetOffset();
-            foreach(IMessageVoteSink sink in Sinks(m_voteSinks, msgID))
+            foreach(IMessageVoteSink sink in m_voteSinks.Get(msgID))
             {
                 vRecvPkg.SetOffset(nBody);
                 if(!sink.OnVote(msgID, msgHead, vRecvPkg))
@@ -263,41 +263,12 @@ namespace calrivio.Client.Entity
                     return false;
             }
 
-            foreach(IMessageExecuteSink sink in Sinks(m_executeSinks, msgID))
+            foreach(IMessageExecuteSink sink in m_executeSinks.Get(msgID))
             {
                 vRecvPkg.SetOffset(nBody);
                 sink.OnExecute(msgID, msgHead, vRecvPkg);
             }
             return true;
-        }
-
-        static T[] Sinks<T>(Dictionary<uint, List<T>> all, uint msg)
-        {
-            List<T> sinks;
-            return all.TryGetValue(msg, out sinks) ? sinks.ToArray() : new T[0];
-        }
-
-        static bool Add<T>(Dictionary<uint, List<T>> all, uint msg, T sink)
-        {
-            List<T> sinks;
-            if(null == sink)
-                return false;
-            if(!all.TryGetValue(msg, out sinks))
-            {
-                sinks = new List<T>();
-                all[msg] = sinks;
-            }
-            if(sinks.Contains(sink))
-                return false;
-
-            sinks.Add(sink);
-            return true;
-        }
-
-        static bool Remove<T>(Dictionary<uint, List<T>> all, uint msg, T sink)
-        {
-            List<T> sinks;
-            return all.TryGetValue(msg, out sinks) && sinks.Remove(sink);
         }
 
         /// <summary>
@@ -306,22 +277,22 @@ namespace calrivio.Client.Entity
         /// </summary>
         public bool Subscibe(uint msg, IMessageExecuteSink comp, string vTypeName)
         {
-            return Add(m_executeSinks, msg, comp);
+            return m_executeSinks.Add(msg, comp);
         }
 
         public bool Subscibe(uint msg, IMessageVoteSink comp, string vTypeName)
         {
-            return Add(m_voteSinks, msg, comp);
+            return m_voteSinks.Add(msg, comp);
         }
 
         public bool UnSubscibe(uint msg, IMessageExecuteSink comp)
         {
-            return Remove(m_executeSinks, msg, comp);
+            return m_executeSinks.Remove(msg, comp);
         }
 
         public bool UnSubscibe(uint msg, IMessageVoteSink comp)
         {
-            return Remove(m_voteSinks, msg, comp);
+            return m_voteSinks.Remove(msg, comp);
         }
 
         /// <summary>
