@@ -72,7 +72,7 @@ public class KinCountryTests : IDisposable
         DeliverCountry((EMMsgCountry)250, new SCountryBaseInfo());
 
         Assert.Equal(0, kin.GetKinList().nTotalNum);
-        Assert.Null(CCountryClient.Get().GetCountry(COUNTRY).GetBasePart().GetBaseInfo());
+        Assert.Null(GameHelp.GetCountryClient().GetCountry(COUNTRY).GetBasePart().GetBaseInfo());
     }
 
     [Fact]
@@ -159,7 +159,7 @@ public class KinCountryTests : IDisposable
         GameHelp.GetEventEngine().Subscibe(new EventSink(c => heard = c), DCountryEvent.EVENT_COUNTRY_BASE_UPDATE, (byte)EMSOURCE_TYPE.SOURCE_TYPE_COUNTRY);
         DeliverCountry(EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART, info);
 
-        SCountryBaseInfo got = CCountryClient.Get().GetCountry(COUNTRY).GetBasePart().GetBaseInfo();
+        SCountryBaseInfo got = GameHelp.GetCountryClient().GetCountry(COUNTRY).GetBasePart().GetBaseInfo();
         Assert.Equal("Eastland", got.szName);
         Assert.Equal(9u, got.dwKingPlayerID);
         Assert.Same(got, heard);
@@ -169,7 +169,7 @@ public class KinCountryTests : IDisposable
     public void TaskAndWarMessagesReachTheirPartsGetters()
     {
         LuaState la = TestGame.Start();
-        CCountry country = CCountryClient.Get().GetCountry(COUNTRY);
+        CCountry country = GameHelp.GetCountryClient().GetCountry(COUNTRY);
         SCountryTaskInfo task = new SCountryTaskInfo();
         task.dwID = 5;
         task.nType = 2;
@@ -198,7 +198,7 @@ public class KinCountryTests : IDisposable
     public void FlaggedDataIsAskedForOnceACoolTime()
     {
         TestGame.Start();
-        CCountry country = CCountryClient.Get().GetCountry(COUNTRY);
+        CCountry country = GameHelp.GetCountryClient().GetCountry(COUNTRY);
         int nTask = (int)EMCountryPart.COUNTRYPART_TASK;
         int nSent = GameServer.Instance().Sent.Count;
 
@@ -246,7 +246,7 @@ public class KinCountryTests : IDisposable
         DeliverCountry(EMMsgCountry.ENUM_MSG_COUNTRY_EXPLOIT_SEND_EXPLOITINFO, exploit);
         DeliverCountry(EMMsgCountry.ENUM_MSG_COUNTRY_OFFICER_BUILD_CLIENT_PART, new SCountryOfficerInfo[] { king });
 
-        Assert.Same(CCountryClient.Get().GetCountry(COUNTRY), part.GetMyCountry());
+        Assert.Same(GameHelp.GetCountryClient().GetCountry(COUNTRY), part.GetMyCountry());
         Assert.True(part.GetPlayerFlag((uint)EMCountryPlayerFlag.COUNTRY_PLAYER_FLAG_SALARY));
         Assert.False(part.GetPlayerFlag((uint)EMCountryPlayerFlag.COUNTRY_PLAYER_FLAG_BOON));
         Assert.True(part.IsEmperor());

@@ -23,14 +23,6 @@ namespace calrivio.Client
 
         public float Progress { get; set; }
 
-        /// <summary>
-        /// The module the game loader created at the start; null before the global game exists.
-        /// </summary>
-        public static CCountryClient Get()
-        {
-            return null == GlobalGame.Instance ? null : GlobalGame.Instance.GetGameLoader().GetModule(MODULE_NAME) as CCountryClient;
-        }
-
         public bool Create()
         {
             GlobalGame.Instance.GetGameLoader().GetModuleDispatch().Subscibe((uint)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, this);

@@ -12,6 +12,11 @@ namespace calrivio.Client
     public class CMatchClient : IModule, IMessageExecuteSink
     {
         /// <summary>
+        /// The name the game loader holds the module under.
+        /// </summary>
+        public const string MODULE_NAME = "MatchClient";
+
+        /// <summary>
         /// The actions of the match messages: first those the client sends, then those the server
         /// sends.
         /// </summary>

@@ -83,7 +83,7 @@ namespace calrivio.Common
         /// </summary>
         public static CSchemeCenter GetSchemeCenter()
         {
-            return GetModule("SchemeCenter") as CSchemeCenter;
+            return GetModule(CSchemeCenter.MODULE_NAME) as CSchemeCenter;
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace calrivio.Common
         /// </summary>
         public static CEntityClient GetEntityClient()
         {
-            return GetModule("EntityClient") as CEntityClient;
+            return GetModule(CEntityClient.MODULE_NAME) as CEntityClient;
         }
 
         /// <summary>
@@ -1337,12 +1337,12 @@ namespace calrivio.Common
 
         public static CMatchClient GetMatchClient()
         {
-            return GetModule("MatchClient") as CMatchClient;
+            return GetModule(CMatchClient.MODULE_NAME) as CMatchClient;
         }
 
         public static CCountryClient GetCountryClient()
         {
-            return CCountryClient.Get();
+            return GetModule(CCountryClient.MODULE_NAME) as CCountryClient;
         }
 
         public static IModule GetBattleTeamClient()

@@ -32,9 +32,9 @@ namespace calrivio.Game
         {
             m_ModuleDispatch = new ModuleDispatch();
             m_ModuleDispatch.Create();
-            Reg("SchemeCenter", new calrivio.Client.Scheme.CSchemeCenter());
-            Reg("EntityClient", new calrivio.Client.Entity.CEntityClient());
-            Reg("MatchClient", new calrivio.Client.CMatchClient());
+            Reg(calrivio.Client.Scheme.CSchemeCenter.MODULE_NAME, new calrivio.Client.Scheme.CSchemeCenter());
+            Reg(calrivio.Client.Entity.CEntityClient.MODULE_NAME, new calrivio.Client.Entity.CEntityClient());
+            Reg(calrivio.Client.CMatchClient.MODULE_NAME, new calrivio.Client.CMatchClient());
             Reg(calrivio.Client.CKinClient.MODULE_NAME, new calrivio.Client.CKinClient());
             Reg(calrivio.Client.CCountryClient.MODULE_NAME, new calrivio.Client.CCountryClient());
             StartLoadAllModule();

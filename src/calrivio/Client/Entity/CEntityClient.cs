@@ -11,6 +11,11 @@ namespace calrivio.Client.Entity
     /// </summary>
     public class CEntityClient : IModule, IMessageExecuteSink
     {
+        /// <summary>
+        /// The name the game loader holds the module under.
+        /// </summary>
+        public const string MODULE_NAME = "EntityClient";
+
         readonly Dictionary<long, CEntity> m_entities = new Dictionary<long, CEntity>();
         CPerson m_Hero;
 

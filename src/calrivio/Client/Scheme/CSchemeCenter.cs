@@ -13,6 +13,11 @@ namespace calrivio.Client.Scheme
     public class CSchemeCenter : IModule, ITimerHandler
     {
         /// <summary>
+        /// The name the game loader holds the module under.
+        /// </summary>
+        public const string MODULE_NAME = "SchemeCenter";
+
+        /// <summary>
         /// The timer on which asynchronous nodes are loaded.
         /// </summary>
         const int TIMER_LOAD_ASYN = 1;
