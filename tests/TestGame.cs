@@ -39,10 +39,7 @@ static class TestGame
     {
         SGameMsgHead head = new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_CLIENT, module, action);
         head.bSrcEndPoint = (byte)EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE;
-        CPacketSend packet = new CPacketSend(head);
-        foreach(object record in body)
-            packet.Push(record);
-        GameServer.Instance().Deliver(packet.GetData());
+        GameServer.Instance().Deliver(new CPacketSend(head, body).GetData());
     }
 
     /// <summary>

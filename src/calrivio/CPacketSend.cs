@@ -10,9 +10,14 @@ namespace calrivio
     {
         List<byte> m_data = new List<byte>();
 
-        public CPacketSend(SGameMsgHead head)
+        /// <summary>
+        /// The head, then each record of the body.
+        /// </summary>
+        public CPacketSend(SGameMsgHead head, params object[] body)
         {
             Push(head);
+            foreach(object record in body)
+                Push(record);
         }
 
         /// <summary>

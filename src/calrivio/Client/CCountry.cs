@@ -182,8 +182,7 @@ namespace calrivio.Client
         /// </summary>
         public static bool SendData(uint dwCountryID, EMMsgCountry eAction, object[] body)
         {
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_COUNTRY, (byte)eAction));
-            packet.Push(dwCountryID);
+            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_COUNTRY, (byte)eAction), dwCountryID);
             foreach(object record in body)
             {
                 packet.Push(record);

@@ -269,12 +269,7 @@ namespace calrivio.Client
         /// </summary>
         static void Send(int nAction, params object[] body)
         {
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_KIN, (byte)nAction));
-            foreach(object record in body)
-            {
-                packet.Push(record);
-            }
-            GameHelp.SendData(packet);
+            GameHelp.SendData(new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_KIN, (byte)nAction), body));
         }
 
         public void KinListRequest(int page, int type, string name, int findKinId)

@@ -68,10 +68,7 @@ namespace calrivio.Common
 
         static bool Send(EMMSG_MODULEID module, EMRequest action, params object[] body)
         {
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, module, (byte)action));
-            foreach(object record in body)
-                packet.Push(record);
-            return GameHelp.SendData(packet);
+            return GameHelp.SendData(new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, module, (byte)action), body));
         }
 
         /// <summary>

@@ -1614,10 +1614,7 @@ namespace calrivio.Common
         /// </summary>
         public static CPacketSend fillDataEx(byte bDestEndPoint, byte bModule, byte bAction, object pData)
         {
-            CPacketSend packet = new CPacketSend(new SGameMsgHead((EMMSG_ENDPOINT)bDestEndPoint, (EMMSG_MODULEID)bModule, bAction));
-            if(null != pData)
-                packet.Push(pData);
-            return packet;
+            return new CPacketSend(new SGameMsgHead((EMMSG_ENDPOINT)bDestEndPoint, (EMMSG_MODULEID)bModule, bAction), null == pData ? new object[0] : new[] { pData });
         }
 
         static CPacketSend ChatData(EMMSG_ENDPOINT dest, EMMSG_MODULEID module, EMHelpMsg action, uint dwChannel, string szText)
@@ -2375,10 +2372,7 @@ namespace calrivio.Common
         /// </summary>
         static bool SendMatch(CMatchClient.EMMsgMatch action, params object[] values)
         {
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, EMMSG_MODULEID.MSG_MODULEID_MATCH, (byte)action));
-            foreach(object value in values)
-                packet.Push(value);
-            return SendData(packet);
+            return SendData(new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, EMMSG_MODULEID.MSG_MODULEID_MATCH, (byte)action), values));
         }
 
         public static bool RequestAddMatch(uint dwStrikeNameID, byte nLevel)
