@@ -792,16 +792,6 @@ namespace calrivio.Common
         //------------------------------------------------------------------ maps and countries
 
         /// <summary>
-        /// The country's base info as the server sent it; null while it has not.
-        /// </summary>
-        static SCountryBaseInfo BaseInfo(uint dwCountryID)
-        {
-            CCountryClient client = GameHelp.GetCountryClient();
-            CCountry country = null == client ? null : client.GetCountry(dwCountryID);
-            return null == country ? null : country.GetBasePart().GetBaseInfo();
-        }
-
-        /// <summary>
         /// The base infos the server sent of the countries (EMCountryID), of the world when
         /// dwWorldID is not 0.
         /// </summary>
@@ -810,7 +800,7 @@ namespace calrivio.Common
             List<SCountryBaseInfo> infos = new List<SCountryBaseInfo>();
             foreach(EMCountryID nID in Enum.GetValues(typeof(EMCountryID)))
             {
-                SCountryBaseInfo info = BaseInfo((uint)nID);
+                SCountryBaseInfo info = GameHelp.CountryBaseInfo((uint)nID);
                 if(null != info && (0 == dwWorldID || info.dwDBWorldID == dwWorldID))
                     infos.Add(info);
             }
@@ -822,7 +812,7 @@ namespace calrivio.Common
         /// </summary>
         public static string GetCountryName(uint dwCountryID)
         {
-            SCountryBaseInfo info = BaseInfo(dwCountryID);
+            SCountryBaseInfo info = GameHelp.CountryBaseInfo(dwCountryID);
             return null == info ? null : info.szName;
         }
 
@@ -831,7 +821,7 @@ namespace calrivio.Common
         /// </summary>
         public static SICountryBaseInfo GetCountryBaseInfo(uint dwCountryID)
         {
-            SCountryBaseInfo info = BaseInfo(dwCountryID);
+            SCountryBaseInfo info = GameHelp.CountryBaseInfo(dwCountryID);
             return null == info ? null : (SICountryBaseInfo)Api.Structcpy(new SICountryBaseInfo(), info);
         }
 
@@ -878,20 +868,11 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The hero's country part, or null.
-        /// </summary>
-        static CCountryEntityPart HeroCountryPart()
-        {
-            CPerson hero = GameHelp.GetHero();
-            return null == hero ? null : hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_PERSON_COUNTRY) as CCountryEntityPart;
-        }
-
-        /// <summary>
         /// The hero gives its country the money.
         /// </summary>
         public static void CountryDonateMoney(int nMoney)
         {
-            CCountryEntityPart part = HeroCountryPart();
+            CCountryEntityPart part = GameHelp.HeroCountryPart();
             if(null != part)
                 part.CountryDonateMoney(nMoney);
         }
@@ -902,7 +883,7 @@ namespace calrivio.Common
         /// </summary>
         public static void SetCountryRelation(uint dwCountryID, int nFlag1, int nFlag2, bool bSet)
         {
-            CCountryEntityPart part = HeroCountryPart();
+            CCountryEntityPart part = GameHelp.HeroCountryPart();
             ICountry country = null == part ? null : part.GetMyCountry();
             if(null == country)
                 return;

@@ -187,7 +187,7 @@ namespace calrivio.Common
         /// <summary>
         /// The hero's country part; null while there is no hero or it has none.
         /// </summary>
-        static CCountryEntityPart HeroCountryPart()
+        internal static CCountryEntityPart HeroCountryPart()
         {
             CPerson hero = GetHero();
             return null == hero ? null : hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_PERSON_COUNTRY) as CCountryEntityPart;
@@ -228,7 +228,7 @@ namespace calrivio.Common
         /// <summary>
         /// The country's base info; null until the server sent it.
         /// </summary>
-        static SCountryBaseInfo CountryBaseInfo(uint dwCountryID)
+        internal static SCountryBaseInfo CountryBaseInfo(uint dwCountryID)
         {
             ICountry country = CountryOf(dwCountryID);
             return null == country || null == country.GetBasePart() ? null : country.GetBasePart().GetBaseInfo();
