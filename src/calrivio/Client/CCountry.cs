@@ -178,11 +178,12 @@ namespace calrivio.Client
         }
 
         /// <summary>
-        /// A country message for the country of the id: the id, then the body's records.
+        /// A country message for the country of the id, to the social server unless dest is another
+        /// one: the id, then the body's records.
         /// </summary>
-        public static bool SendData(uint dwCountryID, EMMsgCountry eAction, object[] body)
+        public static bool SendData(uint dwCountryID, EMMsgCountry eAction, object[] body, EMMSG_ENDPOINT dest = EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL)
         {
-            CPacketSend packet = new CPacketSend(new SGameMsgHead(EMMSG_ENDPOINT.MSG_ENDPOINT_SOCIAL, EMMSG_MODULEID.MSG_MODULEID_COUNTRY, (byte)eAction), dwCountryID);
+            CPacketSend packet = new CPacketSend(new SGameMsgHead(dest, EMMSG_MODULEID.MSG_MODULEID_COUNTRY, (byte)eAction), dwCountryID);
             foreach(object record in body)
             {
                 packet.Push(record);

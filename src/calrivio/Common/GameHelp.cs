@@ -1689,12 +1689,12 @@ namespace calrivio.Common
 
         public static bool SendDataToSocialCountry(byte bAction, object pData)
         {
-            return PostSocialRequest((byte)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, bAction, pData);
+            return CCountry.SendData(GetHeroCountryID(), (EMMsgCountry)bAction, null == pData ? new object[0] : new[] { pData });
         }
 
         public static bool SendDataToZoneCountry(byte bAction, object pData)
         {
-            return SendData(fillDataEx((byte)EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE, (byte)EMMSG_MODULEID.MSG_MODULEID_COUNTRY, bAction, pData));
+            return CCountry.SendData(GetHeroCountryID(), (EMMsgCountry)bAction, null == pData ? new object[0] : new[] { pData }, EMMSG_ENDPOINT.MSG_ENDPOINT_ZONE);
         }
 
         /// <summary>
