@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using LuaInterface;
 using UnityEngine;
 using calrivio;
 using calrivio.Common;
 using calrivio.Game;
+using calrivio.UI;
 using Xunit;
 
 /// <summary>
@@ -84,6 +86,25 @@ public class CoreTests : IDisposable
 
         Assert.Same(module, loader.GetModule("Test"));
         Assert.Equal("Create,FixedUpdate,OnExecute 7 12,Update,LateUpdate", string.Join(",", module.Calls));
+    }
+
+    [Fact]
+    public void GameEntersItsGameStateOnceLoadedAndTheSceneHudShows()
+    {
+        Application.dataPath = Path.Combine(AppContext.BaseDirectory, "data");
+        new GameObject("LoadGameManager").AddComponent<LoadGameManager>();
+        new GameObject("UIManager").AddComponent<UIManager>();
+        MainHUDWindow hud = new GameObject("MainHUD").AddComponent<MainHUDWindow>();
+        new GameObject("CToLa").AddComponent<CToLa>();
+        hud.gameObject.SetActive(false);
+        Assert.Equal(GameState.LoadResource, GlobalGame.Instance.GetGameState());
+
+        TestGame.Frames(2);
+        Assert.Equal(GameState.Game, GlobalGame.Instance.GetGameState());
+        Assert.True(hud.gameObject.activeSelf);
+        CToLa.Instance.GlobalLa.DoString(@"
+            assert(math.abs(GameHelp.GetServerCurTime() - os.time()) <= 2, GameHelp.GetServerCurTime())
+            assert(rawequal(calrivio.Api.GetUpdateEngine(), GameHelp.GetUpdateEngine()))");
     }
 
     [Fact]

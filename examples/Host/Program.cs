@@ -2,10 +2,11 @@ using System;
 using System.IO;
 using UnityEngine;
 using calrivio.Game;
+using calrivio.UI;
 
 /// <summary>
-/// Plays the game as a Unity player would: the scene (the game's start, the UI manager, the Lua
-/// start), frames for a little more than a second of game time, then quit. The first argument, if
+/// Plays the game as a Unity player would: the scene (the game's start, the UI manager, the main
+/// HUD, the Lua start), frames for a little more than a second of game time, then quit. The first argument, if
 /// given, is the game's data folder.
 /// </summary>
 public static class Program
@@ -22,6 +23,7 @@ public static class Program
 
         new GameObject("LoadGameManager").AddComponent<LoadGameManager>();
         new GameObject("UIManager").AddComponent<UIManager>();
+        MainHUDWindow hud = new GameObject("MainHUD").AddComponent<MainHUDWindow>();
         CToLa toLa = new GameObject("CToLa").AddComponent<CToLa>();
 
         for(int i = 0; i < Frames; ++i)
@@ -29,6 +31,8 @@ public static class Program
             PlayerLoop.RunFrame();
         }
 
+        Console.WriteLine("Game state: " + GlobalGame.Instance.GetGameState());
+        Console.WriteLine("Main HUD shown: " + YesNo(hud.gameObject.activeSelf));
         bool started = null != toLa.GlobalLa;
         Console.WriteLine("Lua state started: " + YesNo(started));
         if(started)

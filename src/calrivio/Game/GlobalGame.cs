@@ -15,20 +15,25 @@ namespace calrivio.Game
         CTimerAxis m_TimerAxis;
         CNetManager m_NetManager;
         CGameLoader m_GameLoader;
+        GameState m_nGameState = GameState.None;
 
         /// <summary>
-        /// Creates the engines, then the game loader creates and loads the modules, then the update
-        /// engine finishes its initialisation.
+        /// Starts the game clock and creates the engines, then the game loader creates and loads the
+        /// modules while the game is in its LoadResource state, then the update engine finishes its
+        /// initialisation.
         /// </summary>
         public static void Create()
         {
+            GameTime.Init();
             GlobalGame game = new GlobalGame();
             game.m_EventEngine = new CEventEngine();
             game.m_UpdateEngine = new CUpdateEngine();
             game.m_TimerAxis = new CTimerAxis();
             game.m_NetManager = new CNetManager();
             game.m_GameLoader = new CGameLoader();
+            Api.SetUpdateEngine(game.m_UpdateEngine);
             Instance = game;
+            game.SetGameState(GameState.LoadResource);
             game.m_GameLoader.Create();
             game.m_UpdateEngine.Init();
         }
@@ -63,14 +68,33 @@ namespace calrivio.Game
             return m_GameLoader;
         }
 
+        public GameState GetGameState()
+        {
+            return m_nGameState;
+        }
+
         /// <summary>
-        /// The timers that are due, the messages that arrived, the modules' frame, then the update
-        /// callback that is set.
+        /// Enters the state and tells the game with the old and the new state.
+        /// </summary>
+        void SetGameState(GameState nState)
+        {
+            SEventGameStateChange_C change = new SEventGameStateChange_C();
+            change.nOldState = (int)m_nGameState;
+            change.nNewState = (int)nState;
+            m_nGameState = nState;
+            m_EventEngine.FireExecute(DGlobalEvent.EVENT_GAME_STATE_CHANGE, (byte)EMSOURCE_TYPE.SOURCE_TYPE_SYSTEM, change);
+        }
+
+        /// <summary>
+        /// The timers that are due, the messages that arrived, the game once its resources have
+        /// loaded, the modules' frame, then the update callback that is set.
         /// </summary>
         public void Update()
         {
             m_TimerAxis.Update();
             m_NetManager.Update(m_GameLoader.GetModuleDispatch());
+            if(GameState.LoadResource == m_nGameState && m_GameLoader.IsLoadFinish(GameState.LoadResource))
+                SetGameState(GameState.Game);
             m_GameLoader.Update();
             Api.Get_Update_CallBack()?.Invoke();
         }

@@ -1,15 +1,16 @@
 namespace calrivio.Game
 {
     /// <summary>
-    /// The game's start component: it tells how the game loads, creates the global game and runs
-    /// it each frame until the game quits.
+    /// The game's start component: it tells how the game loads, creates the global game as it
+    /// wakes, before the scene's other components, and runs it each frame until the game quits.
     /// </summary>
     public class LoadGameManager : MonoBehaviourEX<LoadGameManager>
     {
         public LoadMode m_LoadMode = LoadMode.RESOURCES;
 
-        void Start()
+        public override void Awake()
         {
+            base.Awake();
             GlobalGame.Create();
         }
 
