@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
 using LuaInterface;
 using UnityEngine;
 using calrivio;
@@ -87,6 +89,31 @@ public class UtilityTests : IDisposable
         CPacketRecv recv = Api.RecvFromSend(packet);
         Assert.Equal(3, recv.Pop<SGameMsgHead>().bKeyAction);
         Assert.Equal(7u, ((SEventFreezeStart_C)Api.Structcpy(recv.Pop<SEventFreezeStart_C>())).dwFreezeTime);
+    }
+
+    [Fact]
+    public void NumbersTakeTheOverloadTheyFit()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            assert(calrivio.Api.parseIntArray('3,4,5', {0, 0, 0}, 2, 44) == 2)
+            function OnEvent(param, key) got = param .. ' ' .. key end
+            assert(calrivio.Lua.TriggerManager.Instance:CreateCommonEventTrigger('OnEvent', 604, 1, 'x', 1099511627776) ~= 0)");
+        GameHelp.GetEventEngine().FireExecute(604, 1, null);
+
+        la.DoString("assert(got == 'x 1099511627776', got)");
+    }
+
+    [Fact]
+    public void MacAddressIsTheFirstWorkingCardsBesideTheLoopback()
+    {
+        LuaState la = TestGame.Start();
+        NetworkInterface card = NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n => n.OperationalStatus == OperationalStatus.Up
+            && n.NetworkInterfaceType != NetworkInterfaceType.Loopback && n.GetPhysicalAddress().GetAddressBytes().Length > 0);
+
+        string expected = null == card ? "" : card.GetPhysicalAddress().ToString();
+
+        la.DoString("local mac = Function.GetMacAddress() assert(mac == '" + expected + "', mac)");
     }
 
     [Fact]

@@ -304,8 +304,9 @@ namespace LuaInterface
         }
 
         /// <summary>
-        /// Turns the value at the position into the type. Numbers, strings and booleans convert;
-        /// a table fills an array element by element; userdata must hold an object of the type.
+        /// Turns the value at the position into the type. Numbers within the type's range, strings
+        /// and booleans convert; a table fills an array element by element; userdata must hold an
+        /// object of the type.
         /// </summary>
         internal static bool TryChange(IntPtr L, int stackPos, Type type, out object value)
         {
@@ -323,7 +324,17 @@ namespace LuaInterface
                     else if(target == typeof(long) || target == typeof(ulong))
                         value = target == typeof(long) ? (object)LuaDLL.tolua_checkint64(L, stackPos) : LuaDLL.tolua_touint64(L, stackPos);
                     else if(target.IsPrimitive && target != typeof(bool) && target != typeof(IntPtr))
-                        value = Convert.ChangeType(lua.ToNumber(stackPos), target);
+                    {
+                        double number = lua.ToNumber(stackPos);
+                        try
+                        {
+                            value = Convert.ChangeType(target == typeof(char) ? (object)checked((ushort)number) : number, target);
+                        }
+                        catch(OverflowException)
+                        {
+                            return false;
+                        }
+                    }
                     else if(target == typeof(string))
                         value = lua.ToString(stackPos, false);
                     else

@@ -136,13 +136,14 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The hardware address of the first working network card that has one, as hex; empty
-        /// when there is none.
+        /// The hardware address of the first working network card, other than the loopback, that
+        /// has one, as hex; empty when there is none.
         /// </summary>
         public static string GetMacAddress()
         {
             NetworkInterface card = NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n =>
-                n.OperationalStatus == OperationalStatus.Up && n.GetPhysicalAddress().GetAddressBytes().Length > 0);
+                n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback
+                && n.GetPhysicalAddress().GetAddressBytes().Length > 0);
             return null == card ? string.Empty : card.GetPhysicalAddress().ToString();
         }
 
