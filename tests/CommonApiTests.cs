@@ -40,7 +40,6 @@ public class CommonApiTests : IDisposable
         Assert.Equal(nSent, GameServer.Instance().Sent.Count);
 
         CreateHero(2);
-        GameHelp.GetHero().CreateView();
         la.DoString("assert(calrivio.Common.CommonApi.moveto(3, 10.5, 0, -4, true))");
 
         SGameMsgHead head;
@@ -49,9 +48,46 @@ public class CommonApiTests : IDisposable
         Assert.Equal((2, 3u, 10.5f, -4f), (target.nNation, target.dwMapID, target.vPos.x, target.vPos.z));
         object[] command = EntityRenderer.Instance().Commands[EntityRenderer.Instance().Commands.Count - 1];
         cmd_MovePos move = (cmd_MovePos)command[4];
+        Assert.Equal(GameHelp.GetHero().GetEntityViewID(), command[0]);
         Assert.Equal(EntityLogicDef.ENTITY_TOVIEW_MOVETO, (EntityLogicDef)command[1]);
         Assert.True(move.bIsFly);
         Assert.Equal(-4f, move.listPath[0].z);
+    }
+
+    [Fact]
+    public void OnlyABoxTheServerCreatedOpensAndCloses()
+    {
+        LuaState la = TestGame.Start();
+        CreateHero(1);
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
+            new SMsgEntityCreate { uidEntity = 7002, nEntityClass = EMtEntity_Class.tEntity_Class_Box },
+            new SBuildBoxContext { lResID = 30, lBoxType = (long)EMBOX_TYPE.BOX_TYPE_WOOD }, new SMsgEntityUpdateProp { uidEntity = 7002 });
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
+            new SMsgEntityCreate { uidEntity = 7003, nEntityClass = EMtEntity_Class.tEntity_Class_Monster },
+            new SBuildMonsterContext { uid = 7003, lMonsterID = 101 }, new SMsgEntityUpdateProp { uidEntity = 7003 });
+        TestGame.Frames(1);
+        int nSent = GameServer.Instance().Sent.Count;
+        la.DoString(@"
+            api = calrivio.Common.CommonApi
+            assert(not api.CanOpenBox(7003) and not api.OpenBox(7003, true))
+            api.CloseBox(7003)");
+        Assert.Equal(nSent, GameServer.Instance().Sent.Count);
+
+        la.DoString("assert(api.CanOpenBox(7002) and api.OpenBox(7002, true))");
+        SGameMsgHead head;
+        CPacketRecv packet = TestGame.LastSent(out head);
+        Assert.Equal((byte)EMMSG_MODULEID.MSG_MODULEID_SKEP, head.bKeyModule);
+        Assert.Equal((7002L, true), (packet.Pop<long>(), packet.Pop<bool>()));
+        la.DoString("api.CloseBox(7002)");
+        Assert.Equal(nSent + 2, GameServer.Instance().Sent.Count);
+        Assert.Equal(7002L, TestGame.LastSent(out head).Pop<long>());
+
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_UPDATEPROP,
+            new SMsgEntityUpdateProp { uidEntity = 7002, nPropCount = 1 },
+            new SEntityNumProp { nPropID = (uint)EMBOX_PROP.BOX_PROP_STATE, nValue = (int)EMBOX_STATE.BOX_STATE_OPEN });
+        TestGame.Frames(1);
+        la.DoString("assert(not api.CanOpenBox(7002) and not api.FindBoxAndOpen(false))");
+        Assert.Equal(nSent + 2, GameServer.Instance().Sent.Count);
     }
 
     [Fact]

@@ -264,7 +264,6 @@ public class EntityTests : IDisposable
         Assert.Equal(5300, monster.GetLeader());
         Assert.Equal(250, monster.GetNumProp((uint)EMCREATURE_PROP.CREATURE_PROP_CUR_HP));
 
-        Assert.True(monster.CreateView());
         uint view = monster.GetEntityViewID();
         monster.SetDieFlag();
         TestGame.Frames(140);

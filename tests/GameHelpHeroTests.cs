@@ -139,12 +139,11 @@ public class GameHelpHeroTests : IDisposable
     {
         LuaState la = TestGame.Start();
         DeliverPerson(5101, true);
-        DeliverMonster(5102, 102);
         TestGame.Frames(1);
-        Assert.True(GameHelp.GetHero().CreateView());
         uint view = GameHelp.GetHero().GetEntityViewID();
 
         la.DoString(@"
+            assert(calrivio.Client.Entity.CMonster.New():Deceit(5102))
             assert(GameHelp.createAttachEffect(5101, 7) and GameHelp.createEntityBuffEffect(5101, 8))
             assert(not GameHelp.createAttachEffect(5102, 7) and not GameHelp.closeAttachEffect(404, 7))
             assert(GameHelp.sendEntityCommand(5101, 1, 2, '{}', nil) and GameHelp.GetUIDBySNO(" + view + ") == 5101)");

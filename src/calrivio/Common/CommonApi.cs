@@ -547,9 +547,12 @@ namespace calrivio.Common
             return OpenBox(uid, bAuto);
         }
 
+        /// <summary>
+        /// Asks the server to close the box for the hero; nothing for what is not a box.
+        /// </summary>
         public static void CloseBox(long uid)
         {
-            if(null != GameHelp.GetHero())
+            if(null != GameHelp.GetHero() && GameHelp.GetEntityByUID(uid) is CBox)
                 Send(EMMSG_MODULEID.MSG_MODULEID_SKEP, EMRequest.CloseBox, uid);
         }
 

@@ -161,6 +161,8 @@ namespace calrivio.Client.Entity
                     return new CLeechdom(packet.Pop<SBuildLeechdomContext>());
                 case EMtEntity_Class.tEntity_Class_Mast:
                     return new CMast(packet.Pop<SBuildMastContext>());
+                case EMtEntity_Class.tEntity_Class_Box:
+                    return new CBox(packet.Pop<SBuildBoxContext>());
             }
             return null;
         }
@@ -184,6 +186,7 @@ namespace calrivio.Client.Entity
                 if(null != m_Hero && skills.Create(m_Hero, null))
                     m_Hero.AddEntityPart(skills);
             }
+            entity.CreateView();
             AddEntity(entity);
         }
     }
