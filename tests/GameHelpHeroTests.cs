@@ -155,6 +155,27 @@ public class GameHelpHeroTests : IDisposable
     }
 
     [Fact]
+    public void XpShowAndSoulsReadTheHerosAngerAndItsStrikeRecord()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            assert(not GameHelp.IsXpSkillShow() and GameHelp.MingHun_GetHighestLingHunLevel() == 0)
+            assert(calrivio.Common.CommonApi.GetCurLingHunState() == 3)");
+
+        DeliverPerson(5301, true, Prop(EMCREATURE_PROP.CREATURE_PROP_PDBID, 77), Prop(EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK, 1 << (int)EMtDegreeMask.tDegreeMask_Anger));
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_MATCH, (byte)calrivio.Client.CMatchClient.EMMsgMatch.MSG_STRIKE_MEMBERLIST, (object)new[]
+        {
+            new SStrikeMemberInfo { dwPlayerID = 78, nCurHun = 2, nHunLevel = new ushort[] { 90 } },
+            new SStrikeMemberInfo { dwPlayerID = 77, nCurHun = 1, nHunLevel = new ushort[] { 9, 40, 12 } },
+        });
+        TestGame.Frames(1);
+
+        la.DoString(@"
+            assert(GameHelp.IsXpSkillShow() and GameHelp.MingHun_GetHighestLingHunLevel() == 40)
+            assert(calrivio.Common.CommonApi.GetCurLingHunState() == 1)");
+    }
+
+    [Fact]
     public void AttributesReadTheirNamesFromTheStringTable()
     {
         LuaState la = TestGame.Start();
@@ -162,7 +183,7 @@ public class GameHelpHeroTests : IDisposable
             assert(GameHelp.Attrib2String(4, 30) == 'Level+30' and GameHelp.Attrib2StringEx(4, 30, '{0}: {1}') == 'Level: 30')
             assert(GameHelp.GetEffectPropName(5) == 'CREATURE_PROP_NATION')
             assert(GameHelp.FormatAttribString({4, 5}, {30, 2}) == 'Level+30\nCREATURE_PROP_NATION+2')
-            assert(GameHelp.MapBack(GameHelp.MapAttribToColumnString(17)) == 17 and GameHelp.MapBack('Gold') == -1)
+            assert(GameHelp.MapBack(GameHelp.MapAttribToColumnString(17)) == 17 and GameHelp.MapBack('Gold') == -1 and GameHelp.MapBack('4') == -1)
             assert(GameHelp.BriefProp2String(GameHelp.Attrib2BriefProp(4, 3)) == 'Level+3')");
     }
 }

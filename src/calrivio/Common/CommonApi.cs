@@ -64,6 +64,14 @@ namespace calrivio.Common
         /// </summary>
         public static uint[] SKEP_NAME_PACKETFIRST = new uint[0];
 
+        /// <summary>
+        /// The hero whose move the path and the following below are of: the targets of its move
+        /// until it stands or arrives, the UID it follows until it stands or moves.
+        /// </summary>
+        static CPerson m_MoveHero;
+        static List<SDestPointInfo> m_HeroPath = new List<SDestPointInfo>();
+        static long m_uidFollow;
+
         //------------------------------------------------------------------ helpers
 
         static bool Send(EMMSG_MODULEID module, EMRequest action, params object[] body)
@@ -81,6 +89,36 @@ namespace calrivio.Common
             target.dwMapID = (uint)nMapID;
             target.vPos = vPos;
             return target;
+        }
+
+        /// <summary>
+        /// The hero's move from now on: the targets it goes to, the UID it follows (0 for none).
+        /// </summary>
+        static void SetHeroMove(CPerson hero, List<SDestPointInfo> path, long uidFollow)
+        {
+            m_MoveHero = hero;
+            m_HeroPath = path;
+            m_uidFollow = uidFollow;
+        }
+
+        /// <summary>
+        /// The targets of the hero's current move; none once it stood, or stands at the last.
+        /// </summary>
+        internal static List<SDestPointInfo> GetHeroPath()
+        {
+            CPerson hero = GameHelp.GetHero();
+            if(null == hero || hero != m_MoveHero || 0 == m_HeroPath.Count || m_HeroPath[m_HeroPath.Count - 1].vPos.Equals(hero.GetPosition()))
+                return new List<SDestPointInfo>();
+            return new List<SDestPointInfo>(m_HeroPath);
+        }
+
+        /// <summary>
+        /// The UID the hero follows; 0 when it follows none.
+        /// </summary>
+        internal static long GetHeroFollowUID()
+        {
+            CPerson hero = GameHelp.GetHero();
+            return null != hero && hero == m_MoveHero ? m_uidFollow : 0;
         }
 
         /// <summary>
@@ -102,7 +140,9 @@ namespace calrivio.Common
             cmd.strParam = strParam;
             cmd.fSendCmdTime = Time.time;
             hero.sendCommand(0, (int)EntityLogicDef.ENTITY_TOVIEW_MOVETO, null, cmd);
-            return Send(EMMSG_MODULEID.MSG_MODULEID_MAP, EMRequest.MoveTo, Target(hero, nMapID, cmd.listPath[0]));
+            SDestPointInfo target = Target(hero, nMapID, cmd.listPath[0]);
+            SetHeroMove(hero, new List<SDestPointInfo> { target }, 0);
+            return Send(EMMSG_MODULEID.MSG_MODULEID_MAP, EMRequest.MoveTo, target);
         }
 
         /// <summary>
@@ -311,8 +351,11 @@ namespace calrivio.Common
         public static void ActionHeroStand()
         {
             CPerson hero = GameHelp.GetHero();
-            if(null != hero)
-                hero.sendCommand(0, (int)EntityLogicDef.ENTITY_TOVIEW_STOP_MOVE_POS, null, hero.GetPosition());
+            if(null == hero)
+                return;
+
+            hero.sendCommand(0, (int)EntityLogicDef.ENTITY_TOVIEW_STOP_MOVE_POS, null, hero.GetPosition());
+            SetHeroMove(hero, new List<SDestPointInfo>(), 0);
         }
 
         /// <summary>
@@ -348,8 +391,11 @@ namespace calrivio.Common
         public static void DragonFollow(long uid)
         {
             CPerson hero = GameHelp.GetHero();
-            if(null != hero && null != GameHelp.GetEntityByUID(uid))
-                hero.sendCommand(0, (int)EntityCommand.EntityCommand_Fallow, null, uid);
+            if(null == hero || null == GameHelp.GetEntityByUID(uid))
+                return;
+
+            hero.sendCommand(0, (int)EntityCommand.EntityCommand_Fallow, null, uid);
+            SetHeroMove(hero, new List<SDestPointInfo>(), uid);
         }
 
         /// <summary>
@@ -926,21 +972,23 @@ namespace calrivio.Common
             return 0 != nNation && GetNationByMapID(nMapID) == nNation ? nMapID : 0;
         }
 
+        /// <summary>
+        /// The hero's soul state (EMtLingHun_State) in the strike, as the match client has its
+        /// member record; none is tLingHun_State_Max.
+        /// </summary>
+        public static int GetCurLingHunState()
+        {
+            SStrikeMemberInfo member = GameHelp.GetHeroStrikeMemberInfo();
+            return null == member ? (int)EMtLingHun_State.tLingHun_State_Max : member.nCurHun;
+        }
+
         //------------------------------------------------------------------ held by no part of the client
-        // What the members below read is held by parts the client does not hold (the hero's PK mode
-        // and soul state, skeps, the links between countries): each gives its "none".
+        // What the members below read is held by parts the client does not hold (the hero's PK mode,
+        // skeps, the links between countries): each gives its "none".
 
         public static int GetPKMode()
         {
             return 0;
-        }
-
-        /// <summary>
-        /// The hero's soul state (EMtLingHun_State); none is tLingHun_State_Max.
-        /// </summary>
-        public static int GetCurLingHunState()
-        {
-            return (int)EMtLingHun_State.tLingHun_State_Max;
         }
 
         /// <summary>

@@ -798,8 +798,7 @@ namespace calrivio.Common
         /// </summary>
         public static int MapBack(string strColumn)
         {
-            EMCREATURE_PROP nProp;
-            return Enum.TryParse(strColumn, out nProp) && Enum.IsDefined(typeof(EMCREATURE_PROP), nProp) ? (int)nProp : -1;
+            return null != strColumn && Enum.IsDefined(typeof(EMCREATURE_PROP), strColumn) ? (int)Enum.Parse(typeof(EMCREATURE_PROP), strColumn) : -1;
         }
 
         public static string Attrib2String(int nPropID, int nValue)
@@ -1098,8 +1097,8 @@ namespace calrivio.Common
             return null != GetConsignGoodsInfo(nGoodsID);
         }
 
-        // What the members below read is held by parts the client does not hold (skeps, skills,
-        // the team, mounts, PK values, the scene's map, consignment, titles): each gives its "none".
+        // What the members below with a fixed value read is held by parts the client does not hold
+        // (skeps, skills, the team, mounts, PK values, consignment, titles): each gives its "none".
 
         public static object GetSkepBySkepID(uint dwSkepID)
         {
@@ -1139,9 +1138,12 @@ namespace calrivio.Common
             return false;
         }
 
+        /// <summary>
+        /// Whether the hero's anger is full, so its XP skill shows.
+        /// </summary>
         public static bool IsXpSkillShow()
         {
-            return false;
+            return HeroDegree(EMtDegreeMask.tDegreeMask_Anger);
         }
 
         public static bool IsHasEnoughMoneyUpgradeSkill(int nSkillID)
@@ -1154,9 +1156,13 @@ namespace calrivio.Common
             return false;
         }
 
+        /// <summary>
+        /// Whether the hero follows the one CommonApi.DragonFollow named, and has not stood or moved
+        /// since.
+        /// </summary>
         public static bool IsFollowing()
         {
-            return false;
+            return 0 != CommonApi.GetHeroFollowUID();
         }
 
         public static bool IsNormalFollowing()
@@ -1222,9 +1228,28 @@ namespace calrivio.Common
             return 0;
         }
 
+        /// <summary>
+        /// The hero's member record in the strike; null without a hero or while the strike holds
+        /// none for it.
+        /// </summary>
+        internal static SStrikeMemberInfo GetHeroStrikeMemberInfo()
+        {
+            return null == GetHero() ? null : GetStrikeMemberInfo(GetHeroPDBID());
+        }
+
+        /// <summary>
+        /// The highest level of the hero's souls in the strike; 0 without them.
+        /// </summary>
         public static int MingHun_GetHighestLingHunLevel()
         {
-            return 0;
+            SStrikeMemberInfo member = GetHeroStrikeMemberInfo();
+            int nHighest = 0;
+            if(null != member && null != member.nHunLevel)
+            {
+                foreach(ushort nLevel in member.nHunLevel)
+                    nHighest = nLevel > nHighest ? nLevel : nHighest;
+            }
+            return nHighest;
         }
 
         public static int GetCreditValue(int nCreditType)
@@ -1247,19 +1272,27 @@ namespace calrivio.Common
             return false;
         }
 
+        /// <summary>
+        /// The hero's map as the scene module has it; 0 before the server told it.
+        /// </summary>
         public static int GetMapID()
         {
-            return 0;
+            CSceneClient scene = GetSceneClient();
+            return null == scene ? 0 : (int)scene.GetMapID();
         }
 
         public static int GetZoneID()
         {
-            return 0;
+            CSceneClient scene = GetSceneClient();
+            return null == scene ? 0 : (int)scene.GetZoneID();
         }
 
+        /// <summary>
+        /// The targets of the hero's current move; none once it stands or has arrived.
+        /// </summary>
         public static List<SDestPointInfo> GetHeroPathInfoList()
         {
-            return new List<SDestPointInfo>();
+            return CommonApi.GetHeroPath();
         }
 
         public static bool IsKinMap(int nMapID)
@@ -1485,9 +1518,9 @@ namespace calrivio.Common
             return GetModule("ResManager");
         }
 
-        public static IModule GetSceneClient()
+        public static CSceneClient GetSceneClient()
         {
-            return GetModule("SceneClient");
+            return GetModule(CSceneClient.MODULE_NAME) as CSceneClient;
         }
 
         public static IModule GetSkepClient()

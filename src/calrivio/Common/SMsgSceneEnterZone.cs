@@ -1,0 +1,8 @@
+namespace calrivio.Common
+{
+    public struct SMsgSceneEnterZone
+    {
+        public uint dwMapID;
+        public uint dwZoneID;
+    }
+}
