@@ -62,7 +62,7 @@ namespace calrivio.Common
         /// <summary>
         /// The names of the skeps of the packet, in the order goods go into them.
         /// </summary>
-        public static uint[] SKEP_NAME_PACKETFIRST = new uint[0];
+        public static uint[] SKEP_NAME_PACKETFIRST = new uint[] { (uint)EMENTITYPART.ENTITYPART_PERSON_PACKET };
 
         //------------------------------------------------------------------ helpers
 
@@ -925,7 +925,7 @@ namespace calrivio.Common
 
         //------------------------------------------------------------------ held by no part of the client
         // What the members below read is held by parts the client does not hold (the hero's PK mode
-        // and soul state, skeps, the links between countries): each gives its "none".
+        // and soul state, the links between countries): each gives its "none".
 
         public static int GetPKMode()
         {
@@ -941,27 +941,50 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The id of the hero's skep of the name.
+        /// The id of the hero's skep of the name (EMENTITYPART); INVALID_SKEP_ID when it has none.
         /// </summary>
         public static uint QuerySkepIdByName(uint dwSkepName)
         {
-            return 0;
+            CPerson hero = GameHelp.GetHero();
+            return null == hero ? DGlobalGame.INVALID_SKEP_ID : SkepID(skep => hero.GetUID() == skep.uidOwner && dwSkepName == skep.dwSkepName);
         }
 
         /// <summary>
-        /// The id of the skep of the name of the one the hero deals with.
+        /// The id of the skep of the name of the one the hero deals with: a skep of the name that
+        /// is not the hero's; INVALID_SKEP_ID when there is none.
         /// </summary>
         public static uint QueryOtherSkepId(uint dwSkepName)
         {
-            return 0;
+            CPerson hero = GameHelp.GetHero();
+            long uidHero = null == hero ? 0 : hero.GetUID();
+            return SkepID(skep => uidHero != skep.uidOwner && dwSkepName == skep.dwSkepName);
+        }
+
+        static uint SkepID(Predicate<SSkepInfo> match)
+        {
+            CSkepClient client = GameHelp.GetSkepClient();
+            SSkepInfo skep = null == client ? null : client.FindSkep(match);
+            return null == skep ? DGlobalGame.INVALID_SKEP_ID : skep.dwSkepID;
         }
 
         /// <summary>
-        /// A free place for the goods in the packet's skeps (SKEP_NAME_PACKETFIRST first), as
-        /// nSkepID and nPlace.
+        /// The first free place of the hero's packet skeps, in the order of SKEP_NAME_PACKETFIRST,
+        /// as nSkepID and nPlace; false, leaving them, when there is none.
         /// </summary>
         public static bool Packet_hasEmptySkepAndPos(int nGoodsID, int nQty, ref int nSkepID, ref int nPlace, int[][][] excluded = null, int nFlag = 0)
         {
+            foreach(uint dwSkepName in SKEP_NAME_PACKETFIRST)
+            {
+                SSkepInfo skep = GameHelp.GetSkepBySkepID(QuerySkepIdByName(dwSkepName));
+                for(int i = 0; null != skep && i < skep.uidGoods.Length; ++i)
+                {
+                    if(0 != GameHelp.GetSkepGoodsByPlace(skep.dwSkepID, i))
+                        continue;
+                    nSkepID = (int)skep.dwSkepID;
+                    nPlace = i;
+                    return true;
+                }
+            }
             return false;
         }
 

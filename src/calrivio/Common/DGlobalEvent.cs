@@ -5,6 +5,11 @@ namespace calrivio.Common
         public const int EVENT_ENTITY_UPDATEPROP = 10;
         public const int EVENT_ENTITY_CREATEENTITY = 11;
         public const int EVENT_ENTITY_DESTROYENTITY = 12;
+        public const int EVENT_SKEP_CHANGESIZE = 218;
+        public const int EVENT_SKEP_ADDGOODS = 221;
+        public const int EVENT_SKEP_REMOVEGOODS = 222;
+        public const int EVENT_SKEP_BEGINCREATE = 225;
+        public const int EVENT_SKEP_ENDCREATE = 226;
         public const int EVENT_GAME_STATE_CHANGE = 9095;
     }
 }

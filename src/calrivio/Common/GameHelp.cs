@@ -1011,11 +1011,19 @@ namespace calrivio.Common
         }
 
         /// <summary>
-        /// The goods the skep holds: none, for the client holds no skep client.
+        /// The goods the skep holds, by place: the goods entities, held by the entity client, whose
+        /// UIDs are at its places.
         /// </summary>
         static List<SSkepGoodsSlotInfo> SkepGoods(uint dwSkepID)
         {
-            return new List<SSkepGoodsSlotInfo>();
+            List<SSkepGoodsSlotInfo> goods = new List<SSkepGoodsSlotInfo>();
+            SSkepInfo skep = GetSkepBySkepID(dwSkepID);
+            for(int i = 0; null != skep && i < skep.uidGoods.Length; ++i)
+            {
+                if(null != GetGoods(skep.uidGoods[i]))
+                    goods.Add(new SSkepGoodsSlotInfo { dwSkepID = dwSkepID, nPlace = i, uidGoods = skep.uidGoods[i] });
+            }
+            return goods;
         }
 
         static bool IsSkepGoodsOf(SSkepGoodsSlotInfo slot, EMSkepFilterType nFilter, long lValue)
@@ -1042,7 +1050,7 @@ namespace calrivio.Common
                 list.Clear();
             int nCount = list.Count;
             foreach(int nSkepName in skepNames ?? new int[0])
-                list.AddRange(SkepGoods((uint)nSkepName).FindAll(slot => IsSkepGoodsOf(slot, nFilter, lValue)));
+                list.AddRange(SkepGoods(CommonApi.QuerySkepIdByName((uint)nSkepName)).FindAll(slot => IsSkepGoodsOf(slot, nFilter, lValue)));
             return list.Count > nCount;
         }
 
@@ -1098,41 +1106,58 @@ namespace calrivio.Common
             return null != GetConsignGoodsInfo(nGoodsID);
         }
 
-        // What the members below read is held by parts the client does not hold (skeps, skills,
-        // the team, mounts, PK values, the scene's map, consignment, titles): each gives its "none".
-
-        public static object GetSkepBySkepID(uint dwSkepID)
+        /// <summary>
+        /// Null when the skep module holds no skep with the id.
+        /// </summary>
+        public static SSkepInfo GetSkepBySkepID(uint dwSkepID)
         {
-            return null;
+            CSkepClient client = GetSkepClient();
+            return null == client ? null : client.GetSkep(dwSkepID);
         }
 
-        public static object GetHeroEquipSkep()
+        public static SSkepInfo GetHeroEquipSkep()
         {
-            return null;
+            CPerson hero = GetHero();
+            return null == hero ? null : GetPersonEquipSkep(hero.GetUID());
         }
 
-        public static object GetPersonEquipSkep(long uid)
+        /// <summary>
+        /// The person's equipment skep (ENTITYPART_PERSON_EQUIP); null when it has none.
+        /// </summary>
+        public static SSkepInfo GetPersonEquipSkep(long uid)
         {
-            return null;
+            CSkepClient client = GetSkepClient();
+            return null == client ? null : client.FindSkep(skep => uid == skep.uidOwner && (uint)EMENTITYPART.ENTITYPART_PERSON_EQUIP == skep.dwSkepName);
         }
 
+        /// <summary>
+        /// The UID of the goods at the place of the hero's packet; 0 for an empty place.
+        /// </summary>
         public static long GetPacketSkepGoodsByPlace(int nPlace)
         {
-            return 0;
+            return GetSkepGoodsByPlace(CommonApi.QuerySkepIdByName((uint)EMENTITYPART.ENTITYPART_PERSON_PACKET), nPlace);
         }
 
         public static long GetEquipSkepGoodsByPlace(int nPlace)
         {
-            return 0;
+            return GetSkepGoodsByPlace(CommonApi.QuerySkepIdByName((uint)EMENTITYPART.ENTITYPART_PERSON_EQUIP), nPlace);
         }
 
         /// <summary>
-        /// The hero's goods of the id with the least quantity.
+        /// The UID of the hero's goods of the id with the least quantity, in its packet's skeps
+        /// (CommonApi.SKEP_NAME_PACKETFIRST); 0 when it has none.
         /// </summary>
         public static long Shortcut_AllMinumGoodsItem(int nGoodsID)
         {
-            return 0;
+            List<SSkepGoodsSlotInfo> list = null;
+            GetHeroSkepGoodsListBySkepName(EMSkepFilterType.SKEP_FILTER_GOODSID, Array.ConvertAll(CommonApi.SKEP_NAME_PACKETFIRST, n => (int)n), nGoodsID, ref list);
+            uint nQty = (uint)GOODS_PROP.GOODS_PROP_QTY;
+            list.Sort((a, b) => GetEntityNumProp(a.uidGoods, nQty).CompareTo(GetEntityNumProp(b.uidGoods, nQty)));
+            return 0 == list.Count ? 0 : list[0].uidGoods;
         }
+
+        // What the members below read is held by parts the client does not hold (skills, the team,
+        // mounts, PK values, the scene's map, consignment, titles): each gives its "none".
 
         public static bool IsXpSkill(int nSkillID)
         {
@@ -1490,9 +1515,9 @@ namespace calrivio.Common
             return GetModule("SceneClient");
         }
 
-        public static IModule GetSkepClient()
+        public static CSkepClient GetSkepClient()
         {
-            return GetModule("SkepClient");
+            return GetModule(CSkepClient.MODULE_NAME) as CSkepClient;
         }
 
         public static IModule GetSkillManager()

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using calrivio.UI;
 
 namespace calrivio.Common
@@ -37,31 +39,46 @@ namespace calrivio.Common
             ShowTaskPrize(nGoodsID, 1);
         }
 
-        // What the members below read, the hero's packet, is held by a part the client does not
-        // hold (skeps): each gives its "none".
+        /// <summary>
+        /// The free places of the hero's skep of the name.
+        /// </summary>
+        static uint SpaceCount(uint dwSkepName)
+        {
+            SSkepInfo skep = GameHelp.GetSkepBySkepID(CommonApi.QuerySkepIdByName(dwSkepName));
+            return null == skep ? 0 : (uint)(skep.uidGoods.Length - GameHelp.GetSkepGoodCount(skep.dwSkepID));
+        }
 
         /// <summary>
-        /// The name of the hero's packet skep that has a free place.
+        /// The name of the first of the hero's packet skeps (CommonApi.SKEP_NAME_PACKETFIRST) that
+        /// has a free place; 0 when none has.
         /// </summary>
         public static uint GetHaveSpacePacketName()
         {
-            return 0;
+            return Array.Find(CommonApi.SKEP_NAME_PACKETFIRST, dwSkepName => SpaceCount(dwSkepName) > 0);
         }
 
         /// <summary>
-        /// The free places of the hero's packet.
+        /// The free places of the hero's packet skeps.
         /// </summary>
         public static uint GetPacketSpaceCount()
         {
-            return 0;
+            uint nCount = 0;
+            foreach(uint dwSkepName in CommonApi.SKEP_NAME_PACKETFIRST)
+                nCount += SpaceCount(dwSkepName);
+            return nCount;
         }
 
         /// <summary>
-        /// How many goods of the id the hero's packet holds.
+        /// How many goods of the id the hero's packet skeps hold: the quantities of those goods.
         /// </summary>
         public static int findGoodsInPackEx(int nGoodsID)
         {
-            return 0;
+            List<SSkepGoodsSlotInfo> list = null;
+            GameHelp.GetHeroSkepGoodsListBySkepName(EMSkepFilterType.SKEP_FILTER_GOODSID, Array.ConvertAll(CommonApi.SKEP_NAME_PACKETFIRST, n => (int)n), nGoodsID, ref list);
+            int nCount = 0;
+            foreach(SSkepGoodsSlotInfo slot in list)
+                nCount += GameHelp.GetEntityNumProp(slot.uidGoods, (uint)GOODS_PROP.GOODS_PROP_QTY);
+            return nCount;
         }
     }
 }

@@ -37,6 +37,7 @@ namespace calrivio.Game
             Reg(calrivio.Client.CMatchClient.MODULE_NAME, new calrivio.Client.CMatchClient());
             Reg(calrivio.Client.CKinClient.MODULE_NAME, new calrivio.Client.CKinClient());
             Reg(calrivio.Client.CCountryClient.MODULE_NAME, new calrivio.Client.CCountryClient());
+            Reg(calrivio.Client.CSkepClient.MODULE_NAME, new calrivio.Client.CSkepClient());
             StartLoadAllModule();
             return true;
         }
