@@ -40,11 +40,13 @@ public class LaCommonWindow : UICommonWindow, IGameFastEventlistener
 
     public void OnEnable()
     {
+        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_CommonWindow, this);
         CLaHelp.GetFunction("LaUIManager.OnEnable", windowName, this);
     }
 
     public void OnDisable()
     {
+        GameFastEvent.Instance.Remove(GameFastEvent.EMEventLisenler.EMEventLisenler_CommonWindow, this);
         CLaHelp.GetFunction("LaUIManager.OnDisable", windowName, this);
     }
 

@@ -41,11 +41,13 @@ public class LaSubCommonWindow : UISubCommonWindow, IGameFastEventlistener
 
     public void OnEnable()
     {
+        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_SubCommonWindow, this);
         CLaHelp.GetFunction("LaUIManager.OnEnable", windowName, this);
     }
 
     public void OnDisable()
     {
+        GameFastEvent.Instance.Remove(GameFastEvent.EMEventLisenler.EMEventLisenler_SubCommonWindow, this);
         CLaHelp.GetFunction("LaUIManager.OnDisable", windowName, this);
     }
 

@@ -39,11 +39,13 @@ public class LaWindow : UIWindow, IGameFastEventlistener
 
     public void OnEnable()
     {
+        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_Window, this);
         CLaHelp.GetFunction("LaUIManager.OnEnable", windowName, this);
     }
 
     public void OnDisable()
     {
+        GameFastEvent.Instance.Remove(GameFastEvent.EMEventLisenler.EMEventLisenler_Window, this);
         CLaHelp.GetFunction("LaUIManager.OnDisable", windowName, this);
     }
 

@@ -137,17 +137,23 @@ public class StartTests : IDisposable
     }
 
     [Fact]
-    public void FastEventReachesTheWindowsScript()
+    public void FastEventsAndRedPointsReachTheShownWindowsScript()
     {
         LuaState la = TestGame.Start();
-        LaSubCommonWindow window = new GameObject("TestWindow").AddComponent<LaSubCommonWindow>();
-        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_SubCommonWindow, window);
+        la.DoString(string.Format(@"
+            local ui = UIManager.Instance
+            ui:LaDataInit({0}, 'Other')
+            ui:LaDataInit({1}, 'TestWindow')
+            ui:OpenWinodwByModel({0}, 0)
+            ui:OpenWinodwByModel({1}, 0)
+            ui:HideWindow('Other')
+            require('TestWindow').calls = {{}}
+            GameHelp.FireEvent(7, 'ctx')
+            GameHelp.SetGameUIRedPoint(calrivio.Common.EMRedPointID.Kin_Auction, true)
+            ui:HideWindow('TestWindow')
+            GameHelp.FireEvent(8)", (int)WindowModel.Skill, (int)WindowModel.Pack));
 
-        la.DoString("calrivio.GameFastEvent.Instance:FireFastEvent(7, 'ctx', 1, 2, 3)");
-        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_SubCommonWindow, null);
-        GameFastEvent.Instance.FireFastEvent(8, null);
-
-        AssertCalls(la, "OnAwake,OnEnable,OnFastEvent 7 ctx 1 2 3");
+        AssertCalls(la, "OnFastEvent 7 ctx 0 0 0,OnFastEvent " + (uint)DGameFastEvent.GameRedPoint + " Kin_Auction 1 0 0,OnHide false,OnDisable");
     }
 
     [Fact]

@@ -37,6 +37,15 @@ namespace calrivio
         }
 
         /// <summary>
+        /// Clears the listener of that kind while it is still that one.
+        /// </summary>
+        public void Remove(EMEventLisenler _event, IGameFastEventlistener listener)
+        {
+            if(m_listeners[(int)_event] == listener)
+                m_listeners[(int)_event] = null;
+        }
+
+        /// <summary>
         /// Every listener set gets the event, in the order of EMEventLisenler; each tells the
         /// events apart by their id.
         /// </summary>
