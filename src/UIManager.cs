@@ -234,8 +234,8 @@ public class UIManager : MonoBehaviourEX<UIManager>
     }
 
     /// <summary>
-    /// The loaded object gets the window's name and class, then the commands queued for it run. A
-    /// window destroyed while it loaded is not kept.
+    /// The loaded object gets the window's name and class and stays hidden until it is shown, then
+    /// the commands queued for it run. A window destroyed while it loaded is not kept.
     /// </summary>
     void OnWindowLoad(WindowViewItem item, Type windowClass, GameObject obj, float fStart)
     {
@@ -247,6 +247,7 @@ public class UIManager : MonoBehaviourEX<UIManager>
 
         obj.name = item.config.windowName;
         obj.AddComponent(windowClass);
+        obj.SetActive(false);
         item.window = obj;
         gLoadTime[item.wm] = Time.time - fStart;
         if(0 != gPrintLoadTime)

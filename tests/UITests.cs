@@ -25,7 +25,7 @@ public class UITests : IDisposable
             ui:LaDataInit(1, 'TestWindow')
             ui:OpenWinodwByModel(1, 0)
             ui:HideWindow('TestWindow')
-            assert(table.concat(require('TestWindow').calls, ',') == 'OnAwake,OnEnable,Show,OnHide false,OnDisable')");
+            assert(table.concat(require('TestWindow').calls, ',') == 'OnAwake,OnEnable,OnDisable,Show,OnEnable,OnHide false,OnDisable')");
 
         GameObject window = UIManager.Instance.GetWindow("TestWindow");
         Assert.IsType<LaCommonWindow>(window.GetComponent<UIWindow>());
@@ -52,6 +52,22 @@ public class UITests : IDisposable
         Assert.Null(ui.GetWindowItem(WindowModel.Pack));
         la.DoString("local calls = require('TestWindow').calls assert(calls[#calls] == 'OnDestroy')");
         Assert.Null(ui.CreateWindow(WindowModel.Horse, true));
+    }
+
+    [Fact]
+    public void LoadedWindowShowsOnlyThroughItsScriptsShow()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString("UIManager.Instance:LaDataInit(" + (int)WindowModel.Pack + ", 'TestWindow') UIManager.Instance:CreateWindow(calrivio.Common.WindowModel.Pack, false)");
+        TestGame.Frames(1);
+        GameObject window = UIManager.Instance.GetWindow("TestWindow");
+        Assert.False(window.activeSelf);
+
+        la.DoString("TestWindow = require('TestWindow') TestWindow.hold = true UIManager.Instance:ShowWindow('TestWindow')");
+        Assert.False(window.activeSelf);
+        la.DoString("TestWindow.hold = false UIManager.Instance:ShowWindow('TestWindow')");
+        Assert.True(window.activeSelf);
+        la.DoString("local calls = table.concat(TestWindow.calls, ',') assert(calls == 'OnAwake,OnEnable,OnDisable,Show,Show,OnEnable', calls)");
     }
 
     [Fact]

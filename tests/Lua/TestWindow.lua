@@ -1,6 +1,6 @@
 -- The script module of the test windows named TestWindow: it records each call it gets, fills in
--- its controls when the window starts, and shows the window through BaseShow.
-local TestWindow = { calls = {} }
+-- its controls when the window starts, and shows the window through BaseShow unless hold is set.
+local TestWindow = { calls = {}, hold = false }
 
 local function Record(...)
     local parts = {}
@@ -28,7 +28,9 @@ end
 
 function TestWindow.Show(window)
     Record('Show')
-    window:BaseShow()
+    if not TestWindow.hold then
+        window:BaseShow()
+    end
 end
 
 return TestWindow
