@@ -33,13 +33,13 @@ public class MainHUDTests : IDisposable
     }
 
     [Fact]
-    public void ScriptClickOpensThenClosesTheWindow()
+    public void ScriptClickOpensThenClosesTheWindowOfItsModel()
     {
-        RunWithHud("UIManager.Instance:LaDataInit(" + (int)WindowModel.Pack + ", 'Pack') hud:OnClick_PersonPackSwitch()");
-        Assert.True(UIManager.Instance.GetWindow("Pack").activeSelf);
+        RunWithHud("UIManager.Instance:LaDataInit(" + (int)WindowModel.Horse + ", 'Horse', 'HorseWindow', '') hud:OnClick_HorseSwitch()");
+        Assert.True(UIManager.Instance.GetWindow("HorseWindow").activeSelf);
 
-        RunWithHud("hud:OnClick_PersonPackSwitch()");
-        Assert.False(UIManager.Instance.GetWindow("Pack").activeSelf);
+        RunWithHud("hud:OnClick_HorseSwitch()");
+        Assert.False(UIManager.Instance.GetWindow("HorseWindow").activeSelf);
     }
 
     [Fact]
@@ -102,13 +102,13 @@ public class MainHUDTests : IDisposable
     [Fact]
     public void ScrollNoticeHidesWhenItsTimeIsUp()
     {
-        UIManager.Instance.LaDataInit((int)WindowModel.ScrollSys, "ScrollSys");
+        UIManager.Instance.LaDataInit((int)WindowModel.ScrollSys, "ScrollSys", "ScrollNotice");
         m_hud.RecieveScrollSysData("notice");
         TestGame.Frames(400);
-        Assert.True(UIManager.Instance.GetWindow("ScrollSys").activeSelf);
+        Assert.True(UIManager.Instance.GetWindow("ScrollNotice").activeSelf);
 
         TestGame.Frames(150);
-        Assert.False(UIManager.Instance.GetWindow("ScrollSys").activeSelf);
+        Assert.False(UIManager.Instance.GetWindow("ScrollNotice").activeSelf);
     }
 
     [Fact]

@@ -167,12 +167,20 @@ namespace calrivio.UI
         /// </summary>
         static void SwitchWindow(WindowModel wm)
         {
-            string strName = wm.ToString();
-            GameObject window = UIManager.Instance.GetWindow(strName);
+            GameObject window = GetWindow(wm);
             if(null != window && window.activeSelf)
-                UIManager.Instance.HideWindow(strName);
+                UIManager.Instance.HideWindow(window);
             else
-                UIManager.Instance.ShowWindow(strName);
+                UIManager.Instance.OpenWinodwByModel((int)wm, 0);
+        }
+
+        /// <summary>
+        /// The model's window, whatever its config names it; null while it is not loaded.
+        /// </summary>
+        static GameObject GetWindow(WindowModel wm)
+        {
+            WindowViewItem item = UIManager.Instance.GetWindowItem(wm);
+            return null == item ? null : item.window;
         }
 
         //------------------------------------------------------------------ showing the HUD
@@ -500,7 +508,7 @@ namespace calrivio.UI
         public void RecieveScrollSysData(string strData)
         {
             m_strScrollData = strData;
-            UIManager.Instance.ShowWindow(WindowModel.ScrollSys.ToString());
+            UIManager.Instance.OpenWinodwByModel((int)WindowModel.ScrollSys, 0);
             GameHelp.SetTimer(SCROLL_TIMER, SCROLL_SHOW_TIME, this);
         }
 
@@ -508,17 +516,17 @@ namespace calrivio.UI
         {
             m_strScrollData = null;
             GameHelp.KillTimer(SCROLL_TIMER, this);
-            UIManager.Instance.HideWindow(WindowModel.ScrollSys.ToString());
+            UIManager.Instance.HideWindow(GetWindow(WindowModel.ScrollSys));
         }
 
         public void ScrollExCreate()
         {
-            UIManager.Instance.ShowWindow(WindowModel.ScrollCreateExSys.ToString());
+            UIManager.Instance.OpenWinodwByModel((int)WindowModel.ScrollCreateExSys, 0);
         }
 
         public void ScrollExClose()
         {
-            UIManager.Instance.HideWindow(WindowModel.ScrollCreateExSys.ToString());
+            UIManager.Instance.HideWindow(GetWindow(WindowModel.ScrollCreateExSys));
         }
 
         public void OnTimer(TimerInfo timerInfo)
@@ -675,9 +683,9 @@ namespace calrivio.UI
         /// </summary>
         public void OnCheck_CloseChatWindowAndOpenChatWidget()
         {
-            GameObject window = UIManager.Instance.GetWindow(WindowModel.ChatWindow.ToString());
+            GameObject window = GetWindow(WindowModel.ChatWindow);
             if(null != window && window.activeSelf)
-                UIManager.Instance.HideWindow(WindowModel.ChatWindow.ToString());
+                UIManager.Instance.HideWindow(window);
             SetActive(chatWight, true);
         }
 
@@ -833,7 +841,7 @@ namespace calrivio.UI
 
         public void PlayCountryEffect()
         {
-            UIManager.Instance.ShowWindow(WindowModel.SelectCountryEffect.ToString());
+            UIManager.Instance.OpenWinodwByModel((int)WindowModel.SelectCountryEffect, 0);
         }
     }
 }
