@@ -40,7 +40,7 @@ public class LaCommonWindow : UICommonWindow, IGameFastEventlistener
 
     public void OnEnable()
     {
-        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_CommonWindow, this);
+        GameFastEvent.Instance.Add(GameFastEvent.EMEventLisenler.EMEventLisenler_CommonWindow, this);
         CLaHelp.GetFunction("LaUIManager.OnEnable", windowName, this);
     }
 

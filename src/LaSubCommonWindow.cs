@@ -41,7 +41,7 @@ public class LaSubCommonWindow : UISubCommonWindow, IGameFastEventlistener
 
     public void OnEnable()
     {
-        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_SubCommonWindow, this);
+        GameFastEvent.Instance.Add(GameFastEvent.EMEventLisenler.EMEventLisenler_SubCommonWindow, this);
         CLaHelp.GetFunction("LaUIManager.OnEnable", windowName, this);
     }
 

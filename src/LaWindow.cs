@@ -39,7 +39,7 @@ public class LaWindow : UIWindow, IGameFastEventlistener
 
     public void OnEnable()
     {
-        GameFastEvent.Instance.Set(GameFastEvent.EMEventLisenler.EMEventLisenler_Window, this);
+        GameFastEvent.Instance.Add(GameFastEvent.EMEventLisenler.EMEventLisenler_Window, this);
         CLaHelp.GetFunction("LaUIManager.OnEnable", windowName, this);
     }
 

@@ -144,8 +144,8 @@ public class StartTests : IDisposable
             local ui = UIManager.Instance
             ui:LaDataInit({0}, 'Other')
             ui:LaDataInit({1}, 'TestWindow')
-            ui:OpenWinodwByModel({0}, 0)
             ui:OpenWinodwByModel({1}, 0)
+            ui:OpenWinodwByModel({0}, 0)
             ui:HideWindow('Other')
             require('TestWindow').calls = {{}}
             GameHelp.FireEvent(7, 'ctx')

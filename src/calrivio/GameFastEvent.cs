@@ -1,8 +1,9 @@
+using System.Collections.Generic;
+
 namespace calrivio
 {
     /// <summary>
-    /// Hands a fast event (a DGameFastEvent id) straight to the listeners set on it, one listener
-    /// for each kind of window.
+    /// Hands a fast event (a DGameFastEvent id) straight to the listeners of each kind of window.
     /// </summary>
     public class GameFastEvent
     {
@@ -16,7 +17,7 @@ namespace calrivio
 
         static GameFastEvent m_instance;
 
-        IGameFastEventlistener[] m_listeners = new IGameFastEventlistener[(int)EMEventLisenler.EMEventLisenler_Max];
+        List<IGameFastEventlistener>[] m_listeners = new List<IGameFastEventlistener>[(int)EMEventLisenler.EMEventLisenler_Max];
 
         public static GameFastEvent Instance
         {
@@ -29,31 +30,40 @@ namespace calrivio
         }
 
         /// <summary>
-        /// Replaces the listener of that kind; null clears it.
+        /// Replaces the listeners of that kind with the one; null clears them.
         /// </summary>
         public void Set(EMEventLisenler _event, IGameFastEventlistener listener)
         {
-            m_listeners[(int)_event] = listener;
+            m_listeners[(int)_event] = null == listener ? null : new List<IGameFastEventlistener> { listener };
         }
 
         /// <summary>
-        /// Clears the listener of that kind while it is still that one.
+        /// The listener hears the events beside the others of its kind.
         /// </summary>
+        public void Add(EMEventLisenler _event, IGameFastEventlistener listener)
+        {
+            if(null == m_listeners[(int)_event])
+                m_listeners[(int)_event] = new List<IGameFastEventlistener>();
+            m_listeners[(int)_event].Add(listener);
+        }
+
         public void Remove(EMEventLisenler _event, IGameFastEventlistener listener)
         {
-            if(m_listeners[(int)_event] == listener)
-                m_listeners[(int)_event] = null;
+            if(null != m_listeners[(int)_event])
+                m_listeners[(int)_event].Remove(listener);
         }
 
         /// <summary>
-        /// Every listener set gets the event, in the order of EMEventLisenler; each tells the
-        /// events apart by their id.
+        /// Every listener gets the event, kind by kind in the order of EMEventLisenler; each tells
+        /// the events apart by their id.
         /// </summary>
         public void FireFastEvent(uint wParam, object wLparam, uint param_ = 0, uint par2_ = 0, uint par3_ = 0)
         {
-            foreach(IGameFastEventlistener listener in (IGameFastEventlistener[])m_listeners.Clone())
+            foreach(List<IGameFastEventlistener> listeners in m_listeners)
             {
-                if(null != listener)
+                if(null == listeners)
+                    continue;
+                foreach(IGameFastEventlistener listener in listeners.ToArray())
                     listener.OnFastEvent(wParam, wLparam, param_, par2_, par3_);
             }
         }
