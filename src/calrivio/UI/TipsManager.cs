@@ -28,12 +28,11 @@ namespace calrivio.UI
         }
 
         /// <summary>
-        /// The tooltip of the goods at the place of the skep; the client holds no skeps, so none
-        /// shows.
+        /// The tooltip of the goods at the place of the skep.
         /// </summary>
         public static void SetTipsDataFromSkep(RectTransform target, uint dwSkepID, bool bHero, uint dwPlace, int nPos, System.Action onHide = null, bool bCompare = false, bool bOperate = false, int nParam1 = 0, int nParam2 = 0)
         {
-            TRACE.ErrorLn(string.Format("TipsManager: no goods known at place {0} of skep {1}", dwPlace, dwSkepID));
+            SetTipsDataFromUID(target, dwSkepID, bHero, GameHelp.GetSkepGoodsByPlace(dwSkepID, (int)dwPlace), bCompare, 0, bOperate, nParam1, nParam2);
         }
 
         /// <summary>
