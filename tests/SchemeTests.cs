@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using LuaInterface;
 using UnityEngine;
 using calrivio.Client.Scheme;
@@ -32,7 +34,80 @@ public class SchemeTests : IDisposable
             assert(c:GetMonsterSchemeInfo(999) == nil)
             assert(c:GetEquipmentSchemeInfo(1001).lPMaxAttack == 120 and c:GetGoodsSchemeInfo(2001).lPileQty == 99)
             assert(c:GetLeechdomSchemeInfo(1001) == nil and c:GetSchemeMonster() ~= nil)
-            assert(c:GetElixirInfo(1) == nil and c:GetSchemeHorse() == nil and c:GetAngerMax() == 0)");
+            assert(c:GetElixirInfo(9) == nil and c:GetSchemeHorse() ~= nil and c:GetAngerMax() == 100)");
+    }
+
+    [Fact]
+    public void EveryGetterFindsItsTableAndAPlainRowByIdFromAScript()
+    {
+        LuaState la = TestGame.Start();
+        CSchemeCenter center = GameHelp.GetSchemeCenter();
+        MethodInfo[] getters = typeof(CSchemeCenter).GetMethods().Where(m => m.Name.StartsWith("Get") && m.ReturnType.IsInterface && 0 == m.GetParameters().Length).ToArray();
+
+        Assert.True(getters.Length > 90);
+        Assert.All(getters, getter => Assert.NotNull(getter.Invoke(center, null)));
+        la.DoString(@"
+            local c = GameHelp.GetSchemeCenter()
+            local smelt = c:GetSmeltInfo(1)
+            assert(smelt.nRequireMoney == 1000 and smelt.nRequireGoodsID == 2001 and c:GetSmeltInfo(9) == nil)
+            assert(c:GetNextLevelExp(2) == 300 and c:GetNextLevelExp(9) == 0 and c:GetGameBaseConfig('AngerMax') == 100)
+            assert(c:GetCritTypeSchemeInfo(1).fRate == 1.5 and c:GetVipRightDes(1, 1) == 'Daily sweeps')
+            assert(c:GetEquipmentPower(1001) == 120 and c:GetEquipmentColor(120) == 2 and c:GetEquipmentColor(99) == 1)");
+    }
+
+    [Fact]
+    public void ListColumnsFillArraysListsAndListedRows()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            local c = GameHelp.GetSchemeCenter()
+            local sword = c:GetGoodsSchemeInfo(1001)
+            assert(sword.szDesc == 'A plain iron blade' and sword.lTipsButton_Skep.Count == 2 and sword.lTipsButton_Skep[1] == 2)
+            assert(sword.lAllowVocation.Length == 2 and c:VocationMatch(1001, 2) and not c:VocationMatch(1001, 3))
+            assert(c:GetMapSchemeInfo(2).PKModel.Count == 3 and c:GetMapSchemeInfo(2).PKModel[2] == 2 and c:GetMapSchemeInfo(7) == nil)
+            local elixirs = c:GetElixirSchemeByGrade(1)
+            assert(elixirs.Count == 2 and elixirs[1].nSlotType == 2 and c:GetElixirSchemeByGrade(5).Count == 0)
+            assert(c:GetOpenSkillList(2).Count == 1 and c:GetOpenSkillList(2)[0] == 12 and c:GetSkepOpenMaxSize(1) == 60)");
+    }
+
+    [Fact]
+    public void VectorColumnsFillTheirFieldsInOrder()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            local c = GameHelp.GetSchemeCenter()
+            local capital = c:GetMapSchemeInfo(1)
+            assert(capital.vMapBLPosition.x == -256 and capital.vMapBLPosition.z == -256 and capital.vMapTRPosition.x == 256)
+            assert(capital.fFlyHeightMin == 30 and c:GetMapSchemeInfo(101).nPKMode == 1)
+            assert(c:GetSceneDialogSchemeInfo(1).fTaskSkinOffset.y == 1 and c:GetSceneDialogSchemeInfo(2) == nil)");
+    }
+
+    [Fact]
+    public void GridColumnsFillTwoDimensionalArraysByRows()
+    {
+        LuaState la = TestGame.Start();
+        CSchemeCenter center = GameHelp.GetSchemeCenter();
+
+        Assert.Equal(new[,] { { 12, 1 }, { 13, 1 } }, center.GetMonsterSchemeInfo(103).lUsableSkill);
+        Assert.Equal(new[,] { { 12, 1 } }, center.GetMonsterSchemeInfo(101).lUsableSkill);
+        la.DoString(@"
+            local c = GameHelp.GetSchemeCenter()
+            assert(c:GetMonsterSchemeInfo(103).lUsableSkill.Length == 4 and c:GetMonsterSchemeInfo(102).lUsableSkill == nil)");
+    }
+
+    [Fact]
+    public void DottedColumnsFillNestedRecordsAndListsOfRecords()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            local c = GameHelp.GetSchemeCenter()
+            local horse = c:GetHorseLevelUpInfo(2)
+            assert(horse.nStar == 1 and horse.sProperty.nHp == 150 and horse.sProperty.nPAttack == 30 and horse.sProperty.nMAttack == 0)
+            assert(c:GetHorseLevelUpInfo(9) == nil and c:GetHorseMaxStarByRankID(1) == 1)
+            local wing = c:GetWingLevelUpInfo(2)
+            assert(wing.listProp.Length == 2 and wing.listProp[1].wPropID == 21 and wing.listProp[1].wNum == 40)
+            local awake = c:GetGrowUpAwakeInfo(1, 2)
+            assert(awake.lstStar.Count == 2 and awake.lstStar[1].nRate == 80 and awake.lstStar[0].nStarLv == 1)");
     }
 
     [Fact]
@@ -98,6 +173,11 @@ public class SchemeTests : IDisposable
             Assert.Equal(EMModuleLoadState.Fail, center.ModuleLoadState);
             Assert.Null(center.GetMonsterSchemeInfo(101));
             Assert.NotNull(center.GetGoodsSchemeInfo(1001));
+
+            File.WriteAllText(Path.Combine(dir, "Scheme", "Goods.csv"), "lGoodsID,szName\n5,Stone\n");
+            center = new CSchemeCenter();
+            center.Create();
+            Assert.IsType<SEquipmentSchemeInfo>(center.GetGoodsSchemeInfo(5));
 
             center = new CSchemeCenter();
             center.Reg("Late", new CSchemeTable("Late.csv"), GameState.Game, 0.5f, true);

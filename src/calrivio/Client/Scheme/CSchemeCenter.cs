@@ -54,13 +54,41 @@ namespace calrivio.Client.Scheme
         }
 
         /// <summary>
+        /// The tables the getters read, each registered under its name from the file of that name
+        /// (Smelt.csv).
+        /// </summary>
+        static readonly string[] TABLES =
+        {
+            "Goods", "Monster", "MapInfo", "Action", "ActivityPush", "AnimationSound", "AttackDefend",
+            "BaseConfig", "BattleShirt", "Budo", "CameraRoute", "CampEnmity", "Card", "ChapterTrailer",
+            "ChatHeadBg", "ChatPaoPao", "ChipChange", "Consign", "Cooperate", "CreditExStuff", "CritDate",
+            "CritType", "Crock", "Dialog", "Druggist", "DummyPrize", "DummyScore", "Ectype", "EctypeTower",
+            "EffectView", "Elixir", "Embed", "EmbedSlotType", "EmojiMap", "Entity", "EquiSuit",
+            "EquipLightEffect", "EquipRecast", "EquipmentColor", "EquipmentFlash", "EquipmentStar", "Fabao",
+            "FabaoMark", "FabaoReson", "FadSuit", "FadsuitInfo", "Freeze", "Furnace", "GameWorld",
+            "GroupCommand", "GrowUpAwake", "GrowUpChange", "GrowUpConfig", "GrowUpInje", "GrowUpLevelUp",
+            "GrowUpMark", "GrowUpRate", "HarmText", "HeadSkinMap", "Horse", "HorseChange", "HorseInje",
+            "HorseLevelUp", "HorseRate", "IconDisplay", "ImageTextTip", "InteractionMap", "JingJie",
+            "KinCastle", "KinCastlePrize", "LeechdomEffect", "LingHunBuff", "LingHunPlus", "LordLevelUp",
+            "MainFunction", "MainTaskProgress", "MapArea", "MapNavigationInfo", "MapNavigator", "MapTransfer",
+            "Meridians", "MeridiansXue", "MonsterNPC", "MoveSpeed", "NoticeData", "Npc", "PayPrize",
+            "PlazaDataCenter", "PowerCounter", "PropCountRate", "QiLing", "QiLingBar", "Recruit",
+            "ResAdjustCenter", "ResourcesCheck", "ReturnAward", "ReturnAwardLevel", "SceneDialog", "ScrollMap",
+            "SeekTile", "ShenQi", "SiegeWarCommand", "SkepOpen", "SkepProp", "Skill", "SkillView", "SkinInfo",
+            "SkinSlotInfo", "Smelt", "SoulAbility", "Strenthen", "StringConfigMap", "StuffForMakeEquipments",
+            "SwitchFunction", "SystemMessage", "TWEvent", "TaskAssist", "TaskClassSort", "TaskPrize",
+            "TeachStudConfigCenter", "TicketPrivilege", "TipsFormat", "UIDescribeInfo", "Upgrade",
+            "UpgradeAction", "Vip", "VipLevel", "VipRight", "WestTrade", "Wing", "WingChange", "WingInje",
+            "WingLevelUp", "WingRate", "WingSmelt", "ZoneMatron"
+        };
+
+        /// <summary>
         /// Registers the schemes whose tables the data folder holds.
         /// </summary>
         public void RegisterScheme()
         {
-            Reg("Goods", new CSchemeTable("Goods.csv"), GameState.LoadResource);
-            Reg("Monster", new CSchemeTable("Monster.csv"), GameState.LoadResource);
-            Reg("MapInfo", new CSchemeTable("MapInfo.csv"), GameState.LoadResource);
+            foreach(string strName in TABLES)
+                Reg(strName, new CSchemeTable(strName + ".csv"), GameState.LoadResource);
             Reg("KinDataCenter", new CSchemeKinDataCenter(), GameState.LoadResource);
         }
 
@@ -241,14 +269,15 @@ namespace calrivio.Client.Scheme
         }
 
         /// <summary>
-        /// An equipment's definition or a leechdom's, as the goods class of its row says.
+        /// An equipment's definition or a leechdom's, as the goods class of its row says; a row
+        /// without a class is an equipment's (class 0).
         /// </summary>
         public SGoodsSchemeInfo GetGoodsSchemeInfo(int nGoodsID)
         {
             Dictionary<string, string> row = Find("Goods", "lGoodsID", nGoodsID);
             if(null == row)
                 return null;
-            bool bEquipment = (int)EMGOODS_CLASS.GOODS_CLASS_EQUIPMENT == int.Parse(row["lGoodsClass"]);
+            bool bEquipment = (int)EMGOODS_CLASS.GOODS_CLASS_EQUIPMENT == Cell(row, "lGoodsClass", 0);
             return (SGoodsSchemeInfo)CSchemeTable.Fill(bEquipment ? new SEquipmentSchemeInfo() : new SLeechdomSchemeInfo(), row);
         }
 
