@@ -47,12 +47,14 @@ public class SceneTests : IDisposable
         DeliverZone(1, 7);
         la.DoString(@"
             assert(GameHelp.GetMapID() == 1 and GameHelp.GetZoneID() == 7 and GameHelp.GetMapName(GameHelp.GetMapID()) == 'Eastland Capital')
+            assert(GameHelp.IsSkyPosition({x = 0, y = 30, z = 0}) and not GameHelp.IsSkyPosition({x = 0, y = 29, z = 0}))
+            assert(not GameHelp.IsLocationMapRestrictPK())
             local text = Heard() assert(text == 'start 1 0,finish 1 1,zone 7', text)");
         DeliverZone(1, 8);
         la.DoString("local text = Heard() assert(text == 'zone 8', text)");
-        DeliverZone(3, 8);
-        la.DoString("local text = Heard() assert(text == 'start 3 1,finish 3 3', text) assert(GameHelp.GetMapID() == 3)");
-        DeliverZone(3, 8);
+        DeliverZone(2, 8);
+        la.DoString("local text = Heard() assert(text == 'start 2 1,finish 2 2', text) assert(GameHelp.IsLocationMapRestrictPK())");
+        DeliverZone(2, 8);
         la.DoString("local text = Heard() assert(text == '', text)");
     }
 
