@@ -176,6 +176,26 @@ public class GameHelpHeroTests : IDisposable
     }
 
     [Fact]
+    public void SchemeMembersReadTheShippedTablesAndTheHerosSkills()
+    {
+        LuaState la = TestGame.Start();
+        la.DoString(@"
+            assert(GameHelp.GetHorseMaxPower(2) == 45 and GameHelp.CalcHorsePower(2, 1) == 45 and GameHelp.CalcHorsePower(2, 0) == 0)
+            assert(GameHelp.IsConsignItem(2001) and GameHelp.GetConsignGoodsInfo(2001).nPrice == 50 and not GameHelp.IsConsignItem(1001))
+            assert(GameHelp.IsFurnace(3001) and not GameHelp.IsFurnace(2001) and GameHelp.IsKinMap(201) and not GameHelp.IsKinMap(101))
+            assert(not GameHelp.IsHasEnoughMoneyUpgradeSkill(12) and not GameHelp.IsHasSkillCanUpgrade())");
+
+        DeliverPerson(5401, true, Prop(EMCREATURE_PROP.CREATURE_PROP_LEVEL, 5), Prop(EMCREATURE_PROP.CREATURE_PROP_MONEY, 1000));
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, calrivio.Client.CSkillPart.MSG_ENTITY_SKILL, 5401L, new[] { new SkillId { nSkillID = 13, nSubID = 1 } });
+        TestGame.Frames(1);
+        la.DoString("assert(GameHelp.IsHasEnoughMoneyUpgradeSkill(12) and not GameHelp.IsHasEnoughMoneyUpgradeSkill(13) and not GameHelp.IsHasSkillCanUpgrade())");
+
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, calrivio.Client.CSkillPart.MSG_ENTITY_SKILL, 5401L, new[] { new SkillId(), new SkillId { nSkillID = 12, nSubID = 3 } });
+        TestGame.Frames(1);
+        la.DoString("assert(GameHelp.IsHasSkillCanUpgrade())");
+    }
+
+    [Fact]
     public void AttributesReadTheirNamesFromTheStringTable()
     {
         LuaState la = TestGame.Start();

@@ -1156,7 +1156,8 @@ namespace calrivio.Common
         }
 
         // What the members below with a fixed value read is held by parts the client does not hold
-        // (skills, the team, mounts, PK values, consignment, titles): each gives its "none".
+        // (the XP skill, the team, flying, the double ride, other powers, credit, PK values, call-up
+        // rules, titles, resources): each gives its "none".
 
         public static bool IsXpSkill(int nSkillID)
         {
@@ -1171,14 +1172,50 @@ namespace calrivio.Common
             return HeroDegree(EMtDegreeMask.tDegreeMask_Anger);
         }
 
+        /// <summary>
+        /// Whether the hero's money reaches what studying the skill costs (the Skill scheme's
+        /// nStudyNeedMoney).
+        /// </summary>
         public static bool IsHasEnoughMoneyUpgradeSkill(int nSkillID)
         {
+            SSkillSchemeInfo info = GetSkillSchemeInfo(nSkillID);
+            return null != info && null != GetHero() && HeroProp(EMCREATURE_PROP.CREATURE_PROP_MONEY) >= info.nStudyNeedMoney;
+        }
+
+        /// <summary>
+        /// Whether a skill of the hero is below its highest level while the hero's level and money
+        /// reach what studying it needs.
+        /// </summary>
+        public static bool IsHasSkillCanUpgrade()
+        {
+            CPerson hero = GetHero();
+            CSkillPart skills = null == hero ? null : hero.GetEntityPart((uint)EMENTITYPART.ENTITYPART_CREATURE_SKILL) as CSkillPart;
+            foreach(ESkillSlot nSlot in Enum.GetValues(typeof(ESkillSlot)))
+            {
+                SkillId skill = null == skills ? null : skills.GetSkill((int)nSlot);
+                SSkillSchemeInfo info = null == skill ? null : GetSkillSchemeInfo(skill.nSkillID);
+                if(null != info && skill.nSubID < info.nMaxLevel && GetHeroLevel() >= info.nStudyNeedLevel && IsHasEnoughMoneyUpgradeSkill(skill.nSkillID))
+                    return true;
+            }
             return false;
         }
 
-        public static bool IsHasSkillCanUpgrade()
+        /// <summary>
+        /// The Skill scheme's row of the skill; null without it.
+        /// </summary>
+        static SSkillSchemeInfo GetSkillSchemeInfo(int nSkillID)
         {
-            return false;
+            CSchemeTable table = SchemeTable(center => center.GetSchemeSkill());
+            return null == table ? null : table.Get<SSkillSchemeInfo>("nId", nSkillID);
+        }
+
+        /// <summary>
+        /// The scheme center's table that the getter gives; null without it.
+        /// </summary>
+        static CSchemeTable SchemeTable(Func<CSchemeCenter, object> getter)
+        {
+            CSchemeCenter center = GetSchemeCenter();
+            return null == center ? null : getter(center) as CSchemeTable;
         }
 
         /// <summary>
@@ -1228,14 +1265,25 @@ namespace calrivio.Common
             return 0;
         }
 
+        /// <summary>
+        /// The power of the horse of the level: the properties of its HorseLevelUp row weighed by
+        /// the power counter.
+        /// </summary>
         public static int GetHorseMaxPower(int nLevel)
         {
-            return 0;
+            CSchemeCenter center = GetSchemeCenter();
+            SHorseLevelUpInfo info = null == center ? null : center.GetHorseLevelUpInfo(nLevel);
+            return null == info ? 0 : center.CountPower(info.sProperty);
         }
 
+        /// <summary>
+        /// The power of the horse of the level and star; 0 when the level's row has another star.
+        /// </summary>
         public static int CalcHorsePower(int nLevel, int nStar)
         {
-            return 0;
+            CSchemeCenter center = GetSchemeCenter();
+            SHorseLevelUpInfo info = null == center ? null : center.GetHorseLevelUpInfo(nLevel);
+            return null == info || nStar != info.nStar ? 0 : GetHorseMaxPower(nLevel);
         }
 
         public static int GetShenYuMaxPower()
@@ -1320,9 +1368,15 @@ namespace calrivio.Common
             return CommonApi.GetHeroPath();
         }
 
+        /// <summary>
+        /// Whether the map is the kin's city that the kin config names.
+        /// </summary>
         public static bool IsKinMap(int nMapID)
         {
-            return false;
+            CSchemeCenter center = GetSchemeCenter();
+            ISchemeKinDataCenter kin = null == center ? null : center.GetSchemeKinDataCenter();
+            SKinConfig config = null == kin ? null : kin.GetConfig();
+            return null != config && 0 != nMapID && config.nKinCity == nMapID;
         }
 
         public static bool IsThisGameWordRestrictPK()
@@ -1340,14 +1394,22 @@ namespace calrivio.Common
             return false;
         }
 
+        /// <summary>
+        /// The Consign scheme's row of the goods; null for goods that are not consigned.
+        /// </summary>
         public static SConsignGoodsInfo GetConsignGoodsInfo(int nGoodsID)
         {
-            return null;
+            CSchemeTable table = SchemeTable(center => center.GetSchemeConsign());
+            return null == table ? null : table.Get<SConsignGoodsInfo>("nGoodsID", nGoodsID);
         }
 
+        /// <summary>
+        /// Whether the Furnace scheme lists the goods.
+        /// </summary>
         public static bool IsFurnace(int nGoodsID)
         {
-            return false;
+            CSchemeTable table = SchemeTable(center => center.GetSchemeFurnace());
+            return null != table && null != table.Find("lGoodsID", nGoodsID);
         }
 
         public static int GetPersonDefaultResourceID(int nVocation, int nSex)

@@ -13,6 +13,11 @@ namespace calrivio.Common
 
         SKinClientConfig GetClientConfig();
 
+        /// <summary>
+        /// The whole kin config (its kin city among it); null without its row.
+        /// </summary>
+        SKinConfig GetConfig();
+
         SKinSkillData GetSkillInfoByLevel(int nSkillID, int nLevel);
 
         SKinSkillBase GetSkillBase(ushort nSkillID);

@@ -881,18 +881,23 @@ namespace calrivio.Client.Scheme
             return Value("LingHunBuff", "nBuffID", "nLevel", nLevel);
         }
 
-        /// <summary>
-        /// The equipment's power: the sum of its fields that the power counter weighs (szField),
-        /// each times its weight in percent.
-        /// </summary>
         public int CountEquipmentPower(SEquipmentSchemeInfo info)
+        {
+            return CountPower(info);
+        }
+
+        /// <summary>
+        /// A record's power (an equipment's, a horse's properties): the sum of its fields that the
+        /// power counter weighs (szField), each times its weight in percent.
+        /// </summary>
+        public int CountPower(object info)
         {
             int nPower = 0;
             foreach(Dictionary<string, string> row in FindAll("PowerCounter"))
             {
                 string strField;
-                System.Reflection.FieldInfo field = row.TryGetValue("szField", out strField) ? typeof(SEquipmentSchemeInfo).GetField(strField) : null;
-                if(null != info && null != field && typeof(int) == field.FieldType)
+                System.Reflection.FieldInfo field = null != info && row.TryGetValue("szField", out strField) ? info.GetType().GetField(strField) : null;
+                if(null != field && typeof(int) == field.FieldType)
                     nPower += (int)field.GetValue(info) * Cell(row, "nPercent", 0) / 100;
             }
             return nPower;

@@ -36,6 +36,11 @@ namespace calrivio.Client.Scheme
             return m_Config.GetValue<SKinClientConfig>().GetValueOrDefault();
         }
 
+        public SKinConfig GetConfig()
+        {
+            return m_Config.Get<SKinConfig>();
+        }
+
         public SKinSkillData GetSkillInfoByLevel(int nSkillID, int nLevel)
         {
             return m_Skill.Get<SKinSkillData>("nID", nSkillID, "nLevel", nLevel);
