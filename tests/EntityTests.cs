@@ -71,15 +71,6 @@ public class EntityTests : IDisposable
         Application.Quit();
     }
 
-    static void DeliverPerson(long uid, bool bIsHero, params SEntityNumProp[] props)
-    {
-        object[] body = new object[props.Length + 2];
-        body[0] = new SMsgEntityCreate { uidEntity = uid, nEntityClass = EMtEntity_Class.tEntity_Class_Person, bIsHero = bIsHero };
-        body[1] = new SMsgEntityUpdateProp { uidEntity = uid, nPropCount = props.Length };
-        props.CopyTo(body, 2);
-        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE, body);
-    }
-
     static void DeliverUpdate(long uid, params SEntityNumProp[] props)
     {
         object[] body = new object[props.Length + 1];
@@ -107,7 +98,7 @@ public class EntityTests : IDisposable
         CLaHelp.RegGlobalEvent(DGlobalEvent.EVENT_ENTITY_UPDATEPROP, EMSOURCE_TYPE.SOURCE_TYPE_PERSON, "OnUpdate");
         CLaHelp.RegGlobalEvent(DGlobalEvent.EVENT_ENTITY_DESTROYENTITY, EMSOURCE_TYPE.SOURCE_TYPE_PERSON, "OnDestroy");
 
-        DeliverPerson(5001, true, Prop(LEVEL, 30), Prop(MAX_HP, 900));
+        TestGame.DeliverPerson(5001, true, Prop(LEVEL, 30), Prop(MAX_HP, 900));
         TestGame.Frames(1);
         CEntity hero = GameHelp.GetEntityClient().GetEntity(5001);
         Assert.Same(hero, GameHelp.GetHero());
@@ -132,7 +123,7 @@ public class EntityTests : IDisposable
             local m = calrivio.Client.Entity.CMast.New()
             assert(not m:SetNumProp(3, 1) and m:GetNumProp(3) == 0 and m:SetNumProp(2, 1))");
 
-        DeliverPerson(6001, false);
+        TestGame.DeliverPerson(6001, false);
         TestGame.Frames(1);
         DeliverUpdate(6001, Prop(200, 5), Prop(LEVEL, 8));
         TestGame.Frames(1);
@@ -147,7 +138,7 @@ public class EntityTests : IDisposable
     public void SinksSubscribedToAnEntityHearItsMessagesAndMayStopThem()
     {
         TestGame.Start();
-        DeliverPerson(7001, false, Prop(LEVEL, 1));
+        TestGame.DeliverPerson(7001, false, Prop(LEVEL, 1));
         TestGame.Frames(1);
         CEntity person = GameHelp.GetEntityClient().GetEntity(7001);
         Sink sink = new Sink();
@@ -173,7 +164,7 @@ public class EntityTests : IDisposable
     public void CreatureHoldsOnlyPartsMadeForItAndLetsThemGoWithIt()
     {
         TestGame.Start();
-        DeliverPerson(8001, true);
+        TestGame.DeliverPerson(8001, true);
         TestGame.Frames(1);
         CPerson hero = GameHelp.GetHero();
         Part part = new Part();
@@ -195,7 +186,7 @@ public class EntityTests : IDisposable
     public void ScriptMadeEntitiesReadTheirSchemesAndJoinTheClient()
     {
         LuaState la = TestGame.Start();
-        DeliverPerson(5101, true, Prop(LEVEL, 3));
+        TestGame.DeliverPerson(5101, true, Prop(LEVEL, 3));
         TestGame.Frames(1);
 
         la.DoString(@"
@@ -224,7 +215,7 @@ public class EntityTests : IDisposable
     public void EquipmentEffectsCountAndStartOnItsWearerOnly()
     {
         TestGame.Start();
-        DeliverPerson(5201, true);
+        TestGame.DeliverPerson(5201, true);
         SBuildEquipmentContext build = new SBuildEquipmentContext { lGoodsID = 1001, lSmeltLevel = 4 };
         build.Effect = new[] { new SEffectContext { nEffectID = 1, nPower = 10 }, new SEffectContext { nEffectID = 2, nPower = 5 } };
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,

@@ -23,18 +23,6 @@ public class GameHelpHeroTests : IDisposable
         return new SEntityNumProp { nPropID = (uint)nProp, nValue = nValue };
     }
 
-    static void DeliverPerson(long uid, bool bIsHero, params SEntityNumProp[] props)
-    {
-        List<object> body = new List<object>
-        {
-            new SMsgEntityCreate { uidEntity = uid, nEntityClass = EMtEntity_Class.tEntity_Class_Person, bIsHero = bIsHero },
-            new SMsgEntityUpdateProp { uidEntity = uid, nPropCount = props.Length },
-        };
-        foreach(SEntityNumProp prop in props)
-            body.Add(prop);
-        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE, body.ToArray());
-    }
-
     static void DeliverMonster(long uid, int nMonsterID)
     {
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
@@ -48,9 +36,9 @@ public class GameHelpHeroTests : IDisposable
         LuaState la = TestGame.Start();
         la.DoString("assert(GameHelp.GetHero() == nil and GameHelp.GetHeroLevel() == 0 and not GameHelp.GetHeroIsInKin())");
 
-        DeliverPerson(5001, true, Prop(EMCREATURE_PROP.CREATURE_PROP_LEVEL, 30), Prop(EMCREATURE_PROP.CREATURE_PROP_PDBID, 77),
+        TestGame.DeliverPerson(5001, true, Prop(EMCREATURE_PROP.CREATURE_PROP_LEVEL, 30), Prop(EMCREATURE_PROP.CREATURE_PROP_PDBID, 77),
             Prop(EMCREATURE_PROP.CREATURE_PROP_KINID, 9), Prop(EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK, 1 << (int)EMtDegreeMask.tDegreeMask_Captain));
-        DeliverPerson(5002, false);
+        TestGame.DeliverPerson(5002, false);
         DeliverMonster(5003, 101);
         TestGame.Frames(1);
 
@@ -79,7 +67,7 @@ public class GameHelpHeroTests : IDisposable
     public void ScriptReadsTheHerosCountryItsKingAndItsUnion()
     {
         LuaState la = TestGame.Start();
-        DeliverPerson(5201, true);
+        TestGame.DeliverPerson(5201, true);
         TestGame.Frames(1);
         DeliverCountry(3, EMMsgCountry.ENUM_MSG_COUNTRY_EXPLOIT_SEND_EXPLOITINFO, new SMSGCountryExploitInfo { dwPDBID = 11, dwCountryID = 3 });
         DeliverCountry(3, EMMsgCountry.ENUM_MSG_COUNTRY_BASE_BUILD_CLIENT_PART, new SCountryBaseInfo { dwID = 3, szName = "Eastland", dwKingPlayerID = 11, dwGroupID = 2 });
@@ -138,7 +126,7 @@ public class GameHelpHeroTests : IDisposable
     public void EffectsAndCommandsReachTheShownEntitysView()
     {
         LuaState la = TestGame.Start();
-        DeliverPerson(5101, true);
+        TestGame.DeliverPerson(5101, true);
         TestGame.Frames(1);
         uint view = GameHelp.GetHero().GetEntityViewID();
 
@@ -162,7 +150,7 @@ public class GameHelpHeroTests : IDisposable
             assert(not GameHelp.IsXpSkillShow() and GameHelp.MingHun_GetHighestLingHunLevel() == 0)
             assert(calrivio.Common.CommonApi.GetCurLingHunState() == 3)");
 
-        DeliverPerson(5301, true, Prop(EMCREATURE_PROP.CREATURE_PROP_PDBID, 77), Prop(EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK, 1 << (int)EMtDegreeMask.tDegreeMask_Anger));
+        TestGame.DeliverPerson(5301, true, Prop(EMCREATURE_PROP.CREATURE_PROP_PDBID, 77), Prop(EMCREATURE_PROP.CREATURE_PROP_DEGREEMASK, 1 << (int)EMtDegreeMask.tDegreeMask_Anger));
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_MATCH, (byte)calrivio.Client.CMatchClient.EMMsgMatch.MSG_STRIKE_MEMBERLIST, (object)new[]
         {
             new SStrikeMemberInfo { dwPlayerID = 78, nCurHun = 2, nHunLevel = new ushort[] { 90 } },
@@ -185,7 +173,7 @@ public class GameHelpHeroTests : IDisposable
             assert(GameHelp.IsFurnace(3001) and not GameHelp.IsFurnace(2001) and GameHelp.IsKinMap(201) and not GameHelp.IsKinMap(101))
             assert(not GameHelp.IsHasEnoughMoneyUpgradeSkill(12) and not GameHelp.IsHasSkillCanUpgrade())");
 
-        DeliverPerson(5401, true, Prop(EMCREATURE_PROP.CREATURE_PROP_LEVEL, 5), Prop(EMCREATURE_PROP.CREATURE_PROP_MONEY, 1000));
+        TestGame.DeliverPerson(5401, true, Prop(EMCREATURE_PROP.CREATURE_PROP_LEVEL, 5), Prop(EMCREATURE_PROP.CREATURE_PROP_MONEY, 1000));
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, calrivio.Client.CSkillPart.MSG_ENTITY_SKILL, 5401L, new[] { new SkillId { nSkillID = 13, nSubID = 1 } });
         TestGame.Frames(1);
         la.DoString("assert(GameHelp.IsHasEnoughMoneyUpgradeSkill(12) and not GameHelp.IsHasEnoughMoneyUpgradeSkill(13) and not GameHelp.IsHasSkillCanUpgrade())");

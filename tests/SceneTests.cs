@@ -22,13 +22,6 @@ public class SceneTests : IDisposable
         TestGame.Frames(1);
     }
 
-    static void DeliverPerson(long uid, bool bIsHero)
-    {
-        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
-            new SMsgEntityCreate { uidEntity = uid, nEntityClass = EMtEntity_Class.tEntity_Class_Person, bIsHero = bIsHero },
-            new SMsgEntityUpdateProp { uidEntity = uid });
-    }
-
     [Fact]
     public void ServerMapMessagesSetTheHerosMapAndZoneAndFireTheSceneEvents()
     {
@@ -62,8 +55,8 @@ public class SceneTests : IDisposable
     public void HeroPathLastsUntilItStandsOrArrivesAndFollowingUntilItStandsOrMoves()
     {
         LuaState la = TestGame.Start();
-        DeliverPerson(7001, true);
-        DeliverPerson(7002, false);
+        TestGame.DeliverPerson(7001, true);
+        TestGame.DeliverPerson(7002, false);
         TestGame.Frames(1);
         la.DoString(@"
             local api = calrivio.Common.CommonApi
@@ -90,7 +83,7 @@ public class SceneTests : IDisposable
         la.DoString("assert(GameHelp.GetHeroPathInfoList().Count == 1)");
 
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_DESTROY, 7001L);
-        DeliverPerson(7003, true);
+        TestGame.DeliverPerson(7003, true);
         TestGame.Frames(1);
         la.DoString("assert(GameHelp.GetHeroPathInfoList().Count == 0)");
     }

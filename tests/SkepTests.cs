@@ -18,13 +18,6 @@ public class SkepTests : IDisposable
         Application.Quit();
     }
 
-    static void DeliverPerson(long uid, bool bIsHero)
-    {
-        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
-            new SMsgEntityCreate { uidEntity = uid, nEntityClass = EMtEntity_Class.tEntity_Class_Person, bIsHero = bIsHero },
-            new SMsgEntityUpdateProp { uidEntity = uid });
-    }
-
     static void DeliverGoods(long uid, long lGoodsID, long lQty)
     {
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE,
@@ -56,7 +49,7 @@ public class SkepTests : IDisposable
                 local got = table.concat(Read(n), ',')
                 assert(got == expected, got)
             end");
-        DeliverPerson(5001, true);
+        TestGame.DeliverPerson(5001, true);
         DeliverGoods(7001, 2001, 5);
         DeliverGoods(7002, 2001, 2);
         DeliverGoods(7003, 2001, 1);
@@ -92,8 +85,8 @@ public class SkepTests : IDisposable
                 result = {tostring(ok), found.Count, GameHelp.GetEquipSkepGoodsByPlace(2), api.QuerySkepIdByName(20), api.QueryOtherSkepId(20),
                     api.QueryOtherSkepId(19), GameHelp.GetSkepGoodCount(31), GameHelp.GetSkepGoodCount(40)}
             end");
-        DeliverPerson(5001, true);
-        DeliverPerson(5002, false);
+        TestGame.DeliverPerson(5001, true);
+        TestGame.DeliverPerson(5002, false);
         DeliverGoods(7003, 2001, 1);
         DeliverGoods(7004, 2002, 1);
         DeliverSkep(EMMsgSkep.EM_MSG_SKEP_CREATE, new SSkepInfo { dwSkepID = 31, dwSkepName = EQUIP, uidOwner = 5001, uidGoods = new long[] { 0, 0, 7003 } });

@@ -43,6 +43,18 @@ static class TestGame
     }
 
     /// <summary>
+    /// The server creates a person (the hero with bIsHero) with its numeric props.
+    /// </summary>
+    public static void DeliverPerson(long uid, bool bIsHero, params SEntityNumProp[] props)
+    {
+        object[] body = new object[props.Length + 2];
+        body[0] = new SMsgEntityCreate { uidEntity = uid, nEntityClass = EMtEntity_Class.tEntity_Class_Person, bIsHero = bIsHero };
+        body[1] = new SMsgEntityUpdateProp { uidEntity = uid, nPropCount = props.Length };
+        props.CopyTo(body, 2);
+        Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_CREATE, body);
+    }
+
+    /// <summary>
     /// The last message the client sent, its head read, positioned at its body.
     /// </summary>
     public static CPacketRecv LastSent(out SGameMsgHead head)
