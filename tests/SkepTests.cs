@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using LuaInterface;
 using UnityEngine;
 using calrivio;
@@ -72,6 +73,29 @@ public class SkepTests : IDisposable
         DeliverSkep(EMMsgSkep.EM_MSG_SKEP_DESTROY, new SEventSkepDestorySkep_C { dwSkepID = 30 });
         TestGame.Frames(1);
         la.DoString("Check('0,0,0,0,0,false,0,0', 0) assert(calrivio.Common.CommonApi.QuerySkepIdByName(19) == 0)");
+    }
+
+    [Fact]
+    public void ScriptListsTheHerosGoodsOfTheIdItNames()
+    {
+        LuaState la = TestGame.Start();
+        TestGame.DeliverPerson(5001, true);
+        DeliverGoods(7001, 2001, 1);
+        DeliverGoods(7002, 2002, 1);
+        DeliverGoods(7003, 2001, 1);
+        DeliverSkep(EMMsgSkep.EM_MSG_SKEP_CREATE, new SSkepInfo { dwSkepID = 30, dwSkepName = PACKET, uidOwner = 5001, uidGoods = new long[] { 7001, 7002, 7003 } });
+        TestGame.Frames(1);
+        la.DoString(@"
+            function List(list)
+                local ok, found = GameHelp.GetHeroSkepGoodsListBySkepName(calrivio.Common.EMSkepFilterType.SKEP_FILTER_GOODSID, {19}, 2001, list)
+                assert(ok and found.Count == 2, found.Count)
+            end
+            List(nil)");
+        List<SSkepGoodsSlotInfo> list = new List<SSkepGoodsSlotInfo>();
+
+        la.GetFunction("List").Call(list);
+
+        Assert.Equal(new long[] { 7001, 7003 }, list.ConvertAll(slot => slot.uidGoods));
     }
 
     [Fact]
