@@ -798,7 +798,7 @@ namespace calrivio
         /// </summary>
         public static int RangeRand(int nMin, int nMax)
         {
-            return (int)Random.Shared.NextInt64(nMin, (long)nMax + 1);
+            return (int)System.Random.Shared.NextInt64(nMin, (long)nMax + 1);
         }
 
         //------------------------------------------------------------------ screen
