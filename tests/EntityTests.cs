@@ -237,6 +237,12 @@ public class EntityTests : IDisposable
         Assert.True(equipment.OnEquip(hero));
         Assert.False(equipment.OnEquip(new CPuppet()));
         Assert.False(equipment.GetEffect(1).Start(new CPuppet()));
+        IEffect worn = equipment.GetEffect(1);
+        TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_UPDATEPROP,
+            new SMsgEntityUpdateProp { uidEntity = 5202, nStrPropCount = 1 }, (uint)GOODS_PROP.GOODS_PROP_EFFECTID, build.Effect);
+        TestGame.Frames(1);
+        Assert.False(equipment.GetEffect(1).Start(new CPuppet()));
+        Assert.True(worn.Start(new CPuppet()));
         Assert.False(equipment.UnEquip(new CPuppet()));
         Assert.True(equipment.UnEquip(hero));
         Assert.True(equipment.GetEffect(1).Start(hero));

@@ -61,8 +61,14 @@ namespace calrivio.Client.Entity
             SEffectContext[] contexts = EffectContexts();
             if(contexts != m_effectContexts)
             {
+                if(null != m_Owner)
+                    foreach(IEffect effect in m_effects)
+                        effect.Stop();
                 m_effectContexts = contexts;
                 m_effects = Array.ConvertAll(contexts, c => (IEffect)new CEffect(c));
+                if(null != m_Owner)
+                    foreach(IEffect effect in m_effects)
+                        effect.Start(m_Owner);
             }
             return m_effects;
         }
@@ -102,9 +108,9 @@ namespace calrivio.Client.Entity
             if(null == pOwner || null != m_Owner)
                 return false;
 
-            m_Owner = pOwner;
             foreach(IEffect effect in Effects())
                 effect.Start(pOwner);
+            m_Owner = pOwner;
             return true;
         }
 
@@ -116,7 +122,7 @@ namespace calrivio.Client.Entity
             if(null == pOwner || pOwner != m_Owner)
                 return false;
 
-            foreach(IEffect effect in Effects())
+            foreach(IEffect effect in m_effects)
                 effect.Stop();
             m_Owner = null;
             return true;
