@@ -308,7 +308,7 @@ namespace calrivio.UI
         /// </summary>
         public void LoadIconSprite(Image image, string strIconName)
         {
-            image.sprite = new Sprite { name = strIconName };
+            image.sprite = Resources.Load<Sprite>(strIconName);
         }
 
         //------------------------------------------------------------------ battle interface
