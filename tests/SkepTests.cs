@@ -122,8 +122,9 @@ public class SkepTests : IDisposable
         Assert.Equal(31u, GameHelp.GetHeroEquipSkep().dwSkepID);
         Assert.Equal(40u, GameHelp.GetPersonEquipSkep(5002).dwSkepID);
         Assert.Null(GameHelp.GetPersonEquipSkep(7003));
-        la.DoString("TipsManager.SetTipsDataFromSkep(nil, 31, true, 2, 0)");
+        la.DoString("TipsManager.SetTipsDataFromSkep(nil, 31, true, 2, 0, function() hidden = true end)");
         Assert.Equal(7003, calrivio.UI.TipsManager.CurTipsData.uid);
+        la.DoString("TipsManager.HideToolTips() assert(hidden)");
 
         TestGame.Deliver(EMMSG_MODULEID.MSG_MODULEID_PROP, (byte)EMMsgEntity.EM_MSG_ENTITY_DESTROY, 7004L);
         TestGame.Frames(1);

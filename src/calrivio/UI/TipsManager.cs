@@ -32,7 +32,10 @@ namespace calrivio.UI
         /// </summary>
         public static void SetTipsDataFromSkep(RectTransform target, uint dwSkepID, bool bHero, uint dwPlace, int nPos, System.Action onHide = null, bool bCompare = false, bool bOperate = false, int nParam1 = 0, int nParam2 = 0)
         {
+            TipsData before = CurTipsData;
             SetTipsDataFromUID(target, dwSkepID, bHero, GameHelp.GetSkepGoodsByPlace(dwSkepID, (int)dwPlace), bCompare, 0, bOperate, nParam1, nParam2);
+            if(null != CurTipsData && before != CurTipsData)
+                CurTipsData.onHide = onHide;
         }
 
         /// <summary>
