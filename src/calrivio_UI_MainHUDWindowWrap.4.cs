@@ -884,11 +884,18 @@ public partial class calrivio_UI_MainHUDWindowWrap
             obj = ToLua.ToObject(L, 1);
             calrivio.UI.MainHUDWindow self = (calrivio.UI.MainHUDWindow)obj;
             EventObject arg0 = (EventObject)ToLua.CheckObject<EventObject>(L, 2);
-            if (arg0.op != EventOp.Add)
+            if (arg0.op != EventOp.Add && arg0.op != EventOp.Sub)
             {
-                return LuaDLL.luaL_throw(L, "The event 'calrivio.UI.MainHUDWindow.OnUpdateMoney' can only appear on the left hand side of += when used outside of the type 'calrivio.UI.MainHUDWindow'");
+                return LuaDLL.luaL_throw(L, "The event 'calrivio.UI.MainHUDWindow.OnUpdateMoney' can only appear on the left hand side of += or -= when used outside of the type 'calrivio.UI.MainHUDWindow'");
             }
-            self.OnUpdateMoney += (calrivio.UI.MainHUDWindow.UpDateMoney)arg0.func;
+            if (arg0.op == EventOp.Add)
+            {
+                self.OnUpdateMoney += (calrivio.UI.MainHUDWindow.UpDateMoney)arg0.func;
+            }
+            else
+            {
+                self.OnUpdateMoney -= (calrivio.UI.MainHUDWindow.UpDateMoney)arg0.func;
+            }
             return 0;
         }
         catch (Exception e)

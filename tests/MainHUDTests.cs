@@ -58,7 +58,11 @@ public class MainHUDTests : IDisposable
     {
         RunWithHud(@"
             Updates = 0
-            hud.OnUpdateMoney = hud.OnUpdateMoney + function() Updates = Updates + 1 end
+            local function count() Updates = Updates + 1 end
+            hud.OnUpdateMoney = hud.OnUpdateMoney + count
+            hud:UpdateMoneyWidget()
+            assert(Updates == 1, Updates)
+            hud.OnUpdateMoney = hud.OnUpdateMoney - count
             hud:UpdateMoneyWidget()
             assert(Updates == 1, Updates)
             assert(not pcall(function() hud.OnUpdateMoney = 1 end))");

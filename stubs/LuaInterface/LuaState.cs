@@ -131,6 +131,10 @@ return tolua
         readonly List<object> m_objects = new List<object>();
         readonly Stack<int> m_freeSlots = new Stack<int>();
         readonly Dictionary<object, int> m_slotOfObject = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
+
+        /// <summary>The delegate made for each Lua function and delegate type: the same function
+        /// gives the same delegate, so an event's -= finds what its += added.</summary>
+        internal readonly Dictionary<(Type, IntPtr), Delegate> m_delegates = new Dictionary<(Type, IntPtr), Delegate>();
         Lua m_lua;
         int m_tolua;
         int m_ubox;

@@ -297,9 +297,14 @@ namespace LuaInterface
             Lua lua = LuaDLL.Get(L);
             if(lua.Type(stackPos) != LuaType.Function)
                 return CheckObject<T>(L, stackPos);
-            T created = DelegateTraits<T>.Create(new LuaFunction(LuaState.Get(L).Ref(stackPos), LuaState.Get(L)));
+            LuaState state = LuaState.Get(L);
+            Delegate created;
+            if(state.m_delegates.TryGetValue((typeof(T), lua.ToPointer(stackPos)), out created))
+                return created;
+            created = DelegateTraits<T>.Create(new LuaFunction(state.Ref(stackPos), state));
             if(null == created)
                 throw new LuaException("no delegate factory for " + typeof(T).FullName);
+            state.m_delegates[(typeof(T), lua.ToPointer(stackPos))] = created;
             return created;
         }
 
