@@ -37,11 +37,9 @@ public class CToLa : MonoBehaviourEX<CToLa>
 
     void GenSearchPath()
     {
-        string tempPath = string.Empty;
         // The game's scripts lie in <data folder>/Lua, so Require("Common.MainLa") finds
         // Lua/Common/MainLa with the suffix of the load mode.
-        tempPath = Application.dataPath + "/Lua/?" + gLaSuffix;
-        m_la.AddSearchPath(tempPath);
+        m_la.AddSearchPath(Application.dataPath + "/Lua/?" + gLaSuffix);
     }
 
 

@@ -29,7 +29,7 @@ namespace calrivio.Common
 
         public static uint GetTime()
         {
-            return m_dwTime + (uint)((uint)(Environment.TickCount - m_nSetTick) / 1000);
+            return m_dwTime + (uint)(Environment.TickCount - m_nSetTick) / 1000;
         }
 
         /// <summary>
