@@ -195,9 +195,9 @@ public class UIManager : MonoBehaviourEX<UIManager>
         }
     }
 
-    public bool IsWindowContainerVisible(En_WndContainer on_WndContainer)
+    public bool IsWindowContainerVisible(En_WndContainer en_WndContainer)
     {
-        return GetContainer(on_WndContainer).activeSelf;
+        return GetContainer(en_WndContainer).activeSelf;
     }
 
     public GameObject GetWindowsContainer()
@@ -622,9 +622,9 @@ public class UIManager : MonoBehaviourEX<UIManager>
     /// The model's window is made at once when it is not, and shown; para0 is kept in its item for
     /// the window to read.
     /// </summary>
-    public void OpenWinodwByModel(int modelstring, int para0)
+    public void OpenWinodwByModel(int modelInt, int para0)
     {
-        WindowModel wm = IntConvertModel(modelstring);
+        WindowModel wm = IntConvertModel(modelInt);
         CreateWindow(wm, true);
         WindowViewItem item = GetWindowItem(wm);
         if(null == item)

@@ -32,39 +32,39 @@ namespace calrivio
         /// <summary>
         /// Replaces the listeners of that kind with the one; null clears them.
         /// </summary>
-        public void Set(EMEventLisenler _event, IGameFastEventlistener listener)
+        public void Set(EMEventLisenler kind, IGameFastEventlistener listener)
         {
-            m_listeners[(int)_event] = null == listener ? null : new List<IGameFastEventlistener> { listener };
+            m_listeners[(int)kind] = null == listener ? null : new List<IGameFastEventlistener> { listener };
         }
 
         /// <summary>
         /// The listener hears the events beside the others of its kind.
         /// </summary>
-        public void Add(EMEventLisenler _event, IGameFastEventlistener listener)
+        public void Add(EMEventLisenler kind, IGameFastEventlistener listener)
         {
-            if(null == m_listeners[(int)_event])
-                m_listeners[(int)_event] = new List<IGameFastEventlistener>();
-            m_listeners[(int)_event].Add(listener);
+            if(null == m_listeners[(int)kind])
+                m_listeners[(int)kind] = new List<IGameFastEventlistener>();
+            m_listeners[(int)kind].Add(listener);
         }
 
-        public void Remove(EMEventLisenler _event, IGameFastEventlistener listener)
+        public void Remove(EMEventLisenler kind, IGameFastEventlistener listener)
         {
-            if(null != m_listeners[(int)_event])
-                m_listeners[(int)_event].Remove(listener);
+            if(null != m_listeners[(int)kind])
+                m_listeners[(int)kind].Remove(listener);
         }
 
         /// <summary>
         /// Every listener gets the event, kind by kind in the order of EMEventLisenler; each tells
         /// the events apart by their id.
         /// </summary>
-        public void FireFastEvent(uint wParam, object wLparam, uint param_ = 0, uint par2_ = 0, uint par3_ = 0)
+        public void FireFastEvent(uint dwEventID, object pContext, uint dwNum1 = 0, uint dwNum2 = 0, uint dwNum3 = 0)
         {
             foreach(List<IGameFastEventlistener> listeners in m_listeners)
             {
                 if(null == listeners)
                     continue;
                 foreach(IGameFastEventlistener listener in listeners.ToArray())
-                    listener.OnFastEvent(wParam, wLparam, param_, par2_, par3_);
+                    listener.OnFastEvent(dwEventID, pContext, dwNum1, dwNum2, dwNum3);
             }
         }
     }

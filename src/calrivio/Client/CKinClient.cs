@@ -919,10 +919,10 @@ namespace calrivio.Client
         /// <summary>
         /// Whether the hero's cultivation skill is below the top level of its config.
         /// </summary>
-        public bool CanCultivationLevelUp(int d, bool b)
+        public bool CanCultivationLevelUp(int nSkillID, bool b)
         {
-            SCultivationSkillBase skill = GetCultivationSkillBase((ushort)d);
-            return null != skill && m_SkillPart.GetCultivationSkillLevel((ushort)d) < skill.nMaxLevel;
+            SCultivationSkillBase skill = GetCultivationSkillBase((ushort)nSkillID);
+            return null != skill && m_SkillPart.GetCultivationSkillLevel((ushort)nSkillID) < skill.nMaxLevel;
         }
 
         public void StudyCultivationRequest(ushort skillId, EM_KinStudyCultivationSkill type)

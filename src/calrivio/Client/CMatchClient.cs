@@ -213,13 +213,13 @@ namespace calrivio.Client
                 sums.TryGetValue(score.Key, out nSum);
                 sums[score.Key] = nSum + score.Value.dwScore;
             }
-            long nTeam;
-            if(!sums.TryGetValue(nTeamID, out nTeam))
+            long nTeamSum;
+            if(!sums.TryGetValue(nTeamID, out nTeamSum))
                 return 0;
             int nPlace = 1;
             foreach(long nSum in sums.Values)
             {
-                if(nSum > nTeam)
+                if(nSum > nTeamSum)
                     ++nPlace;
             }
             return nPlace;

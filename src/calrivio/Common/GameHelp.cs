@@ -1150,8 +1150,8 @@ namespace calrivio.Common
         {
             List<SSkepGoodsSlotInfo> list = null;
             GetHeroSkepGoodsListBySkepName(EMSkepFilterType.SKEP_FILTER_GOODSID, Array.ConvertAll(CommonApi.SKEP_NAME_PACKETFIRST, n => (int)n), nGoodsID, ref list);
-            uint nQty = (uint)GOODS_PROP.GOODS_PROP_QTY;
-            list.Sort((a, b) => GetEntityNumProp(a.uidGoods, nQty).CompareTo(GetEntityNumProp(b.uidGoods, nQty)));
+            uint nQtyPropID = (uint)GOODS_PROP.GOODS_PROP_QTY;
+            list.Sort((a, b) => GetEntityNumProp(a.uidGoods, nQtyPropID).CompareTo(GetEntityNumProp(b.uidGoods, nQtyPropID)));
             return 0 == list.Count ? 0 : list[0].uidGoods;
         }
 
