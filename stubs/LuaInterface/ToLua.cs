@@ -298,13 +298,14 @@ namespace LuaInterface
             if(lua.Type(stackPos) != LuaType.Function)
                 return CheckObject<T>(L, stackPos);
             LuaState state = LuaState.Get(L);
+            (Type, IntPtr) key = (typeof(T), lua.ToPointer(stackPos));
             Delegate created;
-            if(state.m_delegates.TryGetValue((typeof(T), lua.ToPointer(stackPos)), out created))
+            if(state.m_delegates.TryGetValue(key, out created))
                 return created;
             created = DelegateTraits<T>.Create(new LuaFunction(state.Ref(stackPos), state));
             if(null == created)
                 throw new LuaException("no delegate factory for " + typeof(T).FullName);
-            state.m_delegates[(typeof(T), lua.ToPointer(stackPos))] = created;
+            state.m_delegates[key] = created;
             return created;
         }
 
