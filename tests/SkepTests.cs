@@ -41,6 +41,8 @@ public class SkepTests : IDisposable
             local triggers = calrivio.Lua.TriggerManager.Instance
             assert(triggers:CreateCommonEventTrigger('OnSkep', calrivio.Common.DGlobalEvent.EVENT_SKEP_ADDGOODS, 7, 'add', 0) > 0)
             assert(triggers:CreateCommonEventTrigger('OnSkep', calrivio.Common.DGlobalEvent.EVENT_SKEP_REMOVEGOODS, 7, 'remove', 0) > 0)
+            function OnSkepGone(param, key, ctx) heard[#heard + 1] = param .. ' ' .. ctx.dwSkepID end
+            assert(triggers:CreateCommonEventTrigger('OnSkepGone', calrivio.Common.DGlobalEvent.EVENT_SKEP_DESTORYSKEP, 7, 'destroy', 0) > 0)
             function Read(n)
                 local ok, skep, place = calrivio.Common.CommonApi.Packet_hasEmptySkepAndPos(2001, 1, 0, 0)
                 return {GameHelp.GetPacketSkepGoodsByPlace(n), calrivio.Common.helpfun.GetPacketSpaceCount(), calrivio.Common.helpfun.GetHaveSpacePacketName(),
@@ -72,7 +74,9 @@ public class SkepTests : IDisposable
 
         DeliverSkep(EMMsgSkep.EM_MSG_SKEP_DESTROY, new SEventSkepDestorySkep_C { dwSkepID = 30 });
         TestGame.Frames(1);
-        la.DoString("Check('0,0,0,0,0,false,0,0', 0) assert(calrivio.Common.CommonApi.QuerySkepIdByName(19) == 0)");
+        la.DoString(@"
+            Check('0,0,0,0,0,false,0,0', 0) assert(calrivio.Common.CommonApi.QuerySkepIdByName(19) == 0)
+            assert(table.concat(heard, ',') == 'add 30 1,remove 30 3,destroy 30', table.concat(heard, ','))");
     }
 
     [Fact]

@@ -114,7 +114,9 @@ namespace calrivio.Client
                     Fire(DGlobalEvent.EVENT_SKEP_CHANGESIZE, size);
                     break;
                 case EMMsgSkep.EM_MSG_SKEP_DESTROY:
-                    m_Skeps.Remove(packet.Pop<SEventSkepDestorySkep_C>().dwSkepID);
+                    SEventSkepDestorySkep_C destroy = packet.Pop<SEventSkepDestorySkep_C>();
+                    if(m_Skeps.Remove(destroy.dwSkepID))
+                        Fire(DGlobalEvent.EVENT_SKEP_DESTORYSKEP, destroy);
                     break;
             }
         }

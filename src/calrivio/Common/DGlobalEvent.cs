@@ -7,6 +7,7 @@ namespace calrivio.Common
         public const int EVENT_ENTITY_DESTROYENTITY = 12;
         public const int EVENT_PERSON_SWITCHZONE_NEW = 57;
         public const int EVENT_SKEP_CHANGESIZE = 218;
+        public const int EVENT_SKEP_DESTORYSKEP = 219;
         public const int EVENT_SKEP_ADDGOODS = 221;
         public const int EVENT_SKEP_REMOVEGOODS = 222;
         public const int EVENT_SKEP_BEGINCREATE = 225;
