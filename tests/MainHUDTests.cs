@@ -107,7 +107,10 @@ public class MainHUDTests : IDisposable
     public void ScrollNoticeHidesWhenItsTimeIsUp()
     {
         UIManager.Instance.LaDataInit((int)WindowModel.ScrollSys, "ScrollSys", "ScrollNotice");
+        Text text = Widget<Text>();
+        UIManager.Instance.CreateWindow(WindowModel.ScrollSys, true).GetComponent<LaCommonWindow>().Labels = new Text[] { text };
         m_hud.RecieveScrollSysData("notice");
+        Assert.Equal("notice", text.text);
         TestGame.Frames(400);
         Assert.True(UIManager.Instance.GetWindow("ScrollNotice").activeSelf);
 

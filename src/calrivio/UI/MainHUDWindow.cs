@@ -503,13 +503,21 @@ namespace calrivio.UI
         //------------------------------------------------------------------ scrolling notices
 
         /// <summary>
-        /// The notice shows in the scrolling window until its time is up.
+        /// The notice shows in the scrolling window's first label until its time is up.
         /// </summary>
         public void RecieveScrollSysData(string strData)
         {
             m_strScrollData = strData;
             UIManager.Instance.OpenWinodwByModel((int)WindowModel.ScrollSys, 0);
+            UIManager.Instance.AddCommand(WindowModel.ScrollSys, new WindowViewCommand(ShowScrollData));
             GameHelp.SetTimer(SCROLL_TIMER, SCROLL_SHOW_TIME, this);
+        }
+
+        void ShowScrollData(GameObject window)
+        {
+            Text[] labels = window.GetComponent<LaCommonWindow>().Labels;
+            if(null != labels && labels.Length > 0)
+                SetText(labels[0], m_strScrollData);
         }
 
         public void HideScroll()
